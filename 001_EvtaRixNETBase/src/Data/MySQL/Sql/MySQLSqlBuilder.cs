@@ -1,0 +1,11 @@
+namespace EvtaRix.NET.Base.Data.MySQL.Sql
+{
+    using EvtaRix.NET.Base.Data.Sql;
+
+    public class MySQLSqlBuilder : AbstractSqlBuilder
+    {
+        public MySQLSqlBuilder()
+        {
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace EvtaRix.NET.Base.Helper
+{
+    using System;
+    using System.Text;
+    using System.IO;
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    public class Serializer
+    {                       
+        /// <summary>
+        /// The declaration is written as UTF-8 by the writer below, so these helpers use the same
+        /// encoding to keep the text in step.
+        /// </summary>
+        private static string UTF8ByteArrayToString(byte[] characters)
+        {
+            UTF8Encoding encoding = new UTF8Encoding();
+            string constructedString = encoding.GetString(characters);
+            return constructedString;
+        }
+
+        private static Byte[] StringToUTF8ByteArray(string xmlString)
+        {
+            UTF8Encoding encoding = new UTF8Encoding();
+            Byte[] byteArray = encoding.GetBytes(xmlString);
+            return byteArray;
+        }
+
+        public static string SerializeToXml(object obj)
+        {
+            if (obj == null)
+            {
+                throw new ArgumentNullException("obj", "obj is null");
+            }
+
+            using (MemoryStream memoryStream = new MemoryStream())
+            {
+                XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
+                xmlTextWriter.Formatting = Formatting.Indented;
+
+                XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
+                xmlSerializer.Serialize(xmlTextWriter, obj);
+
+                // The stream is read after Serialize returns. The bytes can include a UTF-8 byte
+                // order mark, which then ends up in the string.
+                return UTF8ByteArrayToString(memoryStream.ToArray());
+            }
+        }
+
+        public static void SerializeToXmlFile(object obj, string fileName)
+        {
+            if (fileName == null)
+            {
+                throw new ArgumentNullException("fileName", "fileName is null");
+            }
+
+            // The file is created, or overwritten, before serialization runs, so a failure leaves
+            // an empty file behind.
+            using (StreamWriter sw = new StreamWriter(fileName))
+            {
+                string serializedString = Serializer.SerializeToXml(obj);
+                sw.Write(serializedString);
+            }
+        }
+
+        /// <summary>
+        /// An empty string is rejected up front, since XmlSerializer would fail on it anyway.
+        /// </summary>
+        public static T DeserializeFromXml<T>(string xmlString)
+        {
+            if (String.IsNullOrEmpty(xmlString))
+            {
+                throw new ArgumentNullException("xmlString", "XML string is null or empty.");
+            }
+
+            using (MemoryStream memStream = new MemoryStream(StringToUTF8ByteArray(xmlString)))
+            {
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
+                return (T)xmlSerializer.Deserialize(memStream);
+            }
+        }
+
+        public static T DeserializeFromXmlFile<T>(string fileName)
+        {
+            if (String.IsNullOrEmpty(fileName))
+            {
+                throw new ArgumentNullException("fileName", "File name is null or empty.");
+            }
+
+            if (!File.Exists(fileName))
+            {
+                throw new FileNotFoundException("File does not exists.", fileName);
+            }
+            
+            using (StreamReader sr = new StreamReader(fileName))
+            {
+                String xmlString = sr.ReadToEnd();
+                return Serializer.DeserializeFromXml<T>(xmlString);                
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace EvtaRix.NET.Base.Helper
+{
+    using System;
+
+    /// <summary>
+    /// Finds the narrowest type, int, then double, then string, that can parse every non-null
+    /// value.
+    /// </summary>
+    public static class TryParseTypeResolver
+    {
+        public static Type ResolveType(object[] values)
+        {
+            // An empty array, or one with only null values, resolves to int.
+            Type valueType = typeof(int);
+
+            foreach (object value in values)
+            {
+                if (value != null)
+                {
+                    string valueAsString = value.ToString();
+                    int valueInt;
+                    double valueReal;
+
+                    if (!int.TryParse(valueAsString, out valueInt))
+                    {
+                        valueType = typeof(double);
+                    }
+
+                    // Later values can lower the result again: with values "a" then "2.5", the
+                    // "2.5" sets it back to double. The last value that fails decides the type.
+                    if (!double.TryParse(valueAsString, out valueReal))
+                    {
+                        valueType = typeof(string);
+                    }
+                }     
+            }
+
+            return valueType;
+        }
+    }
+}

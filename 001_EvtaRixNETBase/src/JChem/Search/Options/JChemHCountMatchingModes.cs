@@ -1,0 +1,15 @@
+using EvtaRix.NET.Base.TypeConverters;
+using EvtaRix.NET.Base.JChem.Attributes;
+
+namespace EvtaRix.NET.Base.JChem.Search.Options 
+{
+    /// <summary>
+    /// Auto is 0, so an unset value means Auto.
+    /// </summary>
+    public enum JChemHCountMatchingModes
+    {
+        Auto,
+        Equal,
+        GreaterOrEqual
+    }	    
+}

@@ -1,0 +1,14 @@
+using EvtaRix.NET.Base.TypeConverters;
+
+namespace EvtaRix.NET.Base.JChem.Search.Options 
+{
+    /// <summary>
+    /// Default is 0, so an unset value means Default.
+    /// </summary>
+    public enum JChemRadicalMatchingModes
+    {
+		Default,
+		Exact,
+		Ignore
+    }	    
+}

@@ -1,0 +1,35 @@
+using System;
+using java.lang;
+using java.JNI;
+using System.Reflection;
+
+namespace java.awt
+{
+    public class GraphicsConfiguration : java.lang.Object
+    {
+        protected internal GraphicsConfiguration() : base() { }
+        protected internal GraphicsConfiguration(JNIObjRef javaObject) : base(javaObject) { }
+        protected internal GraphicsConfiguration(MethodBase methodBase, params object[] param) 
+        { }
+
+        /// <summary>
+        /// Bounds are in virtual-screen coordinates, so on a secondary screen x or y can be
+        /// non-zero or negative.
+        /// </summary>
+        public virtual java.awt.Rectangle getBounds()
+        {
+            return (java.awt.Rectangle)this.CallMethod<java.awt.Rectangle>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual java.awt.ImageCapabilities getImageCapabilities()
+        {
+            return (java.awt.ImageCapabilities)this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual bool isTranslucencyCapable()
+        {
+            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+        }
+
+    }
+}

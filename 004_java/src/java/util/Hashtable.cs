@@ -1,0 +1,54 @@
+namespace java.util
+{
+   /// <summary>
+   /// Wraps a Java Hashtable. The dictionary base class supplies the keys and get calls used by
+   /// DictionaryEnumerator.
+   /// </summary>
+   public class Hashtable<K, V> : Dictionary<K, V>
+      where K : java.lang.Object
+      where V : java.lang.Object
+   {
+        public Hashtable()
+           : base(System.Reflection.MethodBase.GetCurrentMethod())
+        {
+        }
+
+        /// <summary>
+        /// The capacity and load factor are only sizing hints forwarded to Java. Java rejects a
+        /// negative capacity and a non-positive load factor.
+        /// </summary>
+        public Hashtable(int initialCapacity)
+           : base(System.Reflection.MethodBase.GetCurrentMethod(), initialCapacity)
+        {
+        }
+
+        public Hashtable(int initialCapacity, float loadFactor)
+           : base(System.Reflection.MethodBase.GetCurrentMethod(), initialCapacity, loadFactor)
+        {
+        }
+
+        /// <summary>
+        /// Copies the entries of the given map into a new Java table.
+        /// </summary>
+        public Hashtable(Map<K, V> t)
+           : base(System.Reflection.MethodBase.GetCurrentMethod(), t)
+        {
+        }
+
+        protected Hashtable(System.Reflection.MethodBase methodBase, params object[] param)
+           : base(methodBase, param)
+        {
+        }
+
+        protected internal Hashtable(java.JNI.JNIObjRef javaObject)
+           : base(System.Reflection.MethodBase.GetCurrentMethod(), javaObject)
+        {
+        }
+
+
+        /// <summary>
+        /// Returns the Java entry count, fetched by a new call every time.
+        /// </summary>
+        public virtual int size() => CallMethod<int>(System.Reflection.MethodBase.GetCurrentMethod());
+    }
+}

@@ -1,0 +1,98 @@
+using EvtaRix.NET.Base.JNI;
+using java.JNI;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace java.util {
+
+    /// <summary>
+    /// The attribute makes this class the proxy for Java objects that implement java.util.List.
+    /// </summary>
+    [CustomJniImplementation(InterfaceName = "java.util.List")]
+    public class JniList<E> : java.lang.Object, List<E> {
+        /// <summary>
+        /// Holds the Java reference as a Collection and receives the calls that List shares with
+        /// Collection.
+        /// </summary>
+        private readonly JniCollection<E> javaCollection;
+
+
+        #region Constructors
+        protected JniList() : base() {
+            // Wraps the Java object that the base constructor already holds.
+            javaCollection = new JniCollection<E>(JavaObject);
+        }
+
+        protected internal JniList(JNIObjRef javaObject) : base(typeof(List<E>), javaObject) {
+            // The list and its collection view share one Java reference.
+            javaCollection = new JniCollection<E>(javaObject);
+        }
+
+        /// <summary>
+        /// This constructor does not assign javaCollection, so the methods that delegate to it need
+        /// a different path.
+        /// </summary>
+        protected internal JniList(MethodBase methodBase, params object[] param) : base(methodBase, param) { }
+        #endregion
+
+
+        protected override Type GetBaseType() {
+            return typeof(List<E>);
+        }
+
+
+        #region List<E> implemented methods
+        public virtual bool add(E item) {
+            return javaCollection.add(item);
+        }
+
+        public virtual void clear() {
+            javaCollection.clear();
+        }
+
+        public virtual bool contains(E item) {
+            return javaCollection.contains(item);
+        }
+
+        /// <summary>
+        /// Indexed access belongs only to List, so this call goes to Java directly.
+        /// </summary>
+        public virtual E get(int index) {
+            return CallMethod<E>(MethodBase.GetCurrentMethod(), index);
+        }
+
+        /// <summary>
+        /// Enumeration goes through the shared Java iterator.
+        /// </summary>
+        public virtual IEnumerator<E> GetEnumerator() {
+            return javaCollection.GetEnumerator();
+        }
+
+        public virtual bool isEmpty() {
+            return javaCollection.isEmpty();
+        }
+
+        public virtual Iterator<E> iterator() {
+            return javaCollection.iterator();
+        }
+
+        public virtual bool remove(E item) {
+            return javaCollection.remove(item);
+        }
+
+        public virtual int size() {
+            return javaCollection.size();
+        }
+
+        public virtual object[] toArray() {
+            return javaCollection.toArray();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+            return GetEnumerator();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,26 @@
+using evtarix.checkers.result;
+using evtarix.struc;
+using java.util;
+using System.Runtime.CompilerServices;
+
+namespace evtarix.checkers
+{
+	/// <summary>
+	/// Atom-level wrapper for the Java query atom checker, with no behaviour of its own.
+	/// </summary>
+	public class QueryAtomChecker : AtomChecker
+	{
+
+		/// <summary>
+		/// Creates a new Java checker from this constructor's signature.
+		/// </summary>
+		public QueryAtomChecker() : base(System.Reflection.MethodBase.GetCurrentMethod())
+		{
+		}
+
+		internal protected QueryAtomChecker(java.JNI.JNIObjRef javaObject) : base(javaObject)
+		{ }
+
+	}
+
+}

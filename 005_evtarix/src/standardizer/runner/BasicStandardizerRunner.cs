@@ -1,0 +1,160 @@
+namespace evtarix.standardizer.runner
+{
+    using System;
+    using System.Reflection;
+    using evtarix.struc;
+    using java.lang;
+    using java.util;
+    using java.JNI;
+    
+    /// <summary>
+    /// Runner that drives a configuration over the molecule set by setMolecule; results are read
+    /// back through the list getters below.
+    /// </summary>
+    public class BasicStandardizerRunner : java.lang.Object, StandardizerActionRunner
+    {
+
+        protected BasicStandardizerRunner() :
+                base()
+        {
+        }
+
+        protected internal BasicStandardizerRunner(JNIObjRef javaObject) :
+                base(javaObject)
+        {
+        }
+
+        public BasicStandardizerRunner(evtarix.standardizer.configuration.reader.StandardizerConfigurationReader configurationReader) :
+                base(MethodBase.GetCurrentMethod(), configurationReader)
+        {
+        }
+
+        public BasicStandardizerRunner(evtarix.standardizer.configuration.StandardizerConfiguration configuration) :
+                base(MethodBase.GetCurrentMethod(), configuration)
+        {
+        }
+
+        public virtual void addPropertyChangeListener(java.beans.PropertyChangeListener pcl)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), pcl);
+        }
+        
+        public virtual void addPropertyChangeListener(string str, java.beans.PropertyChangeListener pcl)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), str, pcl);
+        }
+
+        public virtual void cancel()
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod());
+        }
+
+        /// <summary>
+        /// Looked up by explicit name and JNI signature rather than reflection, so renaming this
+        /// method does not change the Java call, but a Java return type other than java.util.List
+        /// would fail the method-id lookup.
+        /// </summary>
+        public virtual java.util.List<object> getAppliedActions()
+        {
+            string methodName_5_0 = "getAppliedActions";
+            string methodSignature_5_0 = "()Ljava/util/List;";
+            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
+            // No arguments are passed, so the signature must stay "()": adding a parameter here
+            // without updating methodSignature_5_0 breaks the lookup.
+            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
+            return new java.util.JniList<object>(returnValue_5_0);
+        }
+
+        public virtual java.util.List<object> getChanges()
+        {
+            string methodName_5_0 = "getChanges";
+            string methodSignature_5_0 = "()Ljava/util/List;";
+            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
+            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
+            return new java.util.JniList<object>(returnValue_5_0);
+        }
+
+        public virtual evtarix.standardizer.configuration.StandardizerConfiguration getConfiguration()
+        {
+            return CallMethod<evtarix.standardizer.configuration.StandardizerConfiguration>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual int getCurrent()
+        {
+            return CallMethod<int>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual string getCurrentActionName()
+        {
+            return CallMethod<string>(MethodBase.GetCurrentMethod());
+        }
+
+        /// <summary>
+        /// Name is kept as spelled because the reflected name must match the Java method.
+        /// </summary>
+        public virtual int getProgessLength()
+        {
+            return CallMethod<int>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual bool isRunning()
+        {
+            return CallMethod<bool>(MethodBase.GetCurrentMethod());
+        }
+
+        public virtual void setConfiguration(evtarix.standardizer.configuration.StandardizerConfiguration sc)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), sc);
+        }
+
+        public virtual void setConfigurationReader(evtarix.standardizer.configuration.reader.StandardizerConfigurationReader scr)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), scr);
+        }
+
+        public virtual void setIgnoreConfigurationErrors(bool b)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), b);
+        }
+
+        public virtual void setLicenseEnvironment(string str)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), str);
+        }
+
+        public virtual void setMolecule(Molecule m)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), m);
+        }
+        
+        public virtual void setTargetGroup(string str)
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), str);
+        }
+
+        public virtual void setTargetGroups(params System.String[] strarr)
+        {
+            // The array is cast to object so it goes to Java as one String[] argument instead of
+            // being spread across params.
+            CallVoidMethod(MethodBase.GetCurrentMethod(), (object)strarr);
+        }
+
+        public virtual void standardize()
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod());
+        }
+
+        /// <summary>
+        /// Same explicit-signature lookup as getAppliedActions; the list items are untyped, so
+        /// callers must cast each element.
+        /// </summary>
+        public virtual java.util.List<object> standardizeAndWait()
+        {
+            string methodName_5_0 = "standardizeAndWait";
+            string methodSignature_5_0 = "()Ljava/util/List;";
+            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
+            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
+            return new java.util.JniList<object>(returnValue_5_0);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace evtarix.struc {
+    public class MPoint : MObject {
+        /// <summary>
+        /// The explicit object casts box each double so the argument array matches the Java
+        /// (double, double) constructor.
+        /// </summary>
+        public MPoint(double x, double y) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{(object)x, (object)y}) {
+        }
+        public MPoint(double x, double y, double z) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{(object)x, (object)y, (object)z}) {
+        }
+        public MPoint(DPoint3 p) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{p}) {
+        }
+        public MPoint(MPoint p) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{p}) {
+        }
+        protected internal MPoint(java.JNI.JNIObjRef javaObject) : base(javaObject) {
+        }
+        /// <summary>
+        /// Lets subclasses name their own Java constructor through the reflected method.
+        /// </summary>
+        protected MPoint(System.Reflection.MethodBase methodBase, params object[] param) : base(methodBase, param) {
+        }
+    }
+}

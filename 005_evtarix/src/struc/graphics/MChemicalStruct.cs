@@ -1,0 +1,51 @@
+namespace evtarix.struc.graphics
+{
+
+	using System.Reflection;
+	using Exception = java.lang.Exception;
+	using NumberFormatException = java.lang.NumberFormatException;
+	using String = java.lang.String;
+	using StringBuilder = java.lang.StringBuilder;
+	using JniList = java.util.JniList<object>;
+	using StringTokenizer = java.util.StringTokenizer;
+	using BasicStroke = java.awt.BasicStroke;
+	using Color = java.awt.Color;
+	using Font = java.awt.Font;
+	using FontMetrics = java.awt.FontMetrics;
+	using Graphics = java.awt.Graphics;
+	using Graphics2D = java.awt.Graphics2D;
+	using Image = java.awt.Image;
+	using Cursor = java.awt.Cursor;
+	using Rectangle = java.awt.Rectangle;
+	using Rectangle2D = java.awt.geom.Rectangle2D;
+	using CTransform3D = evtarix.util.CTransform3D;
+
+	public class MChemicalStruct : MObject
+	{
+
+		protected MChemicalStruct(MChemicalStruct mcs) : base(System.Reflection.MethodBase.GetCurrentMethod(), mcs)
+		{
+		}
+
+		/// <summary>
+		/// The structure wraps the molecule graph by reference through the Java constructor.
+		/// </summary>
+		public MChemicalStruct(MoleculeGraph m) : base(System.Reflection.MethodBase.GetCurrentMethod(), m)
+		{
+		}
+
+		protected internal MChemicalStruct(java.JNI.JNIObjRef javaObject) : base(javaObject)
+		{
+		}
+
+		protected internal MChemicalStruct(System.Reflection.MethodBase methodBase, params object[] param) : base(methodBase, param)
+		{
+		}
+
+		public virtual bool isEmpty()
+		{
+			// Empty is decided by the Java object, not by any .NET state.
+			return base.CallMethod<bool>(MethodBase.GetCurrentMethod());
+		}
+	}
+}

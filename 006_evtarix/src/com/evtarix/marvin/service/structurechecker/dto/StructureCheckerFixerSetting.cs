@@ -1,0 +1,75 @@
+using System;
+using System.Reflection;
+using java.JNI;
+
+namespace com.evtarix.marvin.service.structurechecker.dto {
+    /// <summary>
+    /// StructureCheckerFixerSetting representing the Java class com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting
+    /// </summary>
+    public class StructureCheckerFixerSetting : java.lang.Object
+    {
+
+        /// <summary>
+        /// Constructors of the StructureCheckerFixerSetting Java class
+        /// </summary>
+
+        /// <summary>
+        /// Calls the Java constructor: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.StructureCheckerFixerSetting
+        /// </summary>
+        public StructureCheckerFixerSetting() : base(MethodBase.GetCurrentMethod())
+        {
+
+        }
+
+        /// <summary>
+        /// Wraps an existing Java reference. It is used when settings lists hand back elements.
+        /// </summary>
+        protected internal StructureCheckerFixerSetting(JNIObjRef intPtr) : base(intPtr)
+        {
+        }
+
+    /// <summary>
+    /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.getCheckerSettings
+    /// </summary>
+    /// <returns>
+    /// com.evtarix.marvin.service.structurechecker.dto.StructureCheckerSetting
+    /// </returns>
+    public StructureCheckerSetting getCheckerSettings() {
+        // Returns the checker part of this paired checker and fixer setting.
+        return CallMethod<StructureCheckerSetting>(MethodBase.GetCurrentMethod());
+    }
+    /// <summary>
+    /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.setCheckerSettings
+    /// </summary>
+    /// <param name="displayName">com.evtarix.marvin.service.structurechecker.dto.StructureCheckerSetting</param>
+    /// <returns>
+    /// void
+    /// </returns>
+    public void setCheckerSettings(StructureCheckerSetting displayName) {
+        // The parameter name does not match its type. Only the type affects which Java method is
+        // bound.
+        CallVoidMethod(MethodBase.GetCurrentMethod(), displayName);
+    }
+    /// <summary>
+    /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.getFixerSettings
+    /// </summary>
+    /// <returns>
+    /// com.evtarix.marvin.service.structurechecker.dto.StructureFixerSetting
+    /// </returns>
+    public StructureFixerSetting getFixerSettings() {
+        return CallMethod<StructureFixerSetting>(MethodBase.GetCurrentMethod());
+    }
+    /// <summary>
+    /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.setFixerSettings
+    /// </summary>
+    /// <param name="displayName">com.evtarix.marvin.service.structurechecker.dto.StructureFixerSetting</param>
+    /// <returns>
+    /// void
+    /// </returns>
+    public void setFixerSettings(StructureFixerSetting displayName) {
+        // The parameter name does not match its type. The bound Java method comes from the type
+        // StructureFixerSetting.
+        CallVoidMethod(MethodBase.GetCurrentMethod(), displayName);
+    }
+    }
+}

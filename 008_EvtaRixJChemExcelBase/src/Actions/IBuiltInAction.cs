@@ -1,0 +1,7 @@
+namespace EvtaRix.JChemExcel.Base.Actions
+{
+    public interface IBuiltInAction : IAction
+    {
+        void BeforeExecute();
+    }
+}

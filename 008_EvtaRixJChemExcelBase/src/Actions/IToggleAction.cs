@@ -1,0 +1,7 @@
+namespace EvtaRix.JChemExcel.Base.Actions
+{
+    public interface IToggleAction : IAction
+    {
+        bool Pressed { get; set; }
+    }
+}

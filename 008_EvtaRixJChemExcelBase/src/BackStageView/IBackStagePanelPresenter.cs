@@ -1,0 +1,9 @@
+namespace EvtaRix.JChemExcel.Base.BackStageView
+{
+    public interface IBackStagePanelPresenter
+    {
+        void FillStructures();
+        void Open();
+        void Close();
+    }
+}

@@ -1,0 +1,10 @@
+namespace EvtaRix.JChemExcel.Base.Cache
+{
+    public interface IKeyPair
+    {
+        string Key
+        {
+            get;
+        }
+    }
+}

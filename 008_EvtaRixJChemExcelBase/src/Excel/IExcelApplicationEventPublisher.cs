@@ -1,0 +1,9 @@
+using System;
+
+namespace EvtaRix.JChemExcel.Base.Excel
+{
+	public interface IExcelApplicationEventPublisher : IDisposable
+	{
+		void ApplicationQuitting();
+	}
+}

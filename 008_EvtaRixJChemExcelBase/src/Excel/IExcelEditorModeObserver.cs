@@ -1,0 +1,8 @@
+namespace EvtaRix.JChemExcel.Base.Excel
+{
+    public interface IExcelEditorModeObserver
+    {
+        void EditModeOn();
+        void EditModeOff();
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvtaRix.JChemExcel.Base.Excel
+{
+	public interface IExcelHookVisibleRangeChangedObserver
+	{
+		void ActiveWorkbookVisibleRangeChanged(WorksheetDrawingInfo worksheetDrawingInfo);
+	}
+}

@@ -1,0 +1,10 @@
+namespace EvtaRix.JChemExcel.Base.Excel
+{
+    public enum StructureImageType
+    {
+        Comment,
+        Image,
+        OLE,
+        ChemDrawOLE
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using EvtaRix.JChemExcel.Base.Resources;
+
+namespace EvtaRix.JChemExcel.Base.Exceptions
+{
+    [Serializable]
+    public class LimitExceededException : JChemExcelException
+    {
+		public LimitExceededException() : base(Resources.Exceptions.LimitExceeded)
+        {
+        }
+    }
+}

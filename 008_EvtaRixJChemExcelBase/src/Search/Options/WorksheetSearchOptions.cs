@@ -1,0 +1,11 @@
+using EvtaRix.NET.Base.JChem.Search.Options;
+
+namespace EvtaRix.JChemExcel.Base.Search.Options
+{
+    public class WorksheetSearchOptions : JChemSearchOptions
+    {
+        public WorksheetSearchOptions()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace EvtaRix.JChemExcel.Base.Settings.Actions
+{
+    public class AddEditStructureActionSettings
+    {
+        public AddEditStructureActionSettings()
+        { 
+            AllowNoStructure = true;
+        }
+
+        public bool AllowNoStructure { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using EvtaRix.JChemExcel.Base.Enums;
+
+namespace EvtaRix.JChemExcel.Base.Settings.Actions
+{
+    public abstract class ConvertActionSettings
+    {
+        protected ConvertActionSettings()
+        {
+            Placement = ConvertActionPlacement.Replace;
+        }
+
+        protected ConvertActionSettings(ConvertActionSettings convertActionSettings)
+        {
+            Placement = convertActionSettings.Placement;
+        }
+
+        [DisplayName("Placement")]
+        [Browsable(true)]
+        [Description("Where to place the converted structures.")]
+        public ConvertActionPlacement Placement { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvtaRix.JChemExcel.Base.Settings.Actions
+{
+    public class ConvertFromStructureActionSettings : ConvertActionSettings
+    {    
+		public ConvertFromStructureActionSettings()
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace EvtaRix.JChemExcel.Base.Settings
+{
+	using System;
+	using System.ComponentModel;
+
+	[Serializable, AttributeUsage(AttributeTargets.Field)]
+	public class ExcelFileExtensionAttribute : DescriptionAttribute, IExcelFileExtension
+	{
+		private readonly string format;
+		private readonly Guid guid;
+
+		public string Format
+		{
+			get { return format; }
+		}
+
+		public override object TypeId
+		{
+			get { return guid; }
+		}
+	}
+}
