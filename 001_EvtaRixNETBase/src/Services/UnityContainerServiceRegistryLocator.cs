@@ -3,7 +3,8 @@ namespace EvtaRix.NET.Base.Services
     using System;
     using System.Collections.Generic;
     using ExtensionMethods;
-    using Microsoft.Practices.Unity;
+    using Unity;
+    using Unity.Resolution;
     using Exceptions;
     using ServiceLocator;
 
@@ -114,7 +115,7 @@ namespace EvtaRix.NET.Base.Services
         {
             // Maps the locator's own name/value pair onto Unity's ParameterOverride; only one
             // override can be passed.
-            return _container.Resolve<TService>(new Microsoft.Practices.Unity.ParameterOverride(parameterOverride.ParameterName, parameterOverride.ParameterValue));
+            return _container.Resolve<TService>(new ParameterOverride(parameterOverride.ParameterName, parameterOverride.ParameterValue));
         }
 
         public TService GetInstance<TService>(string key)

@@ -2,7 +2,6 @@ using System;
 using java.awt;
 using System.Drawing.Imaging;
 using java.awt.geom;
-using evtarix.util;
 using java.lang;
 using java.awt.image;
 using Boolean = java.lang.Boolean;
