@@ -7,6 +7,9 @@ namespace EvtaRix.NET.Base.Services
     using Unity.Resolution;
     using Exceptions;
     using ServiceLocator;
+    using Unity.Injection;
+    using Unity.Lifetime;
+    using ParameterOverride = Unity.Resolution.ParameterOverride;
 
     public class UnityContainerServiceRegistryLocator : IServiceRegistryLocator
     {

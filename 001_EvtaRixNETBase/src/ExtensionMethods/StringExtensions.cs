@@ -1,0 +1,53 @@
+namespace EvtaRix.NET.Base.ExtensionMethods
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Text;
+
+    public static class StringExtensions
+    {
+        private const string Apostrophe = "\"";
+
+        /// <summary>
+        /// Wraps the text in double quotes, as quoted Oracle identifiers and spreadsheet formula
+        /// strings are written.
+        /// </summary>
+        public static string EncloseInApostrophes(this string value)
+        {
+            return Apostrophe + value + Apostrophe;
+        }
+
+        /// <summary>
+        /// Removes one pair of enclosing double quotes, if the text has both.
+        /// </summary>
+        public static string TrimEnclosingApostrophes(this string value)
+        {
+            if (value != null && value.Length >= 2 && value.StartsWith(Apostrophe) && value.EndsWith(Apostrophe))
+            {
+                return value.Substring(1, value.Length - 2);
+            }
+
+            return value;
+        }
+
+        public static bool ContainsString(this IEnumerable<string> values, string value, StringComparison comparison)
+        {
+            return values.Any(x => string.Equals(x, value, comparison));
+        }
+
+        /// <summary>
+        /// Appends the line only when it is not null or empty.
+        /// </summary>
+        public static StringBuilder AppendLineIf(this StringBuilder builder, string line)
+        {
+            return string.IsNullOrEmpty(line) ? builder : builder.AppendLine(line);
+        }
+
+        public static string CombinePath(this string path, string part)
+        {
+            return Path.Combine(path, part);
+        }
+    }
+}
