@@ -1,6 +1,7 @@
 using java.awt;
 using System.Drawing;
 using System.Drawing.Imaging;
+using Color = java.awt.Color;
 
 namespace java.Helper
 {

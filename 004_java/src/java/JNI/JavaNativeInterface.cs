@@ -218,7 +218,17 @@ namespace java.JNI
             // directory to ApplicationPath afterwards.
             string jvmBasePath = Path.GetDirectoryName(jvmPath);
             Directory.SetCurrentDirectory(jvmBasePath);
-            SetDllDirectory(jvmBasePath);
+            if (JavaVM.IsWindows)
+            {
+                SetDllDirectory(jvmBasePath);
+            }
+            int loadResult = JavaVM.Load(jvmPath);
+            if (loadResult != JavaVM.JNI_OK)
+            {
+                string errMessage = $"Cannot load the JVM library {jvmPath}: {GetJNIErrorMessage(loadResult)} ({loadResult}).";
+                this.Logger?.Error(errMessage);
+                throw new JNIException(errMessage);
+            }
             this.Logger?.Debug("Java base path: " + jvmBasePath + ".");
 
             JavaVMInitArgs javaVmInitArgs = new JavaVMInitArgs();
@@ -251,6 +261,7 @@ namespace java.JNI
             // VERSION SETTINGS
             javaVmInitArgs.ignoreUnrecognized = JavaVM.BooleanToByte(true);
 
+            JavaVMOption[] javaOptions = new JavaVMOption[0];
             // Only keys starting with "-D", "-X" or "--" are written into the option array.
             // nOptions is still set to the full dictionary count, so every key produced by
             // GetJVMOptions must use one of these prefixes.
@@ -258,7 +269,7 @@ namespace java.JNI
             {
                 this.Logger?.Debug("JVM options: ");
                 javaVmInitArgs.nOptions = iJVMOptions.Count;
-                JavaVMOption[] javaOptions = new JavaVMOption[iJVMOptions.Count];
+                javaOptions = new JavaVMOption[iJVMOptions.Count];
                 int index = 0;
                 foreach (KeyValuePair<string, string> jvmOption in iJVMOptions)
                 {
@@ -293,20 +304,19 @@ namespace java.JNI
                         this.Logger?.Debug($"\t{xPropertyString}");
                     }
                 }
-                unsafe
-                {
-                    fixed (JavaVMOption* opt = &javaOptions[0])
-                    {
-                        javaVmInitArgs.options = opt;
-                    }
-                }
             }
 
             IntPtr ptrJvm = IntPtr.Zero;
             IntPtr ptrEnv = IntPtr.Zero;
             try
             {
-                int iResult = JavaVM.JNI_CreateJavaVM(out ptrJvm, out ptrEnv, &javaVmInitArgs);
+                int iResult;
+                // The options stay pinned until the VM has read them.
+                fixed (JavaVMOption* opt = javaOptions)
+                {
+                    javaVmInitArgs.options = opt;
+                    iResult = JavaVM.JNI_CreateJavaVM(out ptrJvm, out ptrEnv, &javaVmInitArgs);
+                }
                 // An already-created VM and a detached thread are both treated as success here, so
                 // a JavaVM wrapper is still built from the returned pointer. Any other code is
                 // logged and turned into a JNIException.
@@ -468,6 +478,88 @@ namespace java.JNI
             return ParseParameters(this.Env, sig, ref keepAliveJavaObjects, param);
         }
 
+        /// <summary>
+        /// Turns .NET arguments into JNI values for the parameter types of the signature, e.g.
+        /// "(ILjava/lang/String;)V". Java objects created for the arguments are kept in
+        /// keepAliveJavaObjects until the call returns.
+        /// </summary>
+        public static JValue[] ParseParameters(JNIEnv env, String sig, ref JNIObjRef[] keepAliveJavaObjects, params object[] param)
+        {
+            List<string> paramSigs = new List<string>();
+            int pos = sig.IndexOf('(') + 1;
+            while (pos > 0 && pos < sig.Length && sig[pos] != ')')
+            {
+                int start = pos;
+                while (sig[pos] == '[')
+                {
+                    pos++;
+                }
+                pos = sig[pos] == 'L' ? sig.IndexOf(';', pos) + 1 : pos + 1;
+                paramSigs.Add(sig.Substring(start, pos - start));
+            }
+            if (param == null || paramSigs.Count != param.Length)
+            {
+                throw new JNIException($"Signature ({sig}) does not match the number of parameters ({param?.Length ?? 0}).");
+            }
+            if (keepAliveJavaObjects == null || keepAliveJavaObjects.Length < param.Length)
+            {
+                keepAliveJavaObjects = new JNIObjRef[param.Length];
+            }
+
+            JValue[] values = new JValue[param.Length];
+            for (int i = 0; i < param.Length; i++)
+            {
+                object value = param[i];
+                switch (paramSigs[i][0])
+                {
+                    case 'Z': values[i].z = JavaVM.BooleanToByte(System.Convert.ToBoolean(value)); break;
+                    case 'B': values[i].b = unchecked((sbyte)System.Convert.ToInt32(value)); break;
+                    case 'C': values[i].c = System.Convert.ToChar(value); break;
+                    case 'S': values[i].s = System.Convert.ToInt16(value); break;
+                    case 'I': values[i].i = System.Convert.ToInt32(value); break;
+                    case 'J': values[i].j = System.Convert.ToInt64(value); break;
+                    case 'F': values[i].f = System.Convert.ToSingle(value); break;
+                    case 'D': values[i].d = System.Convert.ToDouble(value); break;
+                    default:
+                        JNIObjRef reference;
+                        if (value == null)
+                        {
+                            reference = null;
+                        }
+                        else if (value is IJavaObject javaObject)
+                        {
+                            reference = javaObject.JavaObject;
+                        }
+                        else if (value is JNIObjRef objRef)
+                        {
+                            reference = objRef;
+                        }
+                        else if (value is IntPtr pointer)
+                        {
+                            values[i].l = pointer;
+                            continue;
+                        }
+                        else if (value is string text)
+                        {
+                            reference = env.NewString(text);
+                        }
+                        else if (value is Array)
+                        {
+                            string arraySig = paramSigs[i][0] == '[' ? paramSigs[i] : GetTypeSignature(value.GetType());
+                            reference = ProcessArrayType(env, arraySig, value);
+                        }
+                        else
+                        {
+                            reference = java.lang.TypeExtensions.ConverToJavaObject(value).JavaObject;
+                        }
+                        keepAliveJavaObjects[i] = reference;
+                        values[i].l = reference?.getUnsafe() ?? IntPtr.Zero;
+                        break;
+                }
+            }
+            return values;
+        }
+
         internal JNIObjRef ProcessArrayType(String paramSig, object param)
         {
             return ProcessArrayType(this.Env, paramSig, param);
@@ -508,11 +600,15 @@ namespace java.JNI
             {
                 obj = env.NewFloatArray(((Array)param).Length);
             }
-            else if (paramSig.StartsWith("[L"))
+            else if (paramSig.Equals("[Z"))
             {
-                // "[Ljava/lang/String;" is trimmed to "java/lang/String;" for the FindClass
-                // lookup.
-                string tmp = paramSig.TrimStart('[').TrimStart('L');
+                obj = env.NewBooleanArray(((Array)param).Length);
+            }
+            else if (paramSig.StartsWith("[L") || paramSig.StartsWith("[["))
+            {
+                // "[Ljava/lang/String;" gives the class "java/lang/String"; an array element
+                // type such as "[I" is already a class name for FindClass.
+                string tmp = paramSig.StartsWith("[L") ? paramSig.Substring(2, paramSig.Length - 3) : paramSig.Substring(1);
 
                 JNIClassRef cls = env.FindClass(tmp);
                 obj = env.NewObjectArray(((Array)param).Length, cls, IntPtr.Zero);
@@ -524,12 +620,20 @@ namespace java.JNI
             // For object arrays, each element is set one by one. A String element signature
             // converts every element with ToString. Otherwise, string elements become Java strings
             // and wrapped Java objects pass their reference. Any other element type throws.
-            if (paramSig.Contains("[L"))
+            if (paramSig.StartsWith("[L") || paramSig.StartsWith("[["))
             {
                 for (int i = 0; i < ((Array)param).Length; i++)
                 {
                     object tmpObj = ((Array)param).GetValue(i);
-                    if (paramSig.Contains("[Ljava/lang/String"))
+                    if (tmpObj == null)
+                    {
+                        continue;
+                    }
+                    if (paramSig.StartsWith("[["))
+                    {
+                        env.SetObjectArrayElement(obj, i, ProcessArrayType(env, paramSig.Substring(1), tmpObj));
+                    }
+                    else if (paramSig.Contains("[Ljava/lang/String"))
                     {
                         JNIObjRef jstring = env.NewString(tmpObj.ToString(), tmpObj.ToString().Length);
                         env.SetObjectArrayElement(obj, i, jstring);
@@ -554,13 +658,16 @@ namespace java.JNI
             {
                 // Primitive arrays are filled through PackPrimitiveArray. Only the byte[] case has
                 // its own cast; every other primitive signature is cast to int[].
-                if (paramSig.Equals("[B"))
+                switch (param)
                 {
-                    env.PackPrimitiveArray((byte[])param, obj);
-                }
-                else
-                {
-                    env.PackPrimitiveArray((int[])param, obj);
+                    case byte[] bytes: env.PackPrimitiveArray(bytes, obj); break;
+                    case bool[] booleans: env.PackPrimitiveArray(booleans, obj); break;
+                    case char[] chars: env.PackPrimitiveArray(chars, obj); break;
+                    case short[] shorts: env.PackPrimitiveArray(shorts, obj); break;
+                    case long[] longs: env.PackPrimitiveArray(longs, obj); break;
+                    case float[] floats: env.PackPrimitiveArray(floats, obj); break;
+                    case double[] doubles: env.PackPrimitiveArray(doubles, obj); break;
+                    default: env.PackPrimitiveArray((int[])param, obj); break;
                 }
             }
             return obj;
@@ -651,6 +758,10 @@ namespace java.JNI
             JNIMethodIdRef methodId = javaObject.JNIEnv.GetStaticMethodID(javaObject.JavaClass, methodName, signature);
             JNIObjRef[] tmpObj = new JNIObjRef[param.Length];
             JValue[] args = ParseParameters(javaObject.JNIEnv, signature, ref tmpObj, param);
+            if (typeof(T).IsValueType && signature.EndsWith(";"))
+            {
+                return CallStaticObjectMethod<T>(javaObject.JavaClass, javaObject, methodId, args);
+            }
             if (typeof(T) == typeof(Boolean))
             {
                 return (T)(Object)javaObject.JNIEnv.CallStaticBooleanMethod(javaObject.JavaClass, methodId, args);
@@ -691,10 +802,7 @@ namespace java.JNI
 
         public static T CallStaticObjectMethod<T>(JNIClassRef javaClass, java.lang.Object javaObject, JNIMethodIdRef methodId, JValue[] args)
         {
-            // The class reference is reinterpreted as an object reference so that the
-            // instance-style CallObjectMethod can be used for a static method.
-            JNIObjRef tmpClsRef = JNIObjRef.fromClassObj(javaClass);
-            JNIObjRef tmpRes = javaObject.JNIEnv.CallObjectMethod(tmpClsRef, methodId, args);
+            JNIObjRef tmpRes = javaObject.JNIEnv.CallStaticObjectMethod(javaClass, methodId, args);
             return GetObject<T>(tmpRes, javaObject.JNIEnv, javaObject.JNI.TypeConverters);
         }
 
@@ -741,6 +849,11 @@ namespace java.JNI
 
             try
             {
+                if (typeof(T).IsValueType && sig.EndsWith(";"))
+                {
+                    // An object returned for a value type, e.g. an Integer element of JniList<int>.
+                    return CallObjectMethod<T>(javaObject, methodId, args);
+                }
                 if (typeof(T) == typeof(byte))
                 {
                     return (T)(Object)this.Env.CallByteMethod(javaObject, methodId, args);
@@ -934,6 +1047,10 @@ namespace java.JNI
             {
                 return CreateJavaObjectInstance(returnType, result);
             }
+            else if (returnType.IsInterface && returnType.Namespace != "System")
+            {
+                return CreateInterfaceInstance(returnType, result, env);
+            }
             else if (returnType == typeof(IntPtr))
             {
                 return System.Convert.ChangeType(result, returnType);
@@ -967,6 +1084,10 @@ namespace java.JNI
             else if (typeof(T).IsSubclassOf(typeof(java.lang.Object)) || typeof(T) == typeof(java.lang.Object))
             {
                 return CreateJavaObjectInstance<T>(result);
+            }
+            else if (typeof(T).IsInterface && typeof(T).Namespace != "System")
+            {
+                return (T)(Object)CreateInterfaceInstance(typeof(T), result, env);
             }
             else if (typeof(T) == typeof(IntPtr))
             {
@@ -1009,6 +1130,46 @@ namespace java.JNI
             BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             return (java.lang.Object)Activator.CreateInstance(type,
             flags, null, new object[] { javaObject }, null);
+        }
+
+        /// <summary>
+        /// Wraps a reference returned as a Java interface in the proxy class whose
+        /// CustomJniImplementation attribute names that interface (JniList for java.util.List ...),
+        /// closed over the interface's type arguments. Without one, the proxy of the object's class
+        /// is used.
+        /// </summary>
+        internal static object CreateInterfaceInstance(Type interfaceType, JNIObjRef javaObject, JNIEnv env)
+        {
+            string interfaceName = GetJavaClassName(interfaceType).Replace('/', '.');
+            string[] wrapperAssemblyNames = { "Java.JNI", "EvtaRix.JNI", "EvtaRix.Com.JNI" };
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => wrapperAssemblyNames.Contains(a.GetName().Name)))
+            {
+                foreach (Type type in assembly.GetTypes())
+                {
+                    var attribute = (EvtaRix.NET.Base.JNI.CustomJniImplementationAttribute)Attribute.GetCustomAttribute(type, typeof(EvtaRix.NET.Base.JNI.CustomJniImplementationAttribute), false);
+                    if (attribute == null || attribute.InterfaceName != interfaceName)
+                    {
+                        continue;
+                    }
+                    Type implementation = type;
+                    if (type.IsGenericTypeDefinition)
+                    {
+                        Type[] arguments = interfaceType.IsGenericType ? interfaceType.GetGenericArguments()
+                            : Enumerable.Repeat(typeof(java.lang.Object), type.GetGenericArguments().Length).ToArray();
+                        implementation = type.MakeGenericType(arguments);
+                    }
+                    if (interfaceType.IsAssignableFrom(implementation))
+                    {
+                        return CreateJavaObjectInstance(implementation, javaObject);
+                    }
+                }
+            }
+            java.lang.Object wrapper = CreateTypedWrapperInstance(javaObject, env);
+            if (!interfaceType.IsInstanceOfType(wrapper))
+            {
+                throw new InvalidCastException($"No proxy implements {interfaceName}.");
+            }
+            return wrapper;
         }
 
         public static string getStrongName(string assemblyName)
@@ -1106,6 +1267,12 @@ namespace java.JNI
         /// </summary>
         public static string GetSignature(MethodBase methodBase, params object[] param)
         {
+            // Java erases type parameters, so the signature is taken from the open generic
+            // definition: the E of JniList<Molecule>.get is java/lang/Object.
+            if (methodBase.DeclaringType != null && methodBase.DeclaringType.IsGenericType)
+            {
+                methodBase = methodBase.Module.ResolveMethod(methodBase.MetadataToken);
+            }
             StringBuilder sb = new StringBuilder();
             if (!methodBase.Name.StartsWith("get_"))
             {
@@ -1291,14 +1458,17 @@ namespace java.JNI
             }
             vmOptionsDictionary.Add("-Djava.class.path", classPath);
 
-            string libraryPath = @"C:\Windows\SysWOW64\";
-            vmOptionsDictionary.Add("-Djava.library.path", libraryPath);
+            if (JavaVM.IsWindows)
+            {
+                string libraryPath = @"C:\Windows\SysWOW64\";
+                vmOptionsDictionary.Add("-Djava.library.path", libraryPath);
+            }
 
             //
             // Java Native Access-specific properties
             //
             var appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            var tempDirectory = Path.Combine(appData, @"EvtaRix\Evtarix .NET\Temp");
+            var tempDirectory = Path.Combine(appData, "EvtaRix", "Evtarix .NET", "Temp");
             if (!Directory.Exists(tempDirectory))
             {
                 // A failure to create the temp folder is only logged. The option is still passed
@@ -1348,7 +1518,10 @@ namespace java.JNI
             // These keys carry the whole option text and an empty value, so LoadVM passes them
             // verbatim.
             vmOptionsDictionary.Add("--add-opens=java.desktop/java.awt=ALL-UNNAMED", "");
-            vmOptionsDictionary.Add("--add-opens=java.desktop/sun.awt.windows=ALL-UNNAMED", "");
+            if (JavaVM.IsWindows)
+            {
+                vmOptionsDictionary.Add("--add-opens=java.desktop/sun.awt.windows=ALL-UNNAMED", "");
+            }
             vmOptionsDictionary.Add("-Dfile.encoding", "UTF-8");
             vmOptionsDictionary.Add("-Djava.awt.headless=false", "");
 
@@ -1370,9 +1543,9 @@ namespace java.JNI
             foreach (var jarFile in jarFileNames)
             {
                 classpath.Append(jarFile);
-                classpath.Append(";");
+                classpath.Append(Path.PathSeparator);
             }
-            return classpath.ToString().TrimEnd(';');
+            return classpath.ToString().TrimEnd(Path.PathSeparator);
         }
 
         /// <summary>
@@ -1587,7 +1760,12 @@ namespace java.JNI
                 string jreFolder = this.GetJREPath();
 
                 bool isOS64Bit = Environment.Is64BitProcess;
-                if (isOS64Bit)
+                string jvmFileName = JavaVM.IsWindows ? "jvm.dll" : "libjvm.so";
+                if (!JavaVM.IsWindows)
+                {
+                    jvmFullPath = Path.Combine(jreFolder, "lib", "server", jvmFileName);
+                }
+                else if (isOS64Bit)
                 {
                     jvmFullPath = Path.Combine(jreFolder, @"x64\bin\server\jvm.dll");
                 }
@@ -1604,7 +1782,7 @@ namespace java.JNI
 
                 // Expected location not found
                 // Looking for the jvm.dll 
-                string[] jvmFiles = Directory.GetFiles(jreFolder, "jvm.dll", SearchOption.AllDirectories);
+                string[] jvmFiles = Directory.GetFiles(jreFolder, jvmFileName, SearchOption.AllDirectories);
                 if (jvmFiles == null || jvmFiles.Length == 0)
                 {
                     ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"There is no jvm.dll here: {jreFolder}.");
@@ -1684,12 +1862,12 @@ namespace java.JNI
 
             // These relative paths resolve against the current directory at call time. During
             // construction, that directory has not yet been changed by LoadVM.
-            pathFromConfig = $"..\\{subfolderName}";
+            pathFromConfig = Path.Combine("..", subfolderName);
 
             exists = this.CheckDirectory(pathFromConfig, out absolutePath);
             if (!exists)
             {
-                pathFromConfig = $"..\\..\\{subfolderName}";
+                pathFromConfig = Path.Combine("..", "..", subfolderName);
                 exists = this.CheckDirectory(pathFromConfig, out absolutePath);
             }
 
@@ -1859,7 +2037,7 @@ namespace java.JNI
 
                 // Only "ROOT", in any case, is accepted. It maps to the Windows root certificate
                 // store type. Any other value is logged and ignored.
-                if (trustStoreStringValue.Equals("ROOT", StringComparison.InvariantCultureIgnoreCase))
+                if (trustStoreStringValue.Equals("ROOT", StringComparison.InvariantCultureIgnoreCase) && JavaVM.IsWindows)
                 {
                     return "WINDOWS-ROOT";
                 }
@@ -1975,7 +2153,7 @@ namespace java.JNI
             configPath = string.Empty;
 
             // 1 Registry config file location
-            if (this.GetAppConfigFilePathFromRegistry(out configPath))
+            if (JavaVM.IsWindows && this.GetAppConfigFilePathFromRegistry(out configPath))
             {
                 return true;
             }

@@ -1,5 +1,4 @@
 using System.Reflection;
-using java.awt.dnd;
 using java.awt.peer;
 using java.awt.image;
 using java.lang;

@@ -1,4 +1,3 @@
-using java.JNI.helpers;
 using java.lang;
 using System;
 using System.Reflection;

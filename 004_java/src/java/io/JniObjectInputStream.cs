@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using java.JNI;
-using java.JNI.helpers;
 using java.lang;
 using Object = java.lang.Object;
 

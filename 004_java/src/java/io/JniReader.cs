@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 
 using java.JNI;
-using java.JNI.helpers;
 using java.lang;
 
 namespace java.io

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using java.JNI.helpers;
 using java.lang;
 
 namespace java.io

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using java.JNI.helpers;
 
 namespace java.io
 {

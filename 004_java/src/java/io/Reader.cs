@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 
-using java.JNI.helpers;
 using java.lang;
 using java.nio;
 using Object = java.lang.Object;

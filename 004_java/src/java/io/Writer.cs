@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 
-using java.JNI.helpers;
 using java.lang;
 using Appendable = java.lang.Appendable;
 using CharSequence = java.lang.CharSequence;

@@ -12,7 +12,7 @@ namespace java.lang
     /// http://download.oracle.com/javase/7/docs/api/java/lang/Object.html
     /// </summary>
     [Serializable]
-    public class Object : ISerializable, IConvertible, IEquatable<Object>
+    public class Object : ISerializable, IConvertible, IEquatable<Object>, IJavaObject
     {
         /// <summary>
         /// Fallback JNI class name: used by the deserialization constructor and returned by
@@ -483,6 +483,16 @@ namespace java.lang
             // The Java method is identified through the reflected .NET method, so the .NET name
             // and parameter types must match the Java method.
             return this.JNI.CallMethod<T>(JavaClass, JavaObject, methodBase, param);
+        }
+
+        T IJavaObject.CallMethod<T>(MethodBase methodBase, params object[] param)
+        {
+            return CallMethod<T>(methodBase, param);
+        }
+
+        void IJavaObject.CallVoidMethod(MethodBase methodBase, params object[] param)
+        {
+            CallVoidMethod(methodBase, param);
         }
 
         /// <summary>

@@ -18,5 +18,7 @@ namespace java.lang
 		/// Lets subclasses pick the Java constructor by reflection.
 		/// </summary>
 		protected RuntimeException(System.Reflection.MethodBase methodBase, params object[] param) : base(methodBase, param) { }
+
+		protected RuntimeException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 	}
 }

@@ -13,7 +13,7 @@ namespace java.lang
     /// instance so that calls are forwarded to the Java object.
     /// </summary>
     [Serializable]
-    public class Throwable : System.Exception, java.io.Serializable
+    public class Throwable : System.Exception, java.io.Serializable, IJavaObject
     {
         private JavaNativeInterface jni;
         private JNIEnv env;
@@ -196,6 +196,12 @@ namespace java.lang
                 return javaObject;
             }
         }
+
+        JNIObjRef IJavaObject.JavaObject => JavaObject;
+
+        T IJavaObject.CallMethod<T>(MethodBase methodBase, params object[] param) => CallMethod<T>(methodBase, param);
+
+        void IJavaObject.CallVoidMethod(MethodBase methodBase, params object[] param) => CallVoidMethod(methodBase, param);
 
         protected virtual string JavaClassName
         {
@@ -433,7 +439,7 @@ namespace java.lang
                     {
                         return base.StackTrace;
                     }
-                    System.Text.StringBuilder sb = new StringBuilder();
+                    System.Text.StringBuilder sb = new System.Text.StringBuilder();
                     foreach (StackTraceElement ste in staceTrace)
                     {
                         // A frame that fails to format is skipped, so the rest of the trace is

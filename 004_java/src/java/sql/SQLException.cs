@@ -43,7 +43,7 @@ namespace java.sql
                     javaClass: JavaClass, 
                     javaObject: JavaObject, 
                     methodBase: MethodBase.GetCurrentMethod(), 
-                    parameters: System.Array.Empty<object>()).JavaObject);
+                    param: System.Array.Empty<object>()).JavaObject);
         }
     }
 }

@@ -10,6 +10,7 @@ namespace java.sql
         public const int BOOLEAN = 16;
         public const int CHAR = 1;
         public const int DATE = 91;
+        public const int NULL = 0;
         public const int DOUBLE = 8;
         public const int FLOAT = 6;
         public const int INTEGER = 4;

@@ -49,6 +49,36 @@ namespace java.util
         /// <summary>
         /// Returns the Java entry count, fetched by a new call every time.
         /// </summary>
+        protected Hashtable(System.Reflection.MethodBase methodBase, java.JNI.JNIObjRef javaObject)
+           : base(methodBase, javaObject)
+        {
+        }
+
+        protected Hashtable(System.Reflection.MethodBase methodBase, System.Type interfaceType, java.JNI.JNIObjRef javaObject)
+           : base(methodBase, interfaceType, javaObject)
+        {
+        }
+
+        protected Hashtable(System.Type dotnetType, java.JNI.JNIObjRef javaObject)
+           : base(dotnetType, javaObject)
+        {
+        }
+
+        protected Hashtable(System.Type dotnetType, string signature, params object[] param)
+           : base(dotnetType, signature, param)
+        {
+        }
+
+        protected Hashtable(string javaClassName, java.JNI.JNIObjRef javaObject)
+           : base(javaClassName, javaObject)
+        {
+        }
+
+        protected Hashtable(string javaClassName, string signature, params object[] param)
+           : base(javaClassName, signature, param)
+        {
+        }
+
         public virtual int size() => CallMethod<int>(System.Reflection.MethodBase.GetCurrentMethod());
     }
 }

@@ -11,7 +11,7 @@ namespace java.util {
     /// The attribute makes this class the proxy for Java objects that implement java.util.Iterator.
     /// </summary>
     [CustomJniImplementation(InterfaceName = "java.util.Iterator")]
-    public class JniIterator<E> : java.lang.Object, Iterator<E> {
+    public class JniIterator<E> : java.lang.Object, Iterator<E>, IEnumerator<E> {
 
         #region Constructors
         protected JniIterator() : base() { }

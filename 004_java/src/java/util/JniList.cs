@@ -90,6 +90,42 @@ namespace java.util {
             return javaCollection.toArray();
         }
 
+        public virtual void add(int index, E element) {
+            CallVoidMethod(MethodBase.GetCurrentMethod(), index, element);
+        }
+
+        public virtual bool addAll(Collection<E> c) {
+            return javaCollection.addAll(c);
+        }
+
+        public virtual bool addAll(int index, Collection<E> c) {
+            return CallMethod<bool>(MethodBase.GetCurrentMethod(), index, c);
+        }
+
+        public virtual bool containsAll(Collection<E> c) {
+            return javaCollection.containsAll(c);
+        }
+
+        public virtual int lastIndexOf(java.lang.Object o) {
+            return CallMethod<int>(MethodBase.GetCurrentMethod(), o);
+        }
+
+        public virtual bool removeAll(Collection<E> c) {
+            return javaCollection.removeAll(c);
+        }
+
+        public virtual bool retainAll(Collection<E> c) {
+            return javaCollection.retainAll(c);
+        }
+
+        public virtual E set(int index, E element) {
+            return CallMethod<E>(MethodBase.GetCurrentMethod(), index, element);
+        }
+
+        public virtual List<E> subList(int fromIndex, int toIndex) {
+            return new JniList<E>(CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod(), fromIndex, toIndex).JavaObject);
+        }
+
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
             return GetEnumerator();
         }

@@ -1,6 +1,5 @@
 using java.JNI;
 using java.awt;
-using java.awt.dnd;
 using java.awt.image;
 using java.io;
 using java.lang;

@@ -8,7 +8,6 @@ using javax.swing;
 using javax.swing.border;
 using javax.swing.plaf;
 using java.util;
-using java.awt.dnd;
 using System.Collections.Concurrent;
 using System.Reflection;
 

@@ -1,3 +1,4 @@
+using javax.swing.border;
 namespace javax.swing {
     /// <summary>
     /// Wraps the Java Swing UIManager class. Every static member forwards to the Java method of the

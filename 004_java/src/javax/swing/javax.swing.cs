@@ -1,5 +1,6 @@
 using System;
 using java.JNI;
+using javax.accessibility;
 
 #nullable enable
 #pragma warning disable CA1416, 8625

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Reflection;
 using java.sql;
 using java.util;
-using java.util.concurrent;
 using java.util.logging;
 
 namespace org.postgresql

@@ -1,4 +1,3 @@
-using java.JNI.Interfaces;
 using System;
 
 namespace java.JNI.Attributes
@@ -22,8 +21,8 @@ namespace java.JNI.Attributes
                 return attribute.FullyQualifiedName;
             }
 
-            // An undecorated type is a usage error, so this throws instead of returning null.
-            throw new ArgumentException($"Missing {nameof(JavaClassAttribute)}. Class {type.FullName} must be decorated with this attribute.");
+            // An undecorated proxy is named after its namespace and class, like every other proxy.
+            return JavaNativeInterface.GetJavaClassName(type);
         }
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Reflection;
 using java.util;
-using java.util.concurrent;
 using java.util.logging;
 
 namespace org.mariadb.jdbc

@@ -101,8 +101,7 @@ namespace java.JNI.Converters.Arrays
         /// <returns>A JNIClassRef object that represents a JVM String class.</returns>
         private JNIClassRef GetStringClass(JNIEnv jniEnv)
         {
-            // This passes the descriptor form with the L prefix and semicolon.
-            return jniEnv.FindClass("Ljava/lang/String;");
+            return jniEnv.FindClass("java/lang/String");
         }
         
         /// <summary>

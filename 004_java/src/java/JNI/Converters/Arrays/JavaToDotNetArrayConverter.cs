@@ -1,5 +1,4 @@
 using System;
-using java.JNI.JavaInterface;
 
 namespace java.JNI.Converters.Arrays
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using java.JNI.JavaInterface;
 
 namespace java.JNI.Converters.Arrays
 {

@@ -1,0 +1,44 @@
+namespace java.io
+{
+    // The java.io interfaces that the proxies implement.
+
+    public interface Serializable
+    {
+    }
+
+    public interface Closeable : java.lang.AutoCloseable
+    {
+    }
+
+    public interface Flushable
+    {
+    }
+
+    public interface DataInput
+    {
+    }
+
+    public interface DataOutput
+    {
+    }
+
+    public interface ObjectInput : DataInput, java.lang.AutoCloseable
+    {
+    }
+
+    public interface ObjectOutput : DataOutput, java.lang.AutoCloseable
+    {
+    }
+
+    public interface Externalizable : Serializable
+    {
+    }
+
+    public interface FileFilter
+    {
+    }
+
+    public interface FilenameFilter
+    {
+    }
+}

@@ -1,0 +1,39 @@
+namespace java.lang
+{
+    // The java.lang interfaces that the proxies implement, with the members that are called on them.
+
+    public interface Iterable<T>
+    {
+        java.util.Iterator<T> iterator();
+    }
+
+    public interface Comparable<T>
+    {
+        int compareTo(T o);
+    }
+
+    public interface CharSequence
+    {
+    }
+
+    public interface Runnable
+    {
+        void run();
+    }
+
+    public interface AutoCloseable
+    {
+    }
+
+    public interface Cloneable
+    {
+    }
+
+    public interface Appendable
+    {
+    }
+
+    public interface Readable
+    {
+    }
+}

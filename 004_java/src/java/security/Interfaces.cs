@@ -1,0 +1,39 @@
+namespace java.security
+{
+    // The java.security interfaces that the proxies return.
+
+    public interface Principal
+    {
+    }
+
+    public interface Key : java.io.Serializable
+    {
+    }
+
+    public interface PublicKey : Key
+    {
+    }
+}
+
+namespace java.lang.management
+{
+    public interface RuntimeMXBean
+    {
+        string getClassPath();
+        string getLibraryPath();
+    }
+}
+
+namespace java.nio.file
+{
+    public interface Path : java.lang.Comparable<Path>, java.lang.Iterable<Path>
+    {
+    }
+}
+
+namespace javax.imageio.stream
+{
+    public interface ImageInputStream : java.io.DataInput, java.io.Closeable
+    {
+    }
+}

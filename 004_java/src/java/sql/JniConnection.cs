@@ -1,0 +1,20 @@
+using java.JNI;
+using System.Reflection;
+
+namespace java.sql
+{
+    /// <summary>
+    /// Proxy of a JDBC connection that a Java driver returned.
+    /// </summary>
+    [EvtaRix.NET.Base.JNI.CustomJniImplementation(InterfaceName = "java.sql.Connection")]
+    public class JniConnection : java.lang.Object, Connection
+    {
+        protected internal JniConnection(JNIObjRef javaObject) : base(typeof(Connection), javaObject)
+        {
+        }
+
+        protected internal JniConnection(MethodBase methodBase, params object[] param) : base(methodBase, param)
+        {
+        }
+    }
+}

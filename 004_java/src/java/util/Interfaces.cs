@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace java.util
+{
+    // The java.util interfaces that the proxies implement or return, with the members that are called on them.
+
+    public interface Collection<T> : java.lang.Iterable<T>, IEnumerable<T>
+    {
+        bool add(T item);
+        void clear();
+        bool contains(T item);
+        bool isEmpty();
+        bool remove(T item);
+        int size();
+        object[] toArray();
+    }
+
+    public interface List<E> : Collection<E>
+    {
+        E get(int index);
+    }
+
+    /// <summary>
+    /// A set of unknown element type, as returned by Map.entrySet.
+    /// </summary>
+    public interface Set
+    {
+    }
+
+    public interface Set<T> : Collection<T>, Set
+    {
+    }
+
+    public interface Map<K, V> : IEnumerable<KeyValuePair<K, V>>
+    {
+        Set entrySet();
+        V get(java.lang.Object key);
+        bool isEmpty();
+        Set<K> keySet();
+        V put(K key, V value);
+        Collection<V> values();
+    }
+
+    public interface Iterator<E>
+    {
+        bool hasNext();
+        E next();
+    }
+
+    public interface Enumeration<E>
+    {
+        bool hasMoreElements();
+        E nextElement();
+    }
+
+    public interface EventListener
+    {
+    }
+}
+
+namespace java.util.function
+{
+    public interface Supplier<T>
+    {
+    }
+}
+
+namespace java.util.stream
+{
+    public interface Stream<T> : java.lang.AutoCloseable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using java.JNI;
+
+namespace java.util.logging
+{
+    public class Logger : java.lang.Object
+    {
+        protected internal Logger(JNIObjRef javaObject) : base(javaObject)
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.xml.sax
+{
+    public interface Attributes
+    {
+    }
+}
