@@ -1,0 +1,114 @@
+using System;
+using java.JNI;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Java.Tests
+{
+    /// <summary>
+    /// The jobs of the JNI bridge (004) against the JVM of this machine; one JVM per process, so
+    /// the tests run one after another.
+    /// </summary>
+    public class JavaBridgeTests
+    {
+        [Fact]
+        public void StartsTheJvmAndCallsStringMethods()
+        {
+            java.lang.String text = new java.lang.String("Hello");
+
+            Assert.Equal(5, text.length());
+            Assert.Equal("HELLO", text.toUpperCase());
+            Assert.True(JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetMajorVersion() >= 1);
+        }
+
+        [Fact]
+        public void ListsAndMapsHoldJavaValues()
+        {
+            java.util.ArrayList<java.lang.String> list = new java.util.ArrayList<java.lang.String>();
+            list.add(new java.lang.String("benzene"));
+            list.add(new java.lang.String("toluene"));
+            java.util.HashMap<java.lang.String, java.lang.Integer> map = new java.util.HashMap<java.lang.String, java.lang.Integer>();
+            map.put(new java.lang.String("carbon"), new java.lang.Integer(6));
+
+            Assert.Equal(2, list.size());
+            Assert.Equal("toluene", list.get(1).ToString());
+            Assert.Equal("[benzene, toluene]", list.ToString());
+            Assert.Equal(6, map.get(new java.lang.String("carbon")).intValue());
+            foreach (var entry in map)
+            {
+                Assert.Equal("carbon", entry.Key.ToString());
+            }
+        }
+
+        [Fact]
+        public void ValueTypeElementsComeBackUnboxed()
+        {
+            java.util.ArrayList<int> list = new java.util.ArrayList<int>();
+            list.add(42);
+
+            Assert.Equal(42, list.get(0));
+        }
+
+        [Fact]
+        public void InterfaceResultIsWrappedInItsProxy()
+        {
+            java.util.List<java.lang.String> list = JavaNativeInterface.CallStaticMethod<java.util.List<java.lang.String>>(
+                "java/util/Arrays", "asList", "([Ljava/lang/Object;)Ljava/util/List;", new object[] { new[] { "a", "b" } });
+
+            Assert.IsType<java.util.JniList<java.lang.String>>(list);
+            Assert.Equal("b", list.get(1).ToString());
+        }
+
+        [Fact]
+        public void FileReportsWhetherItExists()
+        {
+            string path = System.IO.Path.GetTempFileName();
+
+            Assert.True(new java.io.File(path).exists());
+            System.IO.File.Delete(path);
+            Assert.False(new java.io.File(path).exists());
+        }
+
+        [Fact]
+        public void ObjectRoundTripsThroughJavaSerialization()
+        {
+            java.util.ArrayList<java.lang.String> list = new java.util.ArrayList<java.lang.String>();
+            list.add(new java.lang.String("phenol"));
+            java.io.ByteArrayOutputStream bytes = new java.io.ByteArrayOutputStream();
+            java.io.ObjectOutputStream output = new java.io.ObjectOutputStream(bytes);
+            output.writeObject(list);
+            output.close();
+
+            java.io.JniObjectInputStream input = new java.io.JniObjectInputStream(
+                new java.io.ByteArrayInputStream(bytes.toByteArray()), java.lang.ClassLoader.getSystemClassLoader());
+
+            Assert.Equal("[phenol]", input.readObject().ToString());
+        }
+
+        [Fact]
+        public void JavaExceptionReachesDotNetAsItsProxy()
+        {
+            var ex = Assert.Throws<java.lang.NumberFormatException>(() =>
+                JavaNativeInterface.CallStaticMethod<int>("java/lang/Integer", "parseInt", "(Ljava/lang/String;)I", "x"));
+
+            Assert.Contains("\"x\"", ex.Message);
+        }
+
+        [Fact]
+        public void MissingJavaMethodIsReported()
+        {
+            Assert.Throws<java.lang.NoSuchMethodError>(() =>
+                JavaNativeInterface.CallStaticMethod<int>("java/lang/Integer", "noSuchMethod", "()I"));
+        }
+
+        [Fact]
+        public void ArgumentsThatDoNotMatchTheSignatureAreRejected()
+        {
+            JNIObjRef[] keepAlive = new JNIObjRef[1];
+
+            Assert.Throws<JNIException>(() => JavaNativeInterface.ParseParameters(
+                JavaNativeInterfaceFactory.GetJavaNativeInterface().Env, "(II)V", ref keepAlive, 1));
+        }
+    }
+}
