@@ -23,6 +23,16 @@ namespace Java.Tests
         }
 
         [Fact]
+        public void AnotherThreadIsAttachedToTheSameJvm()
+        {
+            java.lang.String text = new java.lang.String("shared");
+
+            int length = System.Threading.Tasks.Task.Run(() => new java.lang.String("other thread").length() + text.length()).Result;
+
+            Assert.Equal(18, length);
+        }
+
+        [Fact]
         public void ListsAndMapsHoldJavaValues()
         {
             java.util.ArrayList<java.lang.String> list = new java.util.ArrayList<java.lang.String>();
