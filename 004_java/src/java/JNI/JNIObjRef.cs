@@ -40,7 +40,11 @@ namespace java.JNI
         {
             _javaObject = classRef?.getUnsafe() ?? throw new ArgumentNullException(nameof(classRef)); ;
             disposedValue = true;
+            // Keeps the owner alive, so its finalizer cannot delete the shared handle while this is in use.
+            _classRef = classRef;
         }
+
+        private readonly JNIClassRef _classRef;
 
         /// <summary>
         /// Create a ObjRef instance from a ClassRef.
