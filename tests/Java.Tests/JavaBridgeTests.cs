@@ -97,6 +97,19 @@ namespace Java.Tests
         }
 
         [Fact]
+        public void ProxyRoundTripsThroughDotNetSerialization()
+        {
+            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            var stream = new System.IO.MemoryStream();
+            java.lang.Object locale = JavaNativeInterface.CallStaticMethod<java.lang.Object>(
+                "java/util/Locale", "forLanguageTag", "(Ljava/lang/String;)Ljava/util/Locale;", "de-DE");
+            formatter.Serialize(stream, locale);
+            stream.Position = 0;
+
+            Assert.Equal("de_DE", formatter.Deserialize(stream).ToString());
+        }
+
+        [Fact]
         public void JavaExceptionReachesDotNetAsItsProxy()
         {
             var ex = Assert.Throws<java.lang.NumberFormatException>(() =>
