@@ -12,6 +12,8 @@ namespace JavaBridge
     {
         public static int Main(string[] args)
         {
+            // Resolved first: starting the bridge changes the current directory.
+            string path = System.IO.Path.GetFullPath(args.Length > 0 ? args[0] : typeof(Program).Assembly.Location);
             JavaNativeInterface jni = JavaNativeInterfaceFactory.GetJavaNativeInterface();
             Console.WriteLine($"JVM started, JNI version {jni.JavaVersion}");
 
@@ -31,7 +33,6 @@ namespace JavaBridge
                 Console.WriteLine($"Map: {entry.Key} -> {entry.Value.intValue()}");
             }
 
-            string path = args.Length > 0 ? args[0] : typeof(Program).Assembly.Location;
             java.io.File file = new java.io.File(path);
             Console.WriteLine($"File: {file.getAbsolutePath()} exists: {file.exists()}, length {file.length()}");
 
