@@ -176,10 +176,20 @@ namespace java.JNI
             IntPtr classClass = Fn<RefFn>(GetObjectClassIndex)(this._env, cls);
             IntPtr getName = Fn<MemberIdFn>(GetMethodIDIndex)(this._env, classClass, "getName", "()Ljava/lang/String;");
             IntPtr name = Fn<CallPtrFn>(CallObjectMethodAIndex)(this._env, cls, getName, null);
-            string result = this.ReadString(name);
+            string result = this.ClearException() ? string.Empty : this.ReadString(name);
             Fn<RefVoidFn>(DeleteLocalRefIndex)(this._env, name);
             Fn<RefVoidFn>(DeleteLocalRefIndex)(this._env, classClass);
             return result;
+        }
+
+        private bool ClearException()
+        {
+            bool pending = Fn<BoolFn>(ExceptionCheckIndex)(this._env) != 0;
+            if (pending)
+            {
+                Fn<VoidFn>(ExceptionClearIndex)(this._env);
+            }
+            return pending;
         }
 
         /// <summary>
@@ -196,8 +206,7 @@ namespace java.JNI
             IntPtr cls = Fn<RefFn>(GetObjectClassIndex)(this._env, throwable);
             IntPtr toString = Fn<MemberIdFn>(GetMethodIDIndex)(this._env, cls, "toString", "()Ljava/lang/String;");
             IntPtr text = Fn<CallPtrFn>(CallObjectMethodAIndex)(this._env, throwable, toString, null);
-            string message = this.ReadString(text);
-            Fn<VoidFn>(ExceptionClearIndex)(this._env);
+            string message = this.ClearException() ? string.Empty : this.ReadString(text);
             Fn<RefVoidFn>(DeleteLocalRefIndex)(this._env, text);
             Fn<RefVoidFn>(DeleteLocalRefIndex)(this._env, cls);
             Fn<RefVoidFn>(DeleteLocalRefIndex)(this._env, throwable);
