@@ -6,6 +6,8 @@ using EvtaRix.NET.Base.ExtensionMethods;
 
 namespace EvtaRix.NET.Base.Compression
 {
+    using Encoding = System.Text.Encoding;
+
     /// <summary>
     /// Output is a 4-byte uncompressed length in BitConverter byte order, followed by the gzip
     /// stream. For example, 1000 input bytes give the prefix 1000 plus the gzip bytes, so the
