@@ -46,6 +46,26 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return items.ElementAt(index);
         }
 
+        /// <summary>
+        /// The index of the first item equal to the value, or -1.
+        /// </summary>
+        public static int IndexOf<T>(this IEnumerable<T> items, T value)
+        {
+            var comparer = EqualityComparer<T>.Default;
+            int index = 0;
+            foreach (var item in items)
+            {
+                if (comparer.Equals(item, value))
+                {
+                    return index;
+                }
+
+                index++;
+            }
+
+            return -1;
+        }
+
         public static IEnumerable<T> ExceptNull<T>(this IEnumerable<T> items)
         {
             return items.Where(x => x != null);

@@ -45,6 +45,20 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return string.IsNullOrEmpty(line) ? builder : builder.AppendLine(line);
         }
 
+        /// <summary>
+        /// Cuts the text into consecutive pieces of chunkLength characters; the last may be shorter.
+        /// </summary>
+        public static string[] Split(this string value, int chunkLength)
+        {
+            var parts = new List<string>();
+            for (int i = 0; i < value.Length; i += chunkLength)
+            {
+                parts.Add(value.Substring(i, Math.Min(chunkLength, value.Length - i)));
+            }
+
+            return parts.ToArray();
+        }
+
         public static string CombinePath(this string path, string part)
         {
             return Path.Combine(path, part);
