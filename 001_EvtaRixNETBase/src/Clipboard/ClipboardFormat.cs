@@ -1,6 +1,5 @@
 using System;
 
-using EvtaRix.NET.Base.Utility;
 using EvtaRix.NET.Base.Chemistry.Data;
 
 namespace EvtaRix.NET.Base.Clipboard

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 
-using EvtaRix.NET.Base.Utility;
 using EvtaRix.NET.Base.Chemistry.Data;
 
 namespace EvtaRix.NET.Base.Compression

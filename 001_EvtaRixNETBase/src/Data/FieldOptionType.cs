@@ -21,6 +21,7 @@ namespace EvtaRix.NET.Base.Data
         /// <summary>
         /// Specifies the numeric values.
         /// </summary>
-        Numeric
+        Numeric,
+        FIELD
     }
 }

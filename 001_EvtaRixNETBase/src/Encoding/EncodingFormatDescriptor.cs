@@ -1,6 +1,5 @@
 using System;
 using EvtaRix.NET.Base.Attributes;
-using EvtaRix.NET.Base.Attributes.EldetorType;
 using EvtaRix.NET.Base.Chemistry.Data;
 using EvtaRix.NET.Base.Dialogs;
 using EvtaRix.NET.Base.ExtensionMethods;

@@ -10,14 +10,14 @@ namespace EvtaRix.NET.Base.Threading
     public class SystemBackgroundWorkerCPWAdapter : ICancellableProgressWriter
     {
         private readonly BackgroundWorker backgroundWorker;
-        private readonly DoWorkEventArgs doWorkEventArgs;
+        private readonly System.ComponentModel.DoWorkEventArgs doWorkEventArgs;
 
         /// <summary>
         /// Creates a new SystemBackgroundWorkerCPWAdapter object.
         /// </summary>
         /// <param name="backgroundWorker">backgroundWorker</param>
         /// <param name="doWorkEventArgs">doWorkEventArgs</param>
-        public SystemBackgroundWorkerCPWAdapter(BackgroundWorker backgroundWorker, DoWorkEventArgs doWorkEventArgs)
+        public SystemBackgroundWorkerCPWAdapter(BackgroundWorker backgroundWorker, System.ComponentModel.DoWorkEventArgs doWorkEventArgs)
         {
             this.backgroundWorker = backgroundWorker.CheckNull("backgroundWorker");
             this.doWorkEventArgs = doWorkEventArgs.CheckNull("doWorkEventArgs");

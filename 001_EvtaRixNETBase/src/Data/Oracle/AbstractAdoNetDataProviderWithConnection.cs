@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using EvtaRix.NET.Base.Data.MoleculeContainer;
 using EvtaRix.NET.Base.Exceptions;
 using EvtaRix.NET.Base.Data.Oracle.Sql;
 using EvtaRix.NET.Base.Data.Schema;

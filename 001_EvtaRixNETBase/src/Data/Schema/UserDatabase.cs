@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using EvtaRix.NET.Base.ExtensionMethods;
-using EvtaRix.NET.Base.Data.Extensions;
 
 namespace EvtaRix.NET.Base.Data.Schema
 {

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Xml.Serialization;
 using EvtaRix.NET.Base.ExtensionMethods;
-using EvtaRix.NET.Base.Data.Extensions;
 
 namespace EvtaRix.NET.Base.Data.Schema
 {

@@ -1,7 +1,6 @@
 using System;
 using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Data.Schema;
-using EvtaRix.NET.Base.JChem.Search.SearchMethods;
 using EvtaRix.NET.Base.Threading;
 
 namespace EvtaRix.NET.Base.JChem.Search

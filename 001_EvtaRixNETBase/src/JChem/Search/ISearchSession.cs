@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EvtaRix.NET.Base.JChem.Search.SearchMethods;
 using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Threading;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Data.Schema;
 using EvtaRix.NET.Base.JChem.Search.Options;
-using Oracle.DataAccess.Client;
 
 namespace EvtaRix.NET.Base.JChem.Search
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Linq;
 using EvtaRix.NET.Base.ExtensionMethods;
-using EvtaRix.NET.Base.Extensions;
 using EvtaRix.NET.Base.Data.Schema;
 
 namespace EvtaRix.NET.Base.Data.MySQL.Schema

@@ -1,6 +1,5 @@
 using System.Data.Common;
 using EvtaRix.NET.Base.ExtensionMethods;
-using EvtaRix.NET.Base.Data.Extensions;
 using EvtaRix.NET.Base.Data.Schema;
 
 namespace EvtaRix.NET.Base.Data.MySQL.Schema

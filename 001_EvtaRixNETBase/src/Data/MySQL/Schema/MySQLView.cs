@@ -1,6 +1,5 @@
 using System.Data.Common;
 using EvtaRix.NET.Base.ExtensionMethods;
-using EvtaRix.NET.Base.Data.Extensions;
 using EvtaRix.NET.Base.Data.Schema;
 
 namespace EvtaRix.NET.Base.Data.MySQL.Schema
@@ -8,7 +7,7 @@ namespace EvtaRix.NET.Base.Data.MySQL.Schema
     /// <summary>
     /// Represenets a view on a mysql database.
     /// </summary>
-    public class MySQLView : View, IMySQLView
+    public class MySQLView : EvtaRix.NET.Base.Data.Schema.View, IMySQLView
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="EvtaRix.NET.Base.Data.MySQL.Schema.MySQLView"/> class.

@@ -3,7 +3,6 @@ namespace EvtaRix.NET.Base.Data.Oracle.Schema
     #region REFERENCE
 
 
-    using EvtaRix.NET.Base.Data.Manager;
     using EvtaRix.NET.Base.Data.Schema;
 
     #endregion

@@ -1,4 +1,3 @@
-using EvtaRix.NET.Base.TypeConverters;
 
 namespace EvtaRix.NET.Base.JChem.Search.Options 
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using EvtaRix.NET.Base.ComponentModel;
-using EvtaRix.NET.Base.JChem.Search.QueryParameter;
 
 namespace EvtaRix.NET.Base.JChem.Search.Options
 {

@@ -1,5 +1,3 @@
-using EvtaRix.NET.Base.TypeConverters;
-using EvtaRix.NET.Base.JChem.Attributes;
 
 namespace EvtaRix.NET.Base.JChem.Search.Options 
 {

@@ -1,0 +1,11 @@
+namespace EvtaRix.NET.Base.Data.MySQL.Schema
+{
+    using EvtaRix.NET.Base.Data.Schema;
+
+    /// <summary>
+    /// Marks the MySQLView kind, so callers can single it out.
+    /// </summary>
+    public interface IMySQLView : IView
+    {
+    }
+}

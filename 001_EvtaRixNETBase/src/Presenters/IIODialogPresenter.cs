@@ -1,0 +1,6 @@
+namespace EvtaRix.NET.Base.Presenters
+{
+    public interface IIODialogPresenter : IDialogPresenter, IIODialogViewProperty
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvtaRix.NET.Base.RGroupDecomposition
+{
+    public interface IAttachmentSymbol
+    {
+        int RGroupDecomposition { get; }
+    }
+}

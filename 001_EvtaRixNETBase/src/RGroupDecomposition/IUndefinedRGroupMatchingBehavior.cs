@@ -1,0 +1,7 @@
+namespace EvtaRix.NET.Base.RGroupDecomposition
+{
+    public interface IUndefinedRGroupMatchingBehavior
+    {
+        int SearchConstant { get; }
+    }
+}

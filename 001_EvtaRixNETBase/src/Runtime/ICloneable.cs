@@ -1,0 +1,10 @@
+namespace EvtaRix.NET.Base.Runtime
+{
+    /// <summary>
+    /// A typed copy.
+    /// </summary>
+    public interface ICloneable<T>
+    {
+        T Clone();
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvtaRix.NET.Base.View
+{
+    public enum CursorType
+    {
+        Default,
+        Wait
+    }
+}

@@ -1,0 +1,7 @@
+namespace EvtaRix.NET.Base.View
+{
+    public interface IButton
+    {
+        bool Enabled { get; set; }
+    }
+}

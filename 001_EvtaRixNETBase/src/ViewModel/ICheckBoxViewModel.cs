@@ -1,0 +1,7 @@
+namespace EvtaRix.NET.Base.ViewModel
+{
+    public interface ICheckBoxViewModel
+    {
+        bool Checked { get; set; }
+    }
+}
