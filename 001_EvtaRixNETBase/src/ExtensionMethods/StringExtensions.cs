@@ -59,6 +59,37 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return parts.ToArray();
         }
 
+        /// <summary>
+        /// Converts the text to T in the invariant culture; false and default(T) when it does not
+        /// convert.
+        /// </summary>
+        public static bool TryParse<T>(this string value, out T result)
+        {
+            try
+            {
+                result = (T)System.ComponentModel.TypeDescriptor.GetConverter(typeof(T)).ConvertFromString(null, System.Globalization.CultureInfo.InvariantCulture, value);
+                return true;
+            }
+            catch (Exception)
+            {
+                result = default(T);
+                return false;
+            }
+        }
+
+        public static string ToSeparatedString(this IEnumerable<string> values, string separator)
+        {
+            return string.Join(separator, values);
+        }
+
+        /// <summary>
+        /// The part before the first digit: "AB12" gives "AB".
+        /// </summary>
+        public static string NonNumericStart(this string value)
+        {
+            return new string(value.TakeWhile(x => !char.IsDigit(x)).ToArray());
+        }
+
         public static string CombinePath(this string path, string part)
         {
             return Path.Combine(path, part);
