@@ -45,6 +45,51 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return string.IsNullOrEmpty(line) ? builder : builder.AppendLine(line);
         }
 
+        /// <summary>
+        /// Cuts the text into consecutive pieces of chunkLength characters; the last may be shorter.
+        /// </summary>
+        public static string[] Split(this string value, int chunkLength)
+        {
+            var parts = new List<string>();
+            for (int i = 0; i < value.Length; i += chunkLength)
+            {
+                parts.Add(value.Substring(i, Math.Min(chunkLength, value.Length - i)));
+            }
+
+            return parts.ToArray();
+        }
+
+        /// <summary>
+        /// Converts the text to T in the invariant culture; false and default(T) when it does not
+        /// convert.
+        /// </summary>
+        public static bool TryParse<T>(this string value, out T result)
+        {
+            try
+            {
+                result = (T)System.ComponentModel.TypeDescriptor.GetConverter(typeof(T)).ConvertFromString(null, System.Globalization.CultureInfo.InvariantCulture, value);
+                return true;
+            }
+            catch (Exception)
+            {
+                result = default(T);
+                return false;
+            }
+        }
+
+        public static string ToSeparatedString(this IEnumerable<string> values, string separator)
+        {
+            return string.Join(separator, values);
+        }
+
+        /// <summary>
+        /// The part before the first digit: "AB12" gives "AB".
+        /// </summary>
+        public static string NonNumericStart(this string value)
+        {
+            return new string(value.TakeWhile(x => !char.IsDigit(x)).ToArray());
+        }
+
         public static string CombinePath(this string path, string part)
         {
             return Path.Combine(path, part);
