@@ -52,6 +52,16 @@ namespace Java.Tests
         }
 
         [Fact]
+        public void ArraysConvertBothWays()
+        {
+            java.lang.String text = new java.lang.String(new[] { 'C', ',', 'O' });
+
+            Assert.Equal(new[] { "C", "O" }, text.split(","));
+            Assert.Equal(new byte[] { 67, 44, 79 }, text.getBytes());
+            Assert.Equal("C,O", new java.lang.String(new byte[] { 67, 44, 79 }).ToString());
+        }
+
+        [Fact]
         public void ValueTypeElementsComeBackUnboxed()
         {
             java.util.ArrayList<int> list = new java.util.ArrayList<int>();
