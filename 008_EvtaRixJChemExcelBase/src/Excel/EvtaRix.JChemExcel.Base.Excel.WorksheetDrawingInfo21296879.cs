@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using EvtaRix.JChemExcel.Base.Win.Win32;
+using static EvtaRix.JChemExcel.Base.Win.Win32;
 
 namespace EvtaRix.JChemExcel.Base.Excel
 {

@@ -1,6 +1,6 @@
 using EvtaRix.NET.Base.Services;
 using EvtaRix.JChemExcel.Base.Settings;
-using EvtaRix.JChemExcel.Base.Win.Win32;
+using static EvtaRix.JChemExcel.Base.Win.Win32;
 
 namespace EvtaRix.JChemExcel.Base.Excel
 {

@@ -9,6 +9,13 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		private readonly string format;
 		private readonly Guid guid;
 
+		public ExcelFileExtensionAttribute(string format, string description)
+			: base(description)
+		{
+			this.format = format;
+			guid = Guid.NewGuid();
+		}
+
 		public string Format
 		{
 			get { return format; }

@@ -5,7 +5,7 @@ using System;
 using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.JChemExcel.Base.Settings.Actions;
 using EvtaRix.JChemExcel.Base.Settings.Functions;
-using EvtaRix.JChemExcel.Base.Constants;
+using static EvtaRix.JChemExcel.Base.Constants;
 using EvtaRix.NET.Base.Services;
 using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Chemistry.Rendering;
