@@ -3,8 +3,7 @@ using EvtaRix.JChemExcel.Base.Resources;
 
 namespace EvtaRix.JChemExcel.Base.Exceptions
 {
-    [Serializable]
-    public class LimitExceededException : JChemExcelException
+    public partial class LimitExceededException : JChemExcelException
     {
         /// <summary>
         /// The message always comes from the resource text, and the caught exception is kept as the

@@ -4,7 +4,7 @@ using EvtaRix.JChemExcel.Base.Resources;
 namespace EvtaRix.JChemExcel.Base.Exceptions
 {
     [Serializable]
-    public class LimitExceededException : JChemExcelException
+    public partial class LimitExceededException : JChemExcelException
     {
 		public LimitExceededException() : base(Resources.Exceptions.LimitExceeded)
         {

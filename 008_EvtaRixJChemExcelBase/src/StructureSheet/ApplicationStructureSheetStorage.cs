@@ -431,11 +431,11 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         /// <returns></returns>
         public string GetWorkbookGuid(string wbName)
         {
-            var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid);
+            var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME);
             if (wbGuidCustomProperty == null)
             {
                 var guid = Guid.NewGuid();
-                ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid, guid.ToString());
+                ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME, guid.ToString());
                 return guid.ToString();
             }
             else
@@ -444,7 +444,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 if (val == String.Empty)
                 {
                     var guid = Guid.NewGuid();
-                    ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid, guid.ToString());
+                    ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME, guid.ToString());
                     return guid.ToString();
                 }
                 return val;
@@ -455,7 +455,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         {
             if (IsStructureSheetExists(workbookName))
             {
-                var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid);
+                var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME);
                 string wbGuid = String.Empty;
                 if (wbGuidCustomProperty != null)
                 {
@@ -464,7 +464,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 if (String.IsNullOrEmpty(wbGuid))
                 {
                     wbGuid = Guid.NewGuid().ToString();
-                    ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid, wbGuid);
+                    ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME, wbGuid);
                 }
                 else if (WorkbookStructureSheets.ContainsKey(wbGuid))
                 {
@@ -472,7 +472,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                     if (wss.LastWorkbookName != workbookName)
                     {
                         wbGuid = Guid.NewGuid().ToString();
-                        ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid, wbGuid);
+                        ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME, wbGuid);
                         wss.LoadHashIndexIfEmpty(workbookName);
                     }
                 }

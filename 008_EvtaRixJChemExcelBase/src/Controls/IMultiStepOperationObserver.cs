@@ -1,0 +1,12 @@
+namespace EvtaRix.JChemExcel.Base
+{
+    /// <summary>
+    /// Groups several workbook changes into one update, from StartOperations to EndOperations.
+    /// </summary>
+    public interface IMultiStepOperationObserver
+    {
+        void StartOperations();
+        void EndOperations();
+        bool IsInOperation { get; }
+    }
+}
