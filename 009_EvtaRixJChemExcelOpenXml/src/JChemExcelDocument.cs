@@ -24,6 +24,15 @@ namespace EvtaRix.JChemExcel.OpenXml
 
 		private SheetData sheetData;
 
+		/// <summary>
+		/// The document stays open when this instance is disposed: its caller goes on using it.
+		/// </summary>
+		private JChemExcelDocument(SpreadsheetDocument spreadsheetDocument)
+		{
+			leaveOpen = true;
+			Init(spreadsheetDocument);
+		}
+
 		private void Init(SpreadsheetDocument spreadsheetDocument)
 		{
 			document = spreadsheetDocument;

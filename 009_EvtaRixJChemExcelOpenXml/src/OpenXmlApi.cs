@@ -958,6 +958,10 @@ namespace EvtaRix.JChemExcel.OpenXml
                             worksheetData,
                             (uint)columnIndex,
                             (uint)i);
+                        if (structureCell == null)
+                        {
+                            throw new ArgumentException(Resources.Messages.NoCell);
+                        }
                     }
                     catch (Exception ex)
                     {

@@ -15,6 +15,14 @@ namespace EvtaRix.JChemExcel.OpenXml
 {
 	internal class StructureWorksheet : WorkbookWorksheet
 	{
+		/// <summary>
+		/// A new structure sheet holds only the header row.
+		/// </summary>
+		internal StructureWorksheet(SharedStringTable sharedStringTable)
+		{
+			GetFirstChild<SheetData>().Append(CreateStructureSheetHeaderRow(new SharedStrings(sharedStringTable)));
+		}
+
 		private static Row CreateStructureSheetHeaderRow(SharedStrings sharedStrings)
 		{
 			return CreateRow(1, 1,
@@ -90,7 +98,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 			}
 
 			return StructureSheetRecord.ComputeStructureString(structure.CompressedMoleculeString,
-				OpenXmlApi.GetVersionLimitations().MaximumCellLength);
+				OpenXmlApi.GetVersionLimitations.MaximumCellLength);
 		}
 
 		public static string RestoreStructureString(IEnumerable<string> structureStringParts)

@@ -27,6 +27,17 @@ namespace EvtaRix.JChemExcel.OpenXml.Exceptions
         /// <summary>
         /// Initializes a new instance of the <see cref="InvalidRowIndexException"/> class.
         /// </summary>
+        /// <param name="worksheetName">Name of the worksheet.</param>
+        /// <param name="maxRowIndex">Maximum row index.</param>
+        /// <param name="rowIndex">Index of the row that was specified.</param>
+        public InvalidRowIndexException(string worksheetName, int maxRowIndex, int rowIndex)
+            : this( Resources.Exceptions.InvalidRowIndex, rowIndex, string.Format(Resources.Exceptions.InvalidRowIndex, worksheetName, rowIndex, 1, maxRowIndex ))
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidRowIndexException"/> class.
+        /// </summary>
         /// <param name="paramName">The parameter name.</param>
         /// <param name="actualValue">The actual value.</param>
         /// <param name="message">The message.</param>

@@ -24,6 +24,16 @@ namespace EvtaRix.JChemExcel.OpenXml.Exceptions
         /// <summary>
         /// Initializes a new instance of the <see cref="Jc4xlFormatException"/> class.
         /// </summary>
+        /// <param name="reason">The reason.</param>
+        /// <param name="innerException">The exception that is the cause of this one.</param>
+        public Jc4xlFormatException(string reason, Exception innerException)
+            : base(string.Format(Resources.Exceptions.InvalidJc4xlFormat, reason, innerException.Message), innerException)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Jc4xlFormatException"/> class.
+        /// </summary>
         /// <param name="paramName">The parameter name.</param>
         /// <param name="actualValue">The actual value.</param>
         /// <param name="message">The message.</param>

@@ -16,7 +16,16 @@ namespace EvtaRix.JChemExcel.OpenXml.Exceptions
             this.Row = row;
             this.Column = column;
         }
-        
+
+
+        /// <summary>
+        /// For a cell of a workbook file; the indexes are 1-based.
+        /// </summary>
+        public NoStructureException(string filePath, string worksheetName, int columnIndex, int rowIndex)
+            : this(rowIndex - 1, columnIndex - 1)
+        {
+        }
+
         /// <summary>
         /// The column of cell where the exception happened. Zero based.
         /// </summary>
