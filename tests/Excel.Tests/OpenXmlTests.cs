@@ -1,0 +1,90 @@
+using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
+using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.OpenXml;
+using EvtaRix.JChemExcel.OpenXml.Exceptions;
+using EvtaRix.JChemExcel.OpenXml.Extensions.ISIS;
+using EvtaRix.NET.Base.Chemistry;
+using Xunit;
+
+namespace Excel.Tests
+{
+    /// <summary>The file-level libraries: structures stored in and read from workbook files (009, 010).</summary>
+    public class OpenXmlTests
+    {
+        [Fact]
+        public void AddedStructuresAreReadBack()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                string path = dir.File("new.xlsx");
+                OpenXmlApi.AddStructures(path, "Mols", 2, 1, new[] { "CCO", "c1ccccc1" }, "smiles", "Structure");
+                OpenXmlApi.AddStructure(path, "Mols", 2, 4, "CCO", "smiles");
+
+                Structure[] structures = OpenXmlApi.GetStructures(path, "Mols", 2);
+                Assert.Equal(new[] { "CCO", "c1ccccc1", "CCO" }, structures.Select(s => s.MoleculeString));
+                Assert.Equal("c1ccccc1", OpenXmlApi.GetStructure(path, "Mols", 2, 3).MoleculeString);
+            }
+        }
+
+        [Fact]
+        public void ReadingReportsMissingSheetRowCellOrStructure()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                string path = dir.File("new.xlsx");
+                OpenXmlApi.AddStructures(path, "Mols", 2, 1, new[] { "CCO" }, "smiles", "Structure");
+                IsisWorkbookBuilder.Build(dir.File("plain.xlsx"), false);
+
+                Assert.Throws<Jc4xlFormatException>(() => OpenXmlApi.GetStructure(dir.File("plain.xlsx"), IsisWorkbookBuilder.DataSheet, 1, 2));
+                Assert.Throws<InvalidSheetNameException>(() => OpenXmlApi.GetStructure(path, "Other", 2, 2));
+                Assert.Throws<InvalidRowIndexException>(() => OpenXmlApi.GetStructure(path, "Mols", 2, 3));
+                Assert.Throws<NoCellDataException>(() => OpenXmlApi.GetStructure(path, "Mols", 1, 2));
+                Assert.Throws<NoStructureException>(() => OpenXmlApi.GetStructure(path, "Mols", 2, 1));
+            }
+        }
+
+        [Fact]
+        public void AttachedDocumentStoresStructuresOnceAndStaysOpen()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                IsisWorkbookBuilder.Build(dir.File("book.xlsx"), false);
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(dir.File("book.xlsx"), true))
+                {
+                    string hash;
+                    using (JChemExcelDocument jce = JChemExcelDocument.Attach(document))
+                    {
+                        hash = jce.CreateStructureOnStructureSheet(Structure.Create("CCO", "smiles"));
+                        Assert.Equal(hash, jce.CreateStructureOnStructureSheet(Structure.Create("CCO", "smiles")));
+                    }
+                    document.WorkbookPart.Workbook.Save();
+                }
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(dir.File("book.xlsx"), false))
+                {
+                    WorksheetPart part = WorkbookSheet.GetWorksheetPart(document.WorkbookPart, "__JChemStructureSheet");
+                    Assert.Equal(2, part.Worksheet.Descendants<Row>().Count());
+                }
+            }
+        }
+
+        [Fact]
+        public void OldAddInStructuresAreReadWithTheirCells()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                IsisWorkbookBuilder.Build(dir.File("book.xlsx"));
+                StructureMap[] maps = IsisWorkbook.GetStructures(dir.File("book.xlsx"));
+                Assert.Equal(IsisWorkbookBuilder.Structures.Length, maps.Length);
+                for (int i = 0; i < maps.Length; i++)
+                {
+                    Assert.Equal(IsisWorkbookBuilder.DataSheet, maps[i].WorksheetName);
+                    Assert.Equal(i + 2, maps[i].RowIndex);
+                    Assert.Equal(1, maps[i].ColumnIndex);
+                    Assert.Equal(IsisWorkbookBuilder.Structures[i], maps[i].Structure.MoleculeBytes);
+                }
+            }
+        }
+    }
+}
