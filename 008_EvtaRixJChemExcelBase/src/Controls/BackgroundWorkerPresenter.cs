@@ -3,6 +3,9 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 using EvtaRix.NET.Base.Threading;
+using DoWorkEventArgs = System.ComponentModel.DoWorkEventArgs;
+using ProgressChangedEventArgs = System.ComponentModel.ProgressChangedEventArgs;
+using RunWorkerCompletedEventArgs = System.ComponentModel.RunWorkerCompletedEventArgs;
 
 
 namespace EvtaRix.JChemExcel.Base.Controls

@@ -99,6 +99,14 @@ namespace EvtaRix.JChemExcel.Base.Excel
         }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="MultipleRangeIndex"/> class with one range index.
+        /// </summary>
+        /// <param name="rangeIndex">The range index.</param>
+        public MultipleRangeIndex(RangeIndex rangeIndex) : this(new[] { rangeIndex })
+        {
+        }
+
+        /// <summary>
         /// Gets the range indexes.
         /// </summary>
         public IEnumerable<RangeIndex> RangeIndexes

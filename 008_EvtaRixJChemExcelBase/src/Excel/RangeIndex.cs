@@ -52,6 +52,13 @@ namespace EvtaRix.JChemExcel.Base.Excel
             BottomRowIndex = bottomRowIndex;
         }
 
+        /// <summary> Initializes a new instance of the <see cref="RangeIndex"/> class as a copy of another. </summary>
+        /// <param name="rangeIndex">The range index to copy.</param>
+        public RangeIndex(RangeIndex rangeIndex)
+            : this(rangeIndex.LeftColumnIndex, rangeIndex.TopRowIndex, rangeIndex.RightColumnIndex, rangeIndex.BottomRowIndex)
+        {
+        }
+
         /// <summary> Gets the null range. </summary>
         /// <value>The null range.</value>
         public static RangeIndex NullRange

@@ -41,6 +41,15 @@ namespace EvtaRix.JChemExcel.Base.Excel
         }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="WorkbookRangeIndex" /> class as a copy of another.
+        /// </summary>
+        /// <param name="workbookRangeIndex">The workbook range index to copy.</param>
+        public WorkbookRangeIndex(WorkbookRangeIndex workbookRangeIndex)
+            : this(workbookRangeIndex.WorkbookName, workbookRangeIndex.WorksheetName, workbookRangeIndex.RangeIndex)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="WorkbookRangeIndex" /> class.
         /// </summary>
         /// <param name="workbookName">Name of the workbook.</param>

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Linq;
 using EvtaRix.JChemExcel.Base.Cache;
 using EvtaRix.JChemExcel.Base.Excel;
-using EvtaRix.JChemExcel.Base.ExtensionMethods;
 using EvtaRix.JChemExcel.Base.ImageMapper;
 using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.NET.Base.Marvin.Formats;
@@ -12,9 +11,7 @@ using EvtaRix.NET.Base.Threading;
 using EvtaRix.JChemExcel.Base.Exceptions;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.JChemExcel.Base.Renderer;
-using EvtaRix.JChemExcel.Resources;
 using EvtaRix.NET.Base.Data;
-using EvtaRix.NET.Base.Misc;
 using EvtaRix.NET.Base.Services;
 using EvtaRix.NET.Base.Types;
 

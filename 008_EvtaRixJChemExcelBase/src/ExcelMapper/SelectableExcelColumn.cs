@@ -19,7 +19,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper {
         public FieldOption ColumnOption {
             get {
                 if ((columnOption == null) && !string.IsNullOrEmpty(Name)) {
-                    columnOption = new FieldOption(Name, Name, FieldOptionType.FIELD);
+                    columnOption = new FieldOption(Name, Name, FieldOptionType.String);
                     if (PropertyChanged != null) {
                         columnOption.PropertyChanged += new PropertyChangedEventHandler(FieldOption_PropertyChanged);
                     }

@@ -1,5 +1,4 @@
 using EvtaRix.NET.Base.Chemistry;
-using EvtaRix.NET.Base.Chemistry.Commands;
 using EvtaRix.JChemExcel.Base.Excel;
 using System.Drawing;
 using EvtaRix.JChemExcel.Base.Settings;

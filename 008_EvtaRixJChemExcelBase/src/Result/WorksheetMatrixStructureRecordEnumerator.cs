@@ -7,7 +7,6 @@ using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.JChemExcel.Base.Functions;
 using EvtaRix.JChemExcel.Base.ExcelMapper;
 using EvtaRix.NET.Base.Data;
-using EvtaRix.JChemExcel.Base.NETException;
 namespace EvtaRix.JChemExcel.Base.Result
 {
     public class WorksheetMatrixStructureRecordEnumerator : AbstractJChemExcelStructureRecordEnumerator, IWorksheetStructureRecordEnumerator

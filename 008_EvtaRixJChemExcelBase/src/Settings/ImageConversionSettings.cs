@@ -1,4 +1,3 @@
-using EvtaRix.MarvinBeans.Printing.Processor;
 using System;
 using System.ComponentModel;
 

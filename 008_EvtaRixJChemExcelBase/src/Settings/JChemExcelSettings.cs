@@ -34,7 +34,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		#region constructor
 		public JChemExcelSettings()
 		{
-			_loggingLevel = LoggingLevel.WARNING;
+			_loggingLevel = LoggingLevel.WARN;
 
 			tempDirectory = String.Empty;
 
@@ -104,7 +104,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		[Browsable(true)]
 		[Description("Logging Level")]
 		[Category("Logging")]
-		[DefaultValue(LoggingLevel.WARNING)]
+		[DefaultValue(LoggingLevel.WARN)]
 		public LoggingLevel LoggingLevel
 		{
 			get { return _loggingLevel; }
@@ -185,7 +185,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		[Category("Field Filtering")]
 		[Browsable(true)]
 		[DisplayName("ID import mode")]
-		[DefaultValue(ImportIDMappingMode.DEFAULT)]
+		[DefaultValue(ImportIDMappingMode.DirectValue)]
 		public ImportIDMappingMode IdImportMode
 		{
 			get { return _IdImportMode; }

@@ -9,7 +9,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
     [Serializable]
     public class StructureSheetSettings
     {
-        private StructureSheetType _structureSheetType = StructureSheetType.Image;
+        private StructureSheetType _structureSheetType = StructureSheetType.Normal;
         ///<summary>
         /// Gets or sets the default type of the structure sheet. The created
         /// <see cref="EvtaRix.JChemExcel.StructureSheet"/> using this setting.

@@ -1,6 +1,5 @@
 using EvtaRix.JChemExcel.Base.Services;
 using System.Drawing;
-using EvtaRix.JChemExcel.Base.View;
 using System;
 using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.JChemExcel.Base.Settings.Actions;

@@ -7,7 +7,6 @@ using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.JChemExcel.Base.Core;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Chemistry.Format;
-using EvtaRix.NET.Base.Chemistry.ConstantValue;
 using EvtaRix.NET.Base.Types;
 using EvtaRix.NET.Base.Marvin.Formats;
 using EvtaRix.NET.Base.Compression;

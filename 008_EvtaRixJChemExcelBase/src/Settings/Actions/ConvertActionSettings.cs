@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using EvtaRix.JChemExcel.Base.Enums;
 
 namespace EvtaRix.JChemExcel.Base.Settings.Actions
 {
