@@ -27,6 +27,10 @@ namespace ISISExcelConverter
 
         public event PropertyChangedEventHandler PropertyChanged;
 
+        // Mono's simple bindings follow "<property>Changed" events, not PropertyChanged.
+        public event EventHandler OutputPathChanged;
+        public event EventHandler ConvertButtonEnabledChanged;
+
         /// <summary>
         /// The lists are filled before the view is handed this instance, because Init binds the
         /// view to them straight away.
@@ -98,6 +102,9 @@ namespace ISISExcelConverter
         {
             if (PropertyChanged != null)
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            EventHandler changed = propertyName == "OutputPath" ? OutputPathChanged : ConvertButtonEnabledChanged;
+            if (changed != null)
+                changed(this, EventArgs.Empty);
         }
 
         public void AddFiles(IEnumerable<string> fileNames)

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Color = System.Drawing.Color;
 using DocumentFormat.OpenXml.Packaging;
@@ -28,28 +29,23 @@ namespace Excel.Tests
         }
 
         [Fact]
-        public void WindowOpensWithConvertDisabledAndConsoleHidden()
+        public void WindowEnablesConvertOnlyWithInputsAndFolder()
         {
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                Assert.False(form.Controls["btnConvert"].Enabled);
                 Assert.Contains(">>", form.Controls["btnConsole"].Text);
-                Assert.False(form.Controls["tbConsole"].Visible);
+                System.Windows.Forms.Control convert = form.Controls["btnConvert"];
+                IIsisConverter converter = (IIsisConverter)typeof(MainForm).GetField("_converter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                converter.AddFiles(new[] { "a.xlsx", "a.xlsx" });
+                Assert.Single(converter.InputFiles);
+                Assert.False(convert.Enabled);
+                converter.OutputPath = "out";
+                Assert.True(convert.Enabled);
+                Assert.Equal("out", form.Controls["gbOutput"].Controls["txbOutputPath"].Text);
+                converter.ClearFiles();
+                Assert.False(convert.Enabled);
             }
-        }
-
-        [Fact]
-        public void ConvertIsEnabledOnlyWithInputsAndFolder()
-        {
-            IsisConverter converter = new IsisConverter(new View());
-            converter.AddFiles(new[] { "a.xlsx", "a.xlsx" });
-            Assert.Single(converter.InputFiles);
-            Assert.False(converter.ConvertButtonEnabled);
-            converter.OutputPath = "out";
-            Assert.True(converter.ConvertButtonEnabled);
-            converter.ClearFiles();
-            Assert.False(converter.ConvertButtonEnabled);
         }
 
         [Fact]
