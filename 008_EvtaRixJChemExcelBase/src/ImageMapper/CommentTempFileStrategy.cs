@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using EvtaRix.JChemExcel.Base.Cache;
 using EvtaRix.JChemExcel.Base.Excel;
 using EvtaRix.JChemExcel.Base.Settings;
@@ -21,6 +22,20 @@ namespace EvtaRix.JChemExcel.Base.ImageMapper {
 
         public override void AddStructureImageSizeToDefault(Structure structure, WorkbookRangeIndex workbookRangeIndex) {
         	AddImageFromFileSizeToDefault(structure.ImageFile, structure.MoleculeString, structure.MoleculeFormat.ShortName, workbookRangeIndex);
+        }
+
+        public override string AddImage(byte[] image, WorkbookRangeIndex workbookRangeIndex) {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, image);
+
+            return AddImageFromFile(file, null, null, workbookRangeIndex);
+        }
+
+        public override string AddImage(Image image, WorkbookRangeIndex workbookRangeIndex) {
+            string file = Path.GetTempFileName();
+            image.Save(file);
+
+            return AddImageFromFile(file, null, null, workbookRangeIndex);
         }
 
         public override string AddImageFromFile(string file, string molData, string molFormat, WorkbookRangeIndex workbookRangeIndex) {

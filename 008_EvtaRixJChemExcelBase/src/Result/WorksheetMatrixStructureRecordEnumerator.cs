@@ -53,7 +53,7 @@ namespace EvtaRix.JChemExcel.Base.Result
             int oneBasedArrayRowOffset;
             IEnumerable<TwoDIndexValuePair<ExcelCell>> indexValuePairs;
             ExcelOutMapper.FillWorksheetData();
-            if(ExcelOutMapper.StructureExportDirection == StructureExportDirection.LEFT_RIGHT_TOP_BOTTOM) {
+            if(ExcelOutMapper.StructureExportDirection == StructureExportDirection.LeftRightTopBottom) {
                 indexValuePairs = ExcelOutMapper.ExcelCellGrid.Cells.GetIndexValuePairsLeftRightTopBottom();
             }
             else {

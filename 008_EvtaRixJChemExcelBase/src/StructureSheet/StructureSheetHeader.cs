@@ -65,8 +65,8 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         private void AddDefaultHeaders()
         {
             AddOrInsertColumn(HASH_COLUMN_NAME);
-            AddOrInsertColumn(STRUCTURE_STRING_FORMAT_COLUMN_NAME);
             AddOrInsertColumn(STRUCTURE_STRING_LENGTH_COLUMN_NAME);
+            AddOrInsertColumn(STRUCTURE_STRING_FORMAT_COLUMN_NAME);
             AddOrInsertColumn(STRUCTURE_STRING_COLUMN_NAME);
         }
 

@@ -108,11 +108,11 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             StructureSheetRecord record = new StructureSheetRecord(rowIndex, header);
 
             Object hash = values[arrayRowIndex,
-                header.GetExcelColumnIndexRange(JChemExcel.CompoundSheetHeader.HASH).GetSingleInt()];
+                header.GetExcelColumnIndexRange(StructureSheetHeader.HASH_COLUMN_NAME).GetSingleInt()];
             Object length = values[arrayRowIndex,
-                header.GetExcelColumnIndexRange(JChemExcel.CompoundSheetHeader.LENGTH).GetSingleInt()];
+                header.GetExcelColumnIndexRange(StructureSheetHeader.STRUCTURE_STRING_LENGTH_COLUMN_NAME).GetSingleInt()];
             String moleculeStringFormat = Convert.ToString(values[arrayRowIndex,
-                header.GetExcelColumnIndexRange(HeaderKeys.MOLECULE_STRING_FORMAT).GetSingleInt()]);
+                header.GetExcelColumnIndexRange(StructureSheetHeader.STRUCTURE_STRING_FORMAT_COLUMN_NAME).GetSingleInt()]);
 
             record.WorkbookName = workbookName;
             record.Hash = Convert.ToString(hash);
@@ -148,7 +148,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 structureValues.Add(part);
             }
 
-            IntRange range = header.OneBasedIndexRanges[HeaderKeys.COMPRESSED_MOLECULE];
+            IntRange range = header.OneBasedIndexRanges[StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME];
 
             if (structureString.Length > range.Length)
             {
@@ -156,7 +156,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
 
                 while (index < structureString.Length)
                 {
-                    header.AddOrInsertColumn(HeaderKeys.COMPRESSED_MOLECULE);
+                    header.AddOrInsertColumn(StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME);
                     index++;
                 }
             }
@@ -221,13 +221,13 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             Structure structure = new Structure();
 
             structure.MoleculeStringMD5Hash =
-                Convert.ToString(GetCellValue(header, HeaderKeys.HASH, values));
+                Convert.ToString(GetCellValue(header, StructureSheetHeader.HASH_COLUMN_NAME, values));
 
             structure.CompressedMoleculeString =
-                Convert.ToString(GetCellValue(header, HeaderKeys.COMPRESSED_MOLECULE, values));
+                Convert.ToString(GetCellValue(header, StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME, values));
 
             String moleculeFormat =
-                Convert.ToString(GetCellValue(header, HeaderKeys.MOLECULE_STRING_FORMAT, values));
+                Convert.ToString(GetCellValue(header, StructureSheetHeader.STRUCTURE_STRING_FORMAT_COLUMN_NAME, values));
 
             structure.MoleculeFormat = new MoleculeStringFormats().GetByShortName(moleculeFormat);
 

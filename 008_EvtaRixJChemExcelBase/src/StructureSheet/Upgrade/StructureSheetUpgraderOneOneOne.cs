@@ -60,7 +60,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
         /// <param name="workbookName">cannot be empty or <see langword="null"/></param>
         public void UpgradeWorkbookIfNecessary(string workbookName)
         {
-            _excelAdapter.UnProtectSheet(workbookName, EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle);
+            _excelAdapter.UnProtectSheet(workbookName, WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME);
 
             try
             {
@@ -72,7 +72,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
             }
             finally
             {
-                _excelAdapter.ProtectSheetAll(workbookName, EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle);
+                _excelAdapter.ProtectSheetAll(workbookName, WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME);
             }
         }
 
@@ -86,7 +86,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
             {
                 WorkbookRangeIndex headerElementRange =
                     new WorkbookRangeIndex(workbookName,
-                        EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle, 1, 1, 1, 1);
+                        WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 1, 1, 1, 1);
 
                 _excelAdapter.InsertRowAbove(headerElementRange);
 
@@ -98,12 +98,12 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
         {
             WorkbookRangeIndex headerElementRange = 
                 new WorkbookRangeIndex(workbookName,
-                    EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle, 1, 1, 10, 1);
+                    WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 1, 1, 10, 1);
 
             object[,] headerElementValues = (object[,])_excelAdapter.GetRangeValues(headerElementRange);
 
             string headerElement = (string)Convert.ToString(headerElementValues[1, 1]);
-            if(headerElement.Equals(EvtaRix.JChemExcel.Base.StructureSheetBase.StructureColumnTitle)) return false;
+            if(headerElement.Equals(StructureSheetHeader.HASH_COLUMN_NAME)) return false;
 
             return true;
         }
@@ -113,7 +113,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
             if (IsAddStructureStringFormatColumnNeeded(workbookName))
             {
                 WorkbookRangeIndex wb = new WorkbookRangeIndex(workbookName,
-                    EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle, 3, 1, 3, 1);
+                    WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 3, 1, 3, 1);
 
                 _excelAdapter.InsertColumnLeft(wb);
 
@@ -125,7 +125,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
         private bool IsAddStructureStringFormatColumnNeeded(string workbookName)
         {
             WorkbookRangeIndex workbookRange = new WorkbookRangeIndex(workbookName,
-                EvtaRix.JChemExcel.Base.StructureSheetBase.DataSheetTitle, 3, 2, 3, 2);
+                WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 3, 2, 3, 2);
 
             object[,] workbookRangeValues = (object[,])_excelAdapter.GetRangeValues(workbookRange);
             string format = (string)Convert.ToString(workbookRangeValues[1, 1]);
