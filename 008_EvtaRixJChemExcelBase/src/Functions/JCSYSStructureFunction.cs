@@ -106,13 +106,13 @@ namespace EvtaRix.JChemExcel.Base.Functions
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetFormula(string hashInApostrophes)
         {
-            return string.Format("={0}({1})", StructureFunctionFormula, hashInApostrophes);
+            return string.Format("{0}{1})", StructureFunctionFormula, hashInApostrophes);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetIDFormula(string hashInApostrophes, string id, bool isVisible, bool idIsReference)
         {
-            return string.Format("={0}({1}{2}{3}{4}{5})",
+            return string.Format("{0}{1}{2}{3}{4}{5})",
                 StructureIDFunctionFormula, // {0}
                 hashInApostrophes, //1
                 ListSeparator, //2
@@ -125,7 +125,7 @@ namespace EvtaRix.JChemExcel.Base.Functions
         private static string GetFormulaApostrophes(string hashWithOrWithoutApostrophesIDoNotKnow)
         {
             string hash = hashWithOrWithoutApostrophesIDoNotKnow.TrimEnclosingApostrophes().EncloseInApostrophes();
-            return string.Format("={0}({1})", StructureFunctionFormula, hash);
+            return string.Format("{0}{1})", StructureFunctionFormula, hash);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
