@@ -7,7 +7,6 @@ using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.JChemExcel.Base.Functions;
 using EvtaRix.JChemExcel.Base.ExcelMapper;
 using EvtaRix.NET.Base.Data;
-using EvtaRix.JChemExcel.Base.NETException;
 namespace EvtaRix.JChemExcel.Base.Result
 {
     public class WorksheetMatrixStructureRecordEnumerator : AbstractJChemExcelStructureRecordEnumerator, IWorksheetStructureRecordEnumerator
@@ -54,7 +53,7 @@ namespace EvtaRix.JChemExcel.Base.Result
             int oneBasedArrayRowOffset;
             IEnumerable<TwoDIndexValuePair<ExcelCell>> indexValuePairs;
             ExcelOutMapper.FillWorksheetData();
-            if(ExcelOutMapper.StructureExportDirection == StructureExportDirection.LEFT_RIGHT_TOP_BOTTOM) {
+            if(ExcelOutMapper.StructureExportDirection == StructureExportDirection.LeftRightTopBottom) {
                 indexValuePairs = ExcelOutMapper.ExcelCellGrid.Cells.GetIndexValuePairsLeftRightTopBottom();
             }
             else {

@@ -7,7 +7,6 @@ using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.JChemExcel.Base.Core;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Chemistry.Format;
-using EvtaRix.NET.Base.Chemistry.ConstantValue;
 using EvtaRix.NET.Base.Types;
 using EvtaRix.NET.Base.Marvin.Formats;
 using EvtaRix.NET.Base.Compression;
@@ -431,11 +430,11 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         /// <returns></returns>
         public string GetWorkbookGuid(string wbName)
         {
-            var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid);
+            var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME);
             if (wbGuidCustomProperty == null)
             {
                 var guid = Guid.NewGuid();
-                ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid, guid.ToString());
+                ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME, guid.ToString());
                 return guid.ToString();
             }
             else
@@ -444,7 +443,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 if (val == String.Empty)
                 {
                     var guid = Guid.NewGuid();
-                    ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.ProjectBookGuid, guid.ToString());
+                    ExcelAdapter.AddOrSetCustomDocumentProperty(wbName, WorkbookStructureSheet.GUID_PROPERTY_NAME, guid.ToString());
                     return guid.ToString();
                 }
                 return val;
@@ -455,7 +454,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         {
             if (IsStructureSheetExists(workbookName))
             {
-                var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid);
+                var wbGuidCustomProperty = ExcelAdapter.GetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME);
                 string wbGuid = String.Empty;
                 if (wbGuidCustomProperty != null)
                 {
@@ -464,7 +463,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 if (String.IsNullOrEmpty(wbGuid))
                 {
                     wbGuid = Guid.NewGuid().ToString();
-                    ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid, wbGuid);
+                    ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME, wbGuid);
                 }
                 else if (WorkbookStructureSheets.ContainsKey(wbGuid))
                 {
@@ -472,7 +471,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                     if (wss.LastWorkbookName != workbookName)
                     {
                         wbGuid = Guid.NewGuid().ToString();
-                        ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.ProjectBookGuid, wbGuid);
+                        ExcelAdapter.AddOrSetCustomDocumentProperty(workbookName, WorkbookStructureSheet.GUID_PROPERTY_NAME, wbGuid);
                         wss.LoadHashIndexIfEmpty(workbookName);
                     }
                 }
