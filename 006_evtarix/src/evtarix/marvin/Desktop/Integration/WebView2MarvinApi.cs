@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using EvtaRix.Marvin.Desktop.Api;
 using EvtaRix.Marvin.Desktop.Api.Event;
 using EvtaRix.Marvin.Desktop.Api.Exceptions;
-using EvtaRix.Marvin.Desktop.Api.Utils;
 using EvtaRix.Marvin.Desktop.Core;
 using EvtaRix.Marvin.Desktop.Integration.Helpers;
 using log4net;

@@ -46,7 +46,7 @@ namespace EvtaRix.Marvin.Desktop.Service.AggregatedCalculation
         {
             // Calculations is ignored by the mapper because its nested DTOs are mapped one by one.
             // The result is attached via setCalculations below.
-            AggregatedCalculationsRequest request = propertyMapper.Map<AggregatedCalculationsDto, AggregatedCalculationsRequest>(dto, ignore: nameof(dto.Calculations));
+            AggregatedCalculationsRequest request = propertyMapper.Map<AggregatedCalculationsDto, AggregatedCalculationsRequest>(dto, excludedProperties: nameof(dto.Calculations));
 
             AggregatedCalculationsRequest.CalculationRequests calculationRequests = MapCalculations(dto);
 
@@ -99,7 +99,7 @@ namespace EvtaRix.Marvin.Desktop.Service.AggregatedCalculation
         {
             // PhSequence is mapped separately as a nested object. When it is absent, the request's
             // pH sequence is left unset.
-            SolubilityRequest request = propertyMapper.Map<SolubilityDto, SolubilityRequest>(solubilityDto, ignore: nameof(solubilityDto.PhSequence));
+            SolubilityRequest request = propertyMapper.Map<SolubilityDto, SolubilityRequest>(solubilityDto, excludedProperties: nameof(solubilityDto.PhSequence));
 
             MapDtoToRequest<PhSequenceDto, PhSequence>(
                 solubilityDto.PhSequence,

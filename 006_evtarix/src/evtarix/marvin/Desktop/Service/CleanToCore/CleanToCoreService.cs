@@ -41,7 +41,7 @@ namespace EvtaRix.Marvin.Desktop.Service.CleanToCore
         {
             // AlignmentReference is skipped by the mapper because the DTO enum type differs from
             // the request's type. It is converted separately on the next line.
-            CleanToCoreRequest cleanToCoreRequest = propertyMapper.Map<CleanToCoreDto, CleanToCoreRequest>(dto, ignore: nameof(dto.AlignmentReference));
+            CleanToCoreRequest cleanToCoreRequest = propertyMapper.Map<CleanToCoreDto, CleanToCoreRequest>(dto, excludedProperties: nameof(dto.AlignmentReference));
 
             cleanToCoreRequest.setReference(EnumConverter.Convert<AlignmentReferenceValues, AlignmentReference>(dto.AlignmentReference));
 
