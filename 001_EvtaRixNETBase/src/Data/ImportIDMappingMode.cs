@@ -6,6 +6,10 @@ namespace EvtaRix.NET.Base.Data
     public enum ImportIDMappingMode
     {
         /// <summary>
+        /// No ID is mapped.
+        /// </summary>
+        False,
+        /// <summary>
         /// Sets a <see cref="ValueData" /> directly.
         /// So, for example, if a <see cref="ValueData" /> is 50, the ID in database will be 50.
         /// </summary>

@@ -90,6 +90,14 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return new string(value.TakeWhile(x => !char.IsDigit(x)).ToArray());
         }
 
+        /// <summary>
+        /// Doubles each occurrence of the character, as a quote is escaped inside a quoted text.
+        /// </summary>
+        public static string Escape(this string value, char character)
+        {
+            return value.Replace(character.ToString(), new string(character, 2));
+        }
+
         public static string CombinePath(this string path, string part)
         {
             return Path.Combine(path, part);

@@ -24,7 +24,7 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return to;
         }
 
-        public static T[,] Create<T>(int rows, int columns, int lowerBound)
+        public static T[,] Create<T>(this int rows, int columns, int lowerBound)
         {
             int[] lengths = new[] { rows, columns };
             int[] bounds = new[] { lowerBound, lowerBound };

@@ -14,7 +14,7 @@ namespace EvtaRix.NET.Base.Helper
             return member.GetCustomAttributes(typeof (TAttribute), true).FirstOrDefault() as TAttribute;
         }
 
-        public static TAttribute GetCustomEnumAttribute<TEnum, TAttribute>(TEnum input)
+        public static TAttribute GetCustomEnumAttribute<TEnum, TAttribute>(this TEnum input)
             where TEnum : struct
             where TAttribute : Attribute
         {

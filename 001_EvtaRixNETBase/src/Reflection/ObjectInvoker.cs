@@ -57,7 +57,7 @@ namespace EvtaRix.NET.Base.Reflection
         /// <summary>
         /// Sets property value 
         /// </summary>
-        public static void SetPropertyValue<T>( object instance, string property, T value )
+        public static void SetPropertyValue<T>( this object instance, string property, T value )
         {
             PropertyInfo info = GetPropertyInfo( instance, property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.SetProperty );
 
@@ -75,7 +75,7 @@ namespace EvtaRix.NET.Base.Reflection
         /// <summary>
         /// Gets the property type.
         /// </summary>
-        public static Type GetPropertyType( object instance, string property )
+        public static Type GetPropertyType( this object instance, string property )
         {
             PropertyInfo info = GetPropertyInfo( instance, property, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.GetProperty );
 

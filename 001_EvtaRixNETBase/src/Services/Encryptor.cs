@@ -5,6 +5,8 @@ using System.Security.Cryptography;
 
 namespace EvtaRix.NET.Base.Services
 {
+    using Encoding = System.Text.Encoding;
+
     public class Encryptor : IEncryptor
     {
         public string EncryptText(string text)

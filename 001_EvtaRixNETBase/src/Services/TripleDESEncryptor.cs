@@ -5,6 +5,8 @@ using System.IO;
 
 namespace EvtaRix.NET.Base.Services
 {
+    using Encoding = System.Text.Encoding;
+
     public class TripleDESEncryptor : IEncryptor
     {
         public string SecretKey { get; set; }

@@ -6,5 +6,6 @@ namespace EvtaRix.NET.Base.View
     public interface IDialog : IForm
     {
         DialogResponse ShowAsDialog();
+        IButton ButtonOk { get; }
     }
 }

@@ -11,6 +11,8 @@ namespace EvtaRix.NET.Base.Data.Sql
         List<ICompoundSqlCondition>,
         ICompoundSqlCondition
     {
+        private LogicalCondition logicalCondition;
+
         public CompoundSqlConditions()
             : this(LogicalCondition.AND)
         {

@@ -9,6 +9,8 @@ using System.Data.OracleClient;
 
 namespace EvtaRix.NET.Base.Data.Oracle.Provider.Microsoft
 {
+    using Encoding = System.Text.Encoding;
+
     /// <summary>
     /// Oracle provider built on System.Data.OracleClient.
     /// </summary>

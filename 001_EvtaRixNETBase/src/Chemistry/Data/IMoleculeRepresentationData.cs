@@ -1,0 +1,6 @@
+namespace EvtaRix.NET.Base.Chemistry.Data
+{
+    public interface IMoleculeRepresentationData : IMoleculeData<IMultipleMoleculeRepresentation>
+    {
+    }
+}

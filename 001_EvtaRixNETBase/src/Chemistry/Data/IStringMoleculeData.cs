@@ -1,0 +1,6 @@
+namespace EvtaRix.NET.Base.Chemistry.Data
+{
+    public interface IStringMoleculeData : IMoleculeData2<string>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvtaRix.NET.Base.Clipboard
+{
+    using EvtaRix.NET.Base.Chemistry.Data;
+
+    public interface IClipboardFormatDescriptor : IMoleculeRepresentationDescriptor
+    {
+    }
+}

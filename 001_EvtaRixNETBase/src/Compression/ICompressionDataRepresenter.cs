@@ -1,0 +1,8 @@
+namespace EvtaRix.NET.Base.Compression
+{
+    using EvtaRix.NET.Base.Chemistry.Data;
+
+    public interface ICompressionDataRepresenter : IMoleculeDataRepresenter
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvtaRix.NET.Base.Encoding
+{
+    using EvtaRix.NET.Base.Chemistry.Data;
+
+    public interface IEncodingFormatDescriptor : IMoleculeRepresentationDescriptor
+    {
+    }
+}
