@@ -153,7 +153,7 @@ namespace evtarix.struc
         }
 
         [System.CLSCompliant(false)]
-        public virtual void addSgroup(global::evtarix.struc.sgroup.Sgroup sg, bool setparent)
+        public virtual void addSgroup(global::evtarix.struc.Sgroup sg, bool setparent)
         {
             base.CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), sg, setparent);
         }
@@ -259,9 +259,9 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup[] findAllSgroupContaining(global::evtarix.struc.MolAtom a)
+        public virtual global::evtarix.struc.Sgroup[] findAllSgroupContaining(global::evtarix.struc.MolAtom a)
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), a);
+            return base.CallMethod<global::evtarix.struc.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), a);
         }
         
         [System.CLSCompliant(false)]
@@ -271,15 +271,15 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup findContractableSgroup()
+        public virtual global::evtarix.struc.Sgroup findContractableSgroup()
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup findExpandableSgroup()
+        public virtual global::evtarix.struc.Sgroup findExpandableSgroup()
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
         }
         
         public virtual SelectionMolecule[] findFrags()
@@ -329,21 +329,21 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup findSgroupContaining(global::evtarix.struc.MolAtom a)
+        public virtual global::evtarix.struc.Sgroup findSgroupContaining(global::evtarix.struc.MolAtom a)
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup findSgroupOf(global::evtarix.struc.MolAtom a)
+        public virtual global::evtarix.struc.Sgroup findSgroupOf(global::evtarix.struc.MolAtom a)
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup findSmallestSgroupContaining(global::evtarix.struc.MolAtom a)
+        public virtual global::evtarix.struc.Sgroup findSmallestSgroupContaining(global::evtarix.struc.MolAtom a)
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), a);
         }
         
         /// <summary>
@@ -399,21 +399,21 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup[] getRootSgroups()
+        public virtual global::evtarix.struc.Sgroup[] getRootSgroups()
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
+            return base.CallMethod<global::evtarix.struc.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup getSgroup(int i)
+        public virtual global::evtarix.struc.Sgroup getSgroup(int i)
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), i);
+            return base.CallMethod<global::evtarix.struc.Sgroup>(System.Reflection.MethodBase.GetCurrentMethod(), i);
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup[] getSgroupArray()
+        public virtual global::evtarix.struc.Sgroup[] getSgroupArray()
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
+            return base.CallMethod<global::evtarix.struc.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
         }
         
         public virtual int getSgroupCount()
@@ -437,9 +437,9 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual global::evtarix.struc.sgroup.Sgroup[] getSortedSgroups()
+        public virtual global::evtarix.struc.Sgroup[] getSortedSgroups()
         {
-            return base.CallMethod<global::evtarix.struc.sgroup.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
+            return base.CallMethod<global::evtarix.struc.Sgroup[]>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] { });
         }
         
         public virtual long getStartPosition()
@@ -458,7 +458,7 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual int indexOf(global::evtarix.struc.sgroup.Sgroup sg)
+        public virtual int indexOf(global::evtarix.struc.Sgroup sg)
         {
             return base.CallMethod<int>(System.Reflection.MethodBase.GetCurrentMethod(), sg);
         }
@@ -489,7 +489,7 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual void replaceSgroup(global::evtarix.struc.sgroup.Sgroup sgroup, global::evtarix.struc.sgroup.Sgroup newSgroup)
+        public virtual void replaceSgroup(global::evtarix.struc.Sgroup sgroup, global::evtarix.struc.Sgroup newSgroup)
         {
             base.CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), sgroup, newSgroup);
         }
@@ -547,7 +547,7 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual void setSgroupParent(global::evtarix.struc.MolAtom a, global::evtarix.struc.sgroup.Sgroup sg, bool set)
+        public virtual void setSgroupParent(global::evtarix.struc.MolAtom a, global::evtarix.struc.Sgroup sg, bool set)
         {
             base.CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), a, sg, set);
         }
@@ -558,13 +558,13 @@ namespace evtarix.struc
         }
         
         [System.CLSCompliant(false)]
-        public virtual bool ungroupSgroup(global::evtarix.struc.sgroup.Sgroup sg)
+        public virtual bool ungroupSgroup(global::evtarix.struc.Sgroup sg)
         {
             return base.CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), sg);
         }
         
         [System.CLSCompliant(false)]
-        public virtual bool ungroupSgroup(global::evtarix.struc.sgroup.Sgroup sg, int opts)
+        public virtual bool ungroupSgroup(global::evtarix.struc.Sgroup sg, int opts)
         {
             return base.CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), sg, opts);
         }

@@ -41,7 +41,7 @@ namespace com.evtarix.calculations.solubility
 			
 		
 			// The argument order must follow the descriptor: molecule first, then pH.
-			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, this.JNI.ParseParameters(jniName, out p, new object[2]{ (object) data, (object) pH } ) )) ;
+			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, this.JNI.ParseParameters(jniName, ref p, new object[2]{ (object) data, (object) pH } ) )) ;
 		}
 
 	}

@@ -5,7 +5,7 @@ namespace evtarix.jep.context
     /// matched through the calling method's reflection info, so each wrapper's name and parameter
     /// list must match its Java counterpart.
     /// </summary>
-    public class ReactionContext : java.lang.Object, global::evtarix.jep.context.ChemContext
+    public class ReactionContext : java.lang.Object, global::evtarix.jep.ChemContext
     {
         public ReactionContext() : base(global::System.Reflection.MethodBase.GetCurrentMethod(), global::System.Array.Empty<object>()) { }
         public ReactionContext(global::evtarix.struc.RxnMolecule reaction) : base(global::System.Reflection.MethodBase.GetCurrentMethod(), new object[] { reaction }) { }

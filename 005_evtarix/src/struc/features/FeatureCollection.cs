@@ -2,7 +2,6 @@ namespace evtarix.struc.features
 {
 
 	using JniList = java.util.JniList<object>;
-	using IdentityHashMap = java.util.IdentityHashMap<object, object>;
 	using evtarix.struc;
 
 	/// <summary>

@@ -2,8 +2,6 @@ namespace evtarix.struc.features
 {
 
 	using JniList = java.util.JniList<object>;
-	using HashMap = java.util.HashMap<object, object>;
-	using IdentityHashMap = java.util.IdentityHashMap<object, object>;
 	using evtarix.struc;
 
 	public class FeatureCollector : java.lang.Object

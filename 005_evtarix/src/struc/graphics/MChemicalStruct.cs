@@ -3,22 +3,15 @@ namespace evtarix.struc.graphics
 
 	using System.Reflection;
 	using Exception = java.lang.Exception;
-	using NumberFormatException = java.lang.NumberFormatException;
 	using String = java.lang.String;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
-	using StringTokenizer = java.util.StringTokenizer;
-	using BasicStroke = java.awt.BasicStroke;
 	using Color = java.awt.Color;
 	using Font = java.awt.Font;
 	using FontMetrics = java.awt.FontMetrics;
-	using Graphics = java.awt.Graphics;
-	using Graphics2D = java.awt.Graphics2D;
 	using Image = java.awt.Image;
-	using Cursor = java.awt.Cursor;
 	using Rectangle = java.awt.Rectangle;
 	using Rectangle2D = java.awt.geom.Rectangle2D;
-	using CTransform3D = evtarix.util.CTransform3D;
 
 	public class MChemicalStruct : MObject
 	{

@@ -5,8 +5,6 @@ namespace evtarix.struc.prop
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
-	using HashMap = java.util.HashMap<object, object>;
-	using NoninvertibleTransformException = java.awt.geom.NoninvertibleTransformException;
 	using evtarix.util;
 
 	public class MBooleanProp : MProp

@@ -3,12 +3,9 @@ namespace evtarix.struc.prop
 
 	using System.Reflection;
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
-	using NumberFormatException = java.lang.NumberFormatException;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
-	using HashMap = java.util.HashMap<object, object>;
-	using NoninvertibleTransformException = java.awt.geom.NoninvertibleTransformException;
 	using evtarix.util;
 
 	public class MDoubleProp : MProp

@@ -7,11 +7,9 @@ namespace evtarix.struc.prop
 	using java.awt.geom;
 
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
-	using NumberFormatException = java.lang.NumberFormatException;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
-	using HashMap = java.util.HashMap<object, object>;
 	using evtarix.util;
 
 	public class MFontProp : MProp

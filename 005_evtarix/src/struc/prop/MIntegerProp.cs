@@ -3,11 +3,8 @@ namespace evtarix.struc.prop
 
 	using System.Reflection;
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
-	using NumberFormatException = java.lang.NumberFormatException;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
-	using HashMap = java.util.HashMap<object, object>;
-	using NoninvertibleTransformException = java.awt.geom.NoninvertibleTransformException;
 	using evtarix.util;
 
 	public class MIntegerProp : MProp

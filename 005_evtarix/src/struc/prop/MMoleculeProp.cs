@@ -3,13 +3,10 @@ namespace evtarix.struc.prop
 
 	using System.Reflection;
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
-	using NumberFormatException = java.lang.NumberFormatException;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
-	using HashMap = java.util.HashMap<object, object>;
 	using Molecule = evtarix.struc.Molecule;
-	using NoninvertibleTransformException = java.awt.geom.NoninvertibleTransformException;
 	using evtarix.util;
 
 	public class MMoleculeProp : MProp

@@ -10,7 +10,6 @@ namespace evtarix.struc.sgroup {
 
 	using JniList = java.util.JniList<object>;
 
-	using HashMap = java.util.HashMap<object, object>;
 
 	using MolAtom = evtarix.struc.MolAtom;
 
@@ -18,13 +17,12 @@ namespace evtarix.struc.sgroup {
 
 	using Molecule = evtarix.struc.Molecule;
 
-	using RgpMolecule = evtarix.struc.RgpMolecule;
 
 	using MoleculeGraph = evtarix.struc.MoleculeGraph;
 
-	using CTransform3D = evtarix.util.CTransform3D;
+	using CTransform3D = evtarix.struc.CTransform3D;
 
-	using SelectionMolecule = evtarix.struc.graphics.SelectionMolecule;
+	using SelectionMolecule = evtarix.struc.SelectionMolecule;
 
 	/// <summary>
 	/// An abbreviation-type superatom Sgroup. This class is in jchem,

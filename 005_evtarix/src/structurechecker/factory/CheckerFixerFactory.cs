@@ -3,7 +3,6 @@ namespace evtarix.structurechecker.factory
 
 	using System.Reflection;
 	using JniList = java.util.JniList<object>;
-	using HashMap = java.util.HashMap<object, object>;
 	using StructureChecker = evtarix.checkers.StructureChecker;
 	using StructureFixer = evtarix.fixers.StructureFixer;
 

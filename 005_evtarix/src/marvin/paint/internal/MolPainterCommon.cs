@@ -23,8 +23,8 @@ namespace evtarix.marvin.paint.@internal
             string javaSignature = "(D)D";
             JNIMethodIdRef javaMethodId = _.JNIEnv.GetStaticMethodID(_.JavaClass, "correctWithScreenResolution", javaSignature);
             // ParseParameters returns any temporary references it creates through cleanables.
-            JNIObjRef[] cleanables;
-            return _.JNI.Env.CallStaticDoubleMethod(_.JavaClass, javaMethodId, _.JNI.ParseParameters(javaSignature, out cleanables, scale));
+            JNIObjRef[] cleanables = new JNIObjRef[1];
+            return _.JNI.Env.CallStaticDoubleMethod(_.JavaClass, javaMethodId, _.JNI.ParseParameters(javaSignature, ref cleanables, scale));
         }
     }
 }

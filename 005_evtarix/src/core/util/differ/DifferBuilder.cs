@@ -1,0 +1,10 @@
+namespace evtarix.core.util.differ
+{
+    /// <summary>
+    /// Java interface that builds a Differ.
+    /// </summary>
+    public interface DifferBuilder
+    {
+        Differ createDiffer();
+    }
+}

@@ -1,0 +1,9 @@
+namespace evtarix.formats
+{
+    /// <summary>
+    /// Java interface of a writer that must be closed.
+    /// </summary>
+    public interface CloseableWriter
+    {
+    }
+}

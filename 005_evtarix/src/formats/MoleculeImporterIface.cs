@@ -1,0 +1,9 @@
+namespace evtarix.formats
+{
+    /// <summary>
+    /// Java interface of a molecule importer.
+    /// </summary>
+    public interface MoleculeImporterIface
+    {
+    }
+}

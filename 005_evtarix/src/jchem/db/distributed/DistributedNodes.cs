@@ -1,0 +1,16 @@
+namespace evtarix.jchem.db.distributed
+{
+    /// <summary>
+    /// Proxy for the Java DistributedNodes, handed to a JChemSearch that searches on several nodes.
+    /// </summary>
+    public class DistributedNodes : java.lang.Object
+    {
+        protected DistributedNodes()
+        {
+        }
+
+        protected internal DistributedNodes(java.JNI.JNIObjRef javaObject) : base(javaObject)
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace evtarix.license
+{
+    /// <summary>
+    /// Java interface of a licensed component; the licence is checked on the Java side.
+    /// </summary>
+    public interface Licensable
+    {
+        bool isLicensed();
+
+        void setLicenseEnvironment(string str);
+    }
+}

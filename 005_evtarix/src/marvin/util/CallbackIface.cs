@@ -1,0 +1,10 @@
+namespace evtarix.marvin.util
+{
+    /// <summary>
+    /// Java interface for callbacks by name.
+    /// </summary>
+    public interface CallbackIface
+    {
+        object callback(string str, object obj);
+    }
+}

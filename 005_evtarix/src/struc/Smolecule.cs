@@ -1,0 +1,17 @@
+namespace evtarix.struc
+{
+    /// <summary>
+    /// Proxy for the Java Smolecule, the speed-optimized form of a molecule that smol returns.
+    /// </summary>
+    [System.CLSCompliant(false)]
+    public class Smolecule : java.lang.Object
+    {
+        protected Smolecule()
+        {
+        }
+
+        protected internal Smolecule(java.JNI.JNIObjRef javaObject) : base(javaObject)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace evtarix.util.iterator
+{
+    /// <summary>
+    /// Java interface of an iterator over molecules.
+    /// </summary>
+    public interface MoleculeIterator
+    {
+    }
+}
