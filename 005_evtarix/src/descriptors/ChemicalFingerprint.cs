@@ -3,6 +3,7 @@
 using evtarix.struc;
 using java.io;
 using java.JNI;
+using static java.JNI.JavaNativeInterface;
 using java.lang;
 using java.text;
 using java.util;

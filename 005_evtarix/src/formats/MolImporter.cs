@@ -1,6 +1,7 @@
 using System.Reflection;
 using java.lang;
 using java.util;
+using java.util.stream;
 using java.io;
 using java.JNI;
 using evtarix.common.util;

@@ -33,7 +33,7 @@ namespace evtarix.struc
 			RxnMolecule rxnClass = new RxnMolecule();
 			// The runtime class of the Java object is used, so a molecule wrapped as a plain
 			// Molecule is still recognised when its Java object is a reaction subclass.
-			java.lang.Class moleculeClass = molecule.JNIEnv.GetObjectClass(molecule.JavaObject);
+			java.JNI.JNIClassRef moleculeClass = molecule.JNIEnv.GetObjectClass(molecule.JavaObject);
 			// IsAssignableFrom returns a JNI boolean as a number; any value above zero means the
 			// molecule's class is the reaction class or a subclass of it.
 			return molecule.JNIEnv.IsAssignableFrom(moleculeClass, rxnClass.JavaClass) > 0;

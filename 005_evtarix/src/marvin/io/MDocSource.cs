@@ -4,6 +4,7 @@ using java.io;
 using java.JNI;
 using java.lang;
 using java.util;
+using java.util.stream;
 using evtarix.struc;
 using MoleculeIterator = evtarix.util.iterator.MoleculeIterator;
 using Object = java.lang.Object;
