@@ -3,6 +3,7 @@ namespace evtarix.checkers.runner {
     /// Proxy for any Java object seen only through the CheckerRunner interface; method lookups go
     /// through the interface class, not a concrete class.
     /// </summary>
+    [EvtaRix.NET.Base.JNI.CustomJniImplementation(InterfaceName = "evtarix.checkers.runner.CheckerRunner")]
     public class JniCheckerRunner : java.lang.Object, CheckerRunner {
         public JniCheckerRunner() : base(System.Reflection.MethodBase.GetCurrentMethod(), typeof(CheckerRunner)) {
         }

@@ -10,6 +10,7 @@ namespace evtarix.core.util.differ
     /// Proxy for the Java Differ interface; GetBaseType makes reflective calls resolve against
     /// Differ.
     /// </summary>
+    [EvtaRix.NET.Base.JNI.CustomJniImplementation(InterfaceName = "evtarix.core.util.differ.Differ")]
     public class JniDiffer: java.lang.Object, Differ
     {
         internal new const string ClassName = "evtarix/core/util/differ/Differ";

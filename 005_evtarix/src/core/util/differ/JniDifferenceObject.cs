@@ -10,6 +10,7 @@ namespace evtarix.core.util.differ
     /// Proxy for the Java DifferenceObject interface; it binds the reference to that interface
     /// name.
     /// </summary>
+    [EvtaRix.NET.Base.JNI.CustomJniImplementation(InterfaceName = "evtarix.core.util.differ.DifferenceObject")]
     public class JniDifferenceObject: java.lang.Object, DifferenceObject
     {
         internal new const string ClassName = "evtarix/core/util/differ/DifferenceObject";
