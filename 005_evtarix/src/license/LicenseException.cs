@@ -16,6 +16,10 @@ namespace evtarix.license
         public LicenseException(string message): base(message){}
         protected internal LicenseException(JNIObjRef javaObject): base(javaObject){}
         /// <summary>
+        /// Binds this proxy to its own Java class, so getProduct is found there.
+        /// </summary>
+        protected override string GetJavaClassName() => "evtarix/license/LicenseException";
+        /// <summary>
         /// Name of the product whose licence check failed, read from the Java object by explicit
         /// signature.
         /// </summary>

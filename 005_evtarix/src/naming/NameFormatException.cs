@@ -92,6 +92,14 @@ namespace evtarix.naming
         }
 
         /// <summary>
+        /// Binds this proxy to its own Java class, so getPrefix is found there.
+        /// </summary>
+        protected override string GetJavaClassName()
+        {
+            return "evtarix/naming/NameFormatException";
+        }
+
+        /// <summary>
         /// <para>== BINDINGS CLASS ==</para>
         /// <para>Original Java class path: evtarix.naming.NameFormatException$FilteredCase</para>
         /// </summary>
