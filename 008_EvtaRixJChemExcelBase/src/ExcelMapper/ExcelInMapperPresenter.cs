@@ -3,6 +3,7 @@ using System.Data;
 using System.ComponentModel;
 using System.Linq;
 using EvtaRix.JChemExcel.Base.Controls;
+using EvtaRix.JChemExcel.Base.Services;
 
 namespace EvtaRix.JChemExcel.Base.ExcelMapper
 {
@@ -10,6 +11,14 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
     {
         private readonly IExcelInMapperView mView;
         private ExcelInMapperModel mModel;
+
+        public ExcelInMapperPresenter(IJChemExcelApplicationServices applicationServices,
+            IBackgroundWorkerPresenter backgroundWorkerPresenter, IExcelInMapperView view)
+            : base(applicationServices, backgroundWorkerPresenter)
+        {
+            mView = view;
+            mView.Presenter = this;
+        }
 
         public IExcelInMapperView View {
             get { return mView; }

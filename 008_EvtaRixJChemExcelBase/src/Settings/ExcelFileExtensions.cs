@@ -6,6 +6,7 @@ namespace EvtaRix.JChemExcel.Base.Settings.ExcelFileExtensions
 	public enum StandardFileExtension
 	{
 		[ExcelFileExtension("xls", "Excel 97-2003 Workbook")]
+		[OpenXmlFileExtensionEquivalent(OpenXmlFileExtension.Xlsx)]
 		Xls
 	}
 

@@ -53,7 +53,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 			this.actionSettings = new ActionSettings();
 
 			this.functionSettings = new FunctionSettings();
-			this.advancedJChemExcelSettings = new AdvancedJChemExcelSettings();
+			this.advancedJChemExcelSettings = new AdvancedJChemExcelSettings(StructureImageMode.Insert);
 
 			this.LoggingSettings = new LoggingSettings();
 			this.CacheSettings = new CacheSettings();
@@ -69,7 +69,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetShowSplashScreenReadOnlyAttribute(bool isReadOnly)
 		{
-			var property = TypeDescriptor.GetProperties(GetType())[ObjectExtensions.GetPropertyName(() => ShowSplashScreen)];
+			var property = TypeDescriptor.GetProperties(GetType())[EvtaRix.NET.Base.ComponentModel.ExpressionExtensions.GetPropertyName(() => ShowSplashScreen)];
 
 			var isReadOnlyAttribute = property.Attributes[typeof(ReadOnlyAttribute)] as ReadOnlyAttribute;
 			FieldInfo readOnlyField = isReadOnlyAttribute.GetType().GetField("isReadOnly", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -354,6 +354,25 @@ namespace EvtaRix.JChemExcel.Base.Settings
 			set;
 		}
 		#endregion
+
+		/// <summary>
+		/// Takes the values that the add-in's configuration file sets (appSettings keys named like
+		/// the properties) over the built-in defaults.
+		/// </summary>
+		private static void LoadSettings(JChemExcelSettings settings)
+		{
+			var appSettings = System.Configuration.ConfigurationManager.AppSettings;
+			bool showSplashScreen;
+			LoggingLevel loggingLevel;
+			if (bool.TryParse(appSettings["ShowSplashScreen"], out showSplashScreen))
+			{
+				settings._showSplashScreen = showSplashScreen;
+			}
+			if (Enum.TryParse(appSettings["LoggingLevel"], true, out loggingLevel))
+			{
+				settings._loggingLevel = loggingLevel;
+			}
+		}
 
 		#region event related
 		public event EventHandler Changed;

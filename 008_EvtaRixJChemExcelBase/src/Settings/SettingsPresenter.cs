@@ -4,6 +4,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
     using EvtaRix.NET.Base.Services;
     using EvtaRix.NET.Base.View;
     using EvtaRix.JChemExcel.Base.Controls;
+    using EvtaRix.JChemExcel.Base.Services;
     using EvtaRix.JChemExcel.Base.Core;
 
     public class SettingsPresenter: AbstractPresenter, ISettingsViewObserver, IViewFormObserver, IMultiStepOperationObserver
@@ -14,6 +15,14 @@ namespace EvtaRix.JChemExcel.Base.Settings
         private IJChemExcelSettings settings;
         private ISettingsProvider settingsProvider;
         private List<ISettingsObserver> observers;
+
+        public SettingsPresenter(IJChemExcelApplicationServices applicationServices,
+            IBackgroundWorkerPresenter backgroundWorkerPresenter, ISettingsView view)
+            : base(applicationServices, backgroundWorkerPresenter)
+        {
+            this.observers = new List<ISettingsObserver>();
+            SetView(view);
+        }
 
         private void SetView(ISettingsView view)
         {

@@ -210,16 +210,16 @@ namespace EvtaRix.JChemExcel.Base.Settings
             structureDrawingSettings.EZLabels = node.GetBoolean(StructureDrawingSettings.EZ_LABELS_KEY);
             structureDrawingSettings.AbsoluteLabels = node.GetBoolean(StructureDrawingSettings.ABSOLUTE_LABELS_KEY);
             structureDrawingSettings.CarbonLabels = node.GetString(StructureDrawingSettings.CARBON_LABELS_KEY);
-            structureDrawingSettings.AtomLabelSize = node.GetDouble(StructureDrawingSettings.ATOM_LABEL_SIZE_KEY, formatProvider:GetFormatProvider());
-            structureDrawingSettings.DoubleBondWidth = node.GetDouble(StructureDrawingSettings.DOUBLE_BOND_WIDTH_KEY, formatProvider: GetFormatProvider());
-            structureDrawingSettings.WireThickness = node.GetDouble(StructureDrawingSettings.WIRE_THICKNESS_KEY, formatProvider: GetFormatProvider());
-            structureDrawingSettings.StickThickness = node.GetDouble(StructureDrawingSettings.STICK_THICKNESS_KEY, formatProvider: GetFormatProvider());
-            structureDrawingSettings.BallRadius = node.GetDouble(StructureDrawingSettings.BALL_RADIUS_KEY, formatProvider: GetFormatProvider());
+            structureDrawingSettings.AtomLabelSize = node.GetDouble(StructureDrawingSettings.ATOM_LABEL_SIZE_KEY, numberFormat: GetFormatProvider());
+            structureDrawingSettings.DoubleBondWidth = node.GetDouble(StructureDrawingSettings.DOUBLE_BOND_WIDTH_KEY, numberFormat: GetFormatProvider());
+            structureDrawingSettings.WireThickness = node.GetDouble(StructureDrawingSettings.WIRE_THICKNESS_KEY, numberFormat: GetFormatProvider());
+            structureDrawingSettings.StickThickness = node.GetDouble(StructureDrawingSettings.STICK_THICKNESS_KEY, numberFormat: GetFormatProvider());
+            structureDrawingSettings.BallRadius = node.GetDouble(StructureDrawingSettings.BALL_RADIUS_KEY, numberFormat: GetFormatProvider());
             structureDrawingSettings.DownWedgeOrientationPoints = node.GetString(StructureDrawingSettings.DOWN_WEDGE_ORIENTATION_POINTS_KEY);
             structureDrawingSettings.DrawAnyBondWith = node.GetString(StructureDrawingSettings.DRAW_ANY_BOND_WITH_KEY);
             structureDrawingSettings.AromaticBondsAsDiscreteDoubleBonds = node.GetBoolean(StructureDrawingSettings.AROMATIC_BONDS_AS_DISCRETE_DOUBLE_BONDS_KEY);
             structureDrawingSettings.ValenceErrors = node.GetBoolean(StructureDrawingSettings.VALENCE_ERRORS_KEY);
-            structureDrawingSettings.FixedScale = node.GetDouble(StructureDrawingSettings.FIXED_SCALE_KEY, formatProvider: GetFormatProvider());
+            structureDrawingSettings.FixedScale = node.GetDouble(StructureDrawingSettings.FIXED_SCALE_KEY, numberFormat: GetFormatProvider());
         }
 
         private void SetActionSettings(ActionSettings actionSettings, XmlNode node)

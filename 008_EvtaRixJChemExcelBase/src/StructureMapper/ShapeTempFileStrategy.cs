@@ -4,7 +4,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.Base.Cache;
 using EvtaRix.JChemExcel.Base.ImageMapper;
+using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Services;
 
@@ -21,6 +23,12 @@ namespace EvtaRix.JChemExcel.Base.StructureMapper
         //----------------------------- INSTANCE MEMBERS ----------------------------- 
 
         private IFileSystemProvider _fileProvider;
+
+        public ShapeTempFileStrategy(IMoleculeAndImageCache moleculeAndImageCache, IJChemExcelSettings settings,
+            IExcelApplicationAdapter excelApplicationAdapter)
+            : base(moleculeAndImageCache, settings, excelApplicationAdapter)
+        {
+        }
 
         public IFileSystemProvider FileProvider
         {

@@ -9,6 +9,13 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
     {
         private Stack<int> incorrectSTructureRecordsRowIndexes;
         private bool repeatLoading;
+
+        public AutoRepairWorkbookStructureSheet(Version applicationVersion, IExcelApplicationAdapter excelAdapter,
+            EvtaRix.NET.Base.Logger.ILogger logger, EvtaRix.NET.Base.Chemistry.IMolConverter molConverter)
+            : base(applicationVersion, excelAdapter, logger, molConverter)
+        {
+            incorrectSTructureRecordsRowIndexes = new Stack<int>();
+        }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void LoadHashIndexIfEmpty(string workbookName)

@@ -3,9 +3,11 @@ using System.Linq;
 using EvtaRix.JChemExcel.Base.Excel;
 using EvtaRix.JChemExcel.Base.Functions;
 using EvtaRix.JChemExcel.Base.StructureMapper;
+using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.NET.Base;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Compression;
+using EvtaRix.NET.Base.Cryptography;
 using EvtaRix.NET.Base.ExtensionMethods;
 
 namespace EvtaRix.JChemExcel.Base.StructureSheet
@@ -15,6 +17,17 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         #region Fields
 
         private readonly IApplicationStructureSheetStorage m_JCAppStructureSheetStorage;
+
+        #endregion
+
+        #region Constructors
+
+        public StructureSheetStrategy(IJChemExcelSettings settings, IExcelApplicationAdapter excelApplicationAdapter,
+            IHashProvider hashProvider, IApplicationStructureSheetStorage structureSheetStorage)
+            : base(settings, excelApplicationAdapter, hashProvider)
+        {
+            m_JCAppStructureSheetStorage = structureSheetStorage.CheckNull("structureSheetStorage");
+        }
 
         #endregion
 

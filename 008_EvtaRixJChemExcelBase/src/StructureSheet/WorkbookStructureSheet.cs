@@ -196,7 +196,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             {
                 if (!string.IsNullOrEmpty(workbookNameWithExtension))
                 {
-                    this.logger.Debug(LoggingContext.WorkbookInformation, string.Format("Workbook name: {0}", workbookName));
+                    this.logger.Debug(LoggingContext.StructureStorage, string.Format("Workbook name: {0}", workbookName));
                 }
                 return addIfNotExtistsResult;
             }
