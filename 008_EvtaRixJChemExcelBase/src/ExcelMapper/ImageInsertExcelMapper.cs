@@ -5,6 +5,8 @@ using System.Linq;
 using EvtaRix.JChemExcel.Base.Cache;
 using EvtaRix.JChemExcel.Base.Excel;
 using EvtaRix.JChemExcel.Base.ImageMapper;
+using EvtaRix.JChemExcel.Base.Services;
+using EvtaRix.JChemExcel.Base.StructureMapper;
 using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.NET.Base.Marvin.Formats;
 using EvtaRix.NET.Base.Threading;
@@ -34,8 +36,13 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         /// <summary>
         /// Initializes a new instance of ImageInsertExcelMapper.
         /// </summary>
-        public ImageInsertExcelMapper()
+        public ImageInsertExcelMapper(ExcelInMapperModel excelInMapperModel, IJChemExcelApplicationServices applicationServices,
+            IMolConverter molConverter, IStructureMapStrategy structureMapStrategy, ICancellableProgressWriter cancellableProgressWriter,
+            IMoleculeAndImageCache moleculeAndImageCache, IImageInsertStrategy imageMapper)
+            : base(excelInMapperModel, applicationServices, molConverter, structureMapStrategy, cancellableProgressWriter)
         {
+            _moleculeAndImageCache = moleculeAndImageCache.CheckNull("moleculeAndImageCache");
+            ImageMapper = imageMapper.CheckNull("imageMapper");
         }
 
         #endregion

@@ -40,6 +40,14 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper {
             Selected = false;
         }
 
+        public SelectableExcelColumn(int index) : this() {
+            Index = index;
+        }
+
+        public SelectableExcelColumn(string name, int index) : this(index) {
+            Name = name;
+        }
+
         public string Name {
             get { return name; }
             set {
@@ -104,7 +112,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper {
         public bool IsStructureColumn {
             get {
 
-                return (Type != null) && (Type == typeof(JChemStructure));
+                return (Type != null) && (Type == typeof(EvtaRix.NET.Base.Chemistry.Structure));
             }
         }
 
