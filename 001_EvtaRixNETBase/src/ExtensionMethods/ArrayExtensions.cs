@@ -53,16 +53,42 @@ namespace EvtaRix.NET.Base.ExtensionMethods
                 a = TwoDArrayExtensions.Create<T>(1, array.Length, lowerBound);
             }
 
-            for (int i = lowerBound; i < array.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
                 if (dimension == 0)
                 {
-                    a[i, lowerBound] = array[i];
+                    a[i + lowerBound, lowerBound] = array[i];
                 }
 
                 if (dimension == 1)
                 {
-                    a[lowerBound, i] = array[i];
+                    a[lowerBound, i + lowerBound] = array[i];
+                }
+            }
+
+            return a;
+        }
+
+        public static T[,] ToTwoDimensionalArray<T>(this IList<T> list, int dimension, int lowerBound)
+        {
+            return ToTwoDimensionalArray(System.Linq.Enumerable.ToArray(list), dimension, lowerBound);
+        }
+
+        /// <summary>
+        /// One row per item, as many columns as the longest row, lower bound 0; short rows leave
+        /// default values.
+        /// </summary>
+        public static T[,] ToTwoDimensionalArray<T>(this IEnumerable<T[]> rows)
+        {
+            var list = new List<T[]>(rows);
+            int columns = 0;
+            list.ForEach(x => columns = Math.Max(columns, x.Length));
+            var a = new T[list.Count, columns];
+            for (int row = 0; row < list.Count; row++)
+            {
+                for (int column = 0; column < list[row].Length; column++)
+                {
+                    a[row, column] = list[row][column];
                 }
             }
 

@@ -35,6 +35,14 @@ namespace EvtaRix.NET.Base.ExtensionMethods
         }
 
         /// <summary>
+        /// True for null, DBNull.Value and Missing.Value, as empty spreadsheet cells come back.
+        /// </summary>
+        public static bool IsNullOrMissing(object value)
+        {
+            return value == null || value == DBNull.Value || value == System.Reflection.Missing.Value;
+        }
+
+        /// <summary>
         /// Converts with Convert.ChangeType in the invariant culture.
         /// </summary>
         public static T To<T>(this object value)

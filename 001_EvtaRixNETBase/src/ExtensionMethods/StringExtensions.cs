@@ -98,6 +98,14 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             return value.Replace(character.ToString(), new string(character, 2));
         }
 
+        /// <summary>
+        /// The XML text written again with indentation.
+        /// </summary>
+        public static string IndentXml(this string xml)
+        {
+            return System.Xml.Linq.XDocument.Parse(xml).ToString();
+        }
+
         public static string CombinePath(this string path, string part)
         {
             return Path.Combine(path, part);

@@ -15,7 +15,7 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             if (!HasSameDefinition(a, b)) { throw new ArgumentException("Arrays have different definitions"); }
         }
 
-        public static T[,] AsTwoDArray<T>(this T item, int lowerBound)
+        public static T[,] AsTwoDArray<T>(this T item, int lowerBound = 0)
         {
             var to = Create<T>(1, 1, lowerBound);
             // The single cell sits at [lowerBound, lowerBound], e.g. lowerBound 1 gives a 1x1
