@@ -71,7 +71,7 @@ namespace EvtaRix.JChemExcel.Base
 			public const string PRINTING_SETTINGS_DEFAULT_PRINTING_MODE_TAG = "PrintingSettingsDefaultPrintingMode";
 			public const string PRINTING_SETTINGS_DISPLAY_MOLECULES_ON_BACKSTAGE_VIEW_TAG = "PrintingSettingsDisplayMoleculesOnBackstageView";
 			public const string PRINTING_SETTINGS_NODE = "PrintingSettings";
-			public const string SETTINGS_FILE_CULTURE_NAME = "CultureName";
+			public const string SETTINGS_FILE_CULTURE_NAME = "en-US";
 			public const string SETTINGS_FILE_DEFAULT_DATABASE_FIELD_FILTER_TAG = "DefaultDatabaseFieldFilter";
 			public const string SETTINGS_FILE_DEFAULT_FILE_FIELD_FILTER_TAG = "DefaultFileFieldFilter";
 			public const string SETTINGS_FILE_DO_2D_CLEAN_DURING_STRING_CONVERSION = "Do2dCleanDuringStringConversion";

@@ -18,9 +18,15 @@ namespace EvtaRix.JChemExcel.Base.Settings {
         public static string StartupPath {
             get {
                 if (startupPath == null) {
-                    StringBuilder buffer = new StringBuilder(260);
-                    GetModuleFileName(nullHandleRef, buffer, buffer.Capacity);
-                    startupPath = Path.GetDirectoryName(buffer.ToString());
+                    try {
+                        StringBuilder buffer = new StringBuilder(260);
+                        GetModuleFileName(nullHandleRef, buffer, buffer.Capacity);
+                        startupPath = Path.GetDirectoryName(buffer.ToString());
+                    }
+                    catch (Exception e) when (e is EntryPointNotFoundException || e is DllNotFoundException) {
+                        // No kernel32 here (Mono off Windows): the same module, the process's executable.
+                        startupPath = Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName);
+                    }
                 }
                 new FileIOPermission(FileIOPermissionAccess.PathDiscovery, startupPath).Demand();
                 return startupPath;

@@ -185,7 +185,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		[Category("Field Filtering")]
 		[Browsable(true)]
 		[DisplayName("ID import mode")]
-		[DefaultValue(ImportIDMappingMode.DirectValue)]
+		[DefaultValue(ImportIDMappingMode.False)]
 		public ImportIDMappingMode IdImportMode
 		{
 			get { return _IdImportMode; }

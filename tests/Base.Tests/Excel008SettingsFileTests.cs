@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.Base.Services;
+using EvtaRix.JChemExcel.Base.Settings;
+using EvtaRix.NET.Base.Logger;
+using EvtaRix.NET.Base.Services;
+using Xunit;
+
+namespace Base.Tests;
+
+public class Excel008SettingsFileTests
+{
+    /// <summary>The add-in hands its exception handler in; this one only keeps what it gets.</summary>
+    private class KeepingHandler : IJChemExcelExceptionHandler
+    {
+        public readonly List<Exception> Exceptions = new List<Exception>();
+        public IExcelApplicationAdapter ExcelAdapter { get; set; }
+        public ILogger Logger { get; set; }
+        public void HandleException(Exception ex) { Exceptions.Add(ex); }
+        public void HandleException(string message, Exception ex) { Exceptions.Add(ex); }
+        public string BuildExceptionText(Exception exception) { return exception.ToString(); }
+    }
+
+    [Fact]
+    public void SavedSettingsAreReadBackFromTheFile()
+    {
+        string configHome = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+        Directory.CreateDirectory(JChemExcelSettings.ApplicationDataDirectory);
+        var handler = new KeepingHandler();
+
+        var provider = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
+        provider.Settings.LastOpenDirectory = "/data/in";
+        provider.Settings.LoggingLevel = LoggingLevel.DEBUG;
+        provider.Settings.StructureDrawingSettings.WireThickness = 0.25;
+        provider.SaveSettings();
+        var reloaded = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
+
+        Assert.Empty(handler.Exceptions);
+        Assert.StartsWith(configHome, AbstractXmlFileSettingsProvider.SettingsFileFullName);
+        Assert.Equal("/data/in", reloaded.Settings.LastOpenDirectory);
+        Assert.Equal(LoggingLevel.DEBUG, reloaded.Settings.LoggingLevel);
+        Assert.Equal(0.25, reloaded.Settings.StructureDrawingSettings.WireThickness);
+    }
+}
