@@ -3,10 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using EvtaRix.JChemExcel.Base.Core;
 using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.Base.ExcelMapper;
+using EvtaRix.JChemExcel.Base.Services;
 using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.JChemExcel.Base.StructureSheet;
 using EvtaRix.NET.Base.Chemistry;
+using EvtaRix.NET.Base.Cryptography;
 using EvtaRix.NET.Base.Logger;
 using EvtaRix.NET.Base.Marvin.Formats;
 using EvtaRix.NET.Base.Services;
@@ -14,19 +18,21 @@ using Xunit;
 
 namespace Base.Tests;
 
-public class Excel008WorkbookStructureSheetTests
+public class Excel008StructureStorageTests
 {
     /// <summary>
     /// Stands in for what the spreadsheet add-in hands in: cells, sheets and document properties of
     /// one open workbook, read back 1-based as the spreadsheet gives them. Other void calls do nothing.
     /// </summary>
-    private class WorkbookFake : RealProxy
+    private class AddInFake : RealProxy
     {
         private readonly Dictionary<string, object> cells = new Dictionary<string, object>();
         private readonly List<string> sheets = new List<string> { "Sheet1" };
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+        public readonly Dictionary<string, object> Formulas = new Dictionary<string, object>();
+        public IJChemExcelSettings Settings;
 
-        public WorkbookFake(Type type) : base(type) { }
+        public AddInFake(Type type) : base(type) { }
 
         public T As<T>() { return (T)GetTransparentProxy(); }
 
@@ -41,9 +47,11 @@ public class Excel008WorkbookStructureSheetTests
                 case "AddHiddenWorksheet": sheets.Add((string)a[1]); result = a[1]; break;
                 case "AddOrSetCustomDocumentProperty": properties[(string)a[1]] = a[2]; break;
                 case "GetCustomDocumentProperty": properties.TryGetValue((string)a[1], out result); break;
-                case "SetRangeValuesOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1]); break;
+                case "SetRangeValuesOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], cells); break;
                 case "GetRangeValues": result = Read((WorkbookRangeIndex)a[0]); break;
                 case "GetUsedRangeRangeIndex": result = UsedRange((string)a[1]); break;
+                case "SetRangeFormulasOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], Formulas); break;
+                case "get_Settings": result = Settings; break;
                 default:
                     if (((System.Reflection.MethodInfo)call.MethodBase).ReturnType != typeof(void))
                         throw new NotSupportedException(call.MethodName);
@@ -52,9 +60,9 @@ public class Excel008WorkbookStructureSheetTests
             return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
         }
 
-        private static string Key(string sheet, int column, int row) { return sheet + "!" + column + ":" + row; }
+        public static string Key(string sheet, int column, int row) { return sheet + "!" + column + ":" + row; }
 
-        private void Write(WorkbookRangeIndex range, object[,] values)
+        private static void Write(WorkbookRangeIndex range, object[,] values, Dictionary<string, object> cells)
         {
             for (int i = values.GetLowerBound(0); i <= values.GetUpperBound(0); i++)
                 for (int j = values.GetLowerBound(1); j <= values.GetUpperBound(1); j++)
@@ -83,6 +91,8 @@ public class Excel008WorkbookStructureSheetTests
         }
     }
 
+    private static T Fake<T>() { return new AddInFake(typeof(T)).As<T>(); }
+
     private static Structure CreateStructure(string hash, int length)
     {
         return new Structure("CCO", new MoleculeStringFormats().GetByShortName(MolFormat.GetShortName()))
@@ -96,9 +106,9 @@ public class Excel008WorkbookStructureSheetTests
     public void StoredStructuresAreFoundByHashOnAFreshStructureSheet()
     {
         UnityContainerServiceRegistryLocator.Instance.RegisterInstance<IExcelVersionSpecificLimitations>(new Excel2007PlusVersionSpecificLimitations());
-        var workbook = new WorkbookFake(typeof(IExcelApplicationAdapter)).As<IExcelApplicationAdapter>();
-        var logger = new WorkbookFake(typeof(ILogger)).As<ILogger>();
-        var molConverter = new WorkbookFake(typeof(IMolConverter)).As<IMolConverter>();
+        var workbook = new AddInFake(typeof(IExcelApplicationAdapter)).As<IExcelApplicationAdapter>();
+        var logger = Fake<ILogger>();
+        var molConverter = Fake<IMolConverter>();
         Structure small = CreateStructure("a-hash", 10), large = CreateStructure("b-hash", 40000);
 
         var sheet = new WorkbookStructureSheet(new Version(1, 1, 1), workbook, logger, molConverter);
@@ -113,5 +123,24 @@ public class Excel008WorkbookStructureSheetTests
         Structure read = fresh.GetStructureExpectsInHashIndex("Book1", "b-hash");
         Assert.Equal(large.CompressedMoleculeString, read.CompressedMoleculeString);
         Assert.Equal(MolFormat.GetShortName(), read.MoleculeFormat.ShortName);
+    }
+
+    [Fact]
+    public void MappedStructureGetsItsFormulaAndComesBackByHash()
+    {
+        UnityContainerServiceRegistryLocator.Instance.RegisterInstance<IExcelVersionSpecificLimitations>(new Excel2007PlusVersionSpecificLimitations());
+        var fake = new AddInFake(typeof(IExcelApplicationAdapter)) { Settings = JChemExcelSettings.CreateDefaultSettings() };
+        var workbook = fake.As<IExcelApplicationAdapter>();
+        var services = new JChemExcelApplicationServices(new FileSystemProvider(), UnityContainerServiceRegistryLocator.Instance,
+            Fake<IJChemExcelExceptionHandler>(), Fake<ILogger>(), fake.Settings, Fake<ISettingsProvider>(), workbook, Fake<IChemistryServices>());
+        var storage = new ApplicationStructureSheetStorage(Fake<IBaseJChemExcelShell>(), workbook, Fake<IMolConverter>(), Fake<ILogger>());
+        var strategy = new StructureSheetStrategy(fake.Settings, workbook, new MD5HashProvider(), storage);
+        var structure = new Structure("CCO", new MoleculeStringFormats().GetByShortName(MolFormat.GetShortName()));
+
+        new ExcelStructureMapper(services, strategy).MapStructureWithoutBeginEndUpdate(new WorkbookRangeIndex("Book1", "Sheet1", 2, 3), structure);
+
+        string hash = new MD5HashProvider().CreateHash("CCO");
+        Assert.Equal("=JCSYSStructure(\"" + hash + "\")", fake.Formulas[AddInFake.Key("Sheet1", 2, 3)]);
+        Assert.Equal("CCO", strategy.GetStructureByHash("Book1", hash).MoleculeString);
     }
 }
