@@ -41,10 +41,18 @@ namespace EvtaRix.JChemExcel.Base
     }
 
     /// <summary>
-    /// Texts of the settings editors.
+    /// Texts of the settings dialogs.
     /// </summary>
     internal static class Strings
     {
         public const string FolderDialogBoxHeader = "Select a folder";
+    }
+
+    /// <summary>
+    /// Texts the settings editors show.
+    /// </summary>
+    internal static class SettingsStrings
+    {
+        public const string Visibility_Hidden = "Hidden";
     }
 }
