@@ -21,7 +21,6 @@ namespace EvtaRix.NET.Base.Data
         /// <summary>
         /// Specifies the numeric values.
         /// </summary>
-        Numeric,
-        FIELD
+        Numeric
     }
 }
