@@ -27,21 +27,29 @@ public class Excel008SettingsFileTests
     public void SavedSettingsAreReadBackFromTheFile()
     {
         string configHome = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        string previous = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-        Directory.CreateDirectory(JChemExcelSettings.ApplicationDataDirectory);
-        var handler = new KeepingHandler();
+        try
+        {
+            Directory.CreateDirectory(JChemExcelSettings.ApplicationDataDirectory);
+            var handler = new KeepingHandler();
 
-        var provider = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
-        provider.Settings.LastOpenDirectory = "/data/in";
-        provider.Settings.LoggingLevel = LoggingLevel.DEBUG;
-        provider.Settings.StructureDrawingSettings.WireThickness = 0.25;
-        provider.SaveSettings();
-        var reloaded = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
+            var provider = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
+            provider.Settings.LastOpenDirectory = "/data/in";
+            provider.Settings.LoggingLevel = LoggingLevel.DEBUG;
+            provider.Settings.StructureDrawingSettings.WireThickness = 0.25;
+            provider.SaveSettings();
+            var reloaded = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
 
-        Assert.Empty(handler.Exceptions);
-        Assert.StartsWith(configHome, AbstractXmlFileSettingsProvider.SettingsFileFullName);
-        Assert.Equal("/data/in", reloaded.Settings.LastOpenDirectory);
-        Assert.Equal(LoggingLevel.DEBUG, reloaded.Settings.LoggingLevel);
-        Assert.Equal(0.25, reloaded.Settings.StructureDrawingSettings.WireThickness);
+            Assert.Empty(handler.Exceptions);
+            Assert.StartsWith(configHome, AbstractXmlFileSettingsProvider.SettingsFileFullName);
+            Assert.Equal("/data/in", reloaded.Settings.LastOpenDirectory);
+            Assert.Equal(LoggingLevel.DEBUG, reloaded.Settings.LoggingLevel);
+            Assert.Equal(0.25, reloaded.Settings.StructureDrawingSettings.WireThickness);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", previous);
+        }
     }
 }
