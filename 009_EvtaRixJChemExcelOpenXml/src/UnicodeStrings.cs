@@ -6,8 +6,8 @@ namespace EvtaRix.JChemExcel.OpenXml
     internal static class UnicodeStrings
     {
         /// <summary>
-        /// The name of the hidden structure sheet; the same as 008's WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME.
+        /// The name of the hidden structure sheet.
         /// </summary>
-        internal const string StructureSheetName = "__JChemStructureSheet";
+        internal const string StructureSheetName = EvtaRix.JChemExcel.Base.StructureSheet.WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME;
     }
 }
