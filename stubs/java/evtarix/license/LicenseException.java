@@ -5,6 +5,10 @@ package evtarix.license;
 public class LicenseException extends Exception {
     private final String product;
 
+    public LicenseException(String message) {
+        this(message, null);
+    }
+
     public LicenseException(String message, String product) {
         super(message);
         this.product = product;
