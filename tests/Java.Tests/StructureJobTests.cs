@@ -23,6 +23,7 @@ namespace Java.Tests
             Assert.Equal(11, fromMolfile.getAtomCount());
             Assert.Equal(MolExporter.exportToFormat(mol, "smiles"), MolExporter.exportToFormat(fromMolfile, "smiles"));
             Assert.Throws<MolFormatException>(() => MolImporter.importMol("C1CC(("));
+            Assert.Throws<MolFormatException>(() => MolImporter.importMol(" "));
         }
 
         [Fact]
@@ -68,7 +69,8 @@ namespace Java.Tests
         {
             Assert.False(LicenseManager.isLicensed(new java.lang.String(LicenseManager.JCHEM_FOR_EXCEL)));
             Assert.False(LicenseHandler.getInstance().isLicensed(LicenseHandler.EVTARIX_NET_API));
-            Assert.Throws<LicenseException>(() => LicenseHandler.getInstance().checkLicense(LicenseHandler.EVTARIX_NET_API));
+            var refused = Assert.Throws<LicenseException>(() => LicenseHandler.getInstance().checkLicense(LicenseHandler.EVTARIX_NET_API));
+            Assert.Equal(LicenseHandler.EVTARIX_NET_API, refused.getProduct());
             Assert.Throws<LicenseException>(() => new RemoteLicenseClient("localhost").checkConnection());
         }
     }
