@@ -6,7 +6,7 @@ import org.openscience.cdk.interfaces.IBond;
 
 public class MolBond {
     /** The type code that the .NET proxy names AROMATIC; 1 to 3 are the bond orders. */
-    public static final int AROMATIC = 4;
+    private static final int AROMATIC = 4;
 
     private final IBond bond;
 
