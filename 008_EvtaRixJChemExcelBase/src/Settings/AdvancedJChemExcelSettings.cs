@@ -9,6 +9,13 @@ namespace EvtaRix.JChemExcel.Base.Settings
     {
         #region Constrcutors
         /// <summary>
+        /// Constructor with the default <see cref="StructureImageMode"/>.
+        /// </summary>
+        public AdvancedJChemExcelSettings()
+        {
+        }
+
+        /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="structureImageMode">The newly defined <see cref="StructureImageMode"/>.</param>

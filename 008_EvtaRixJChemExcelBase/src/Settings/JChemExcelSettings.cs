@@ -53,7 +53,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 			this.actionSettings = new ActionSettings();
 
 			this.functionSettings = new FunctionSettings();
-			this.advancedJChemExcelSettings = new AdvancedJChemExcelSettings(StructureImageMode.Insert);
+			this.advancedJChemExcelSettings = new AdvancedJChemExcelSettings();
 
 			this.LoggingSettings = new LoggingSettings();
 			this.CacheSettings = new CacheSettings();
