@@ -356,22 +356,10 @@ namespace EvtaRix.JChemExcel.Base.Settings
 		#endregion
 
 		/// <summary>
-		/// Takes the values that the add-in's configuration file sets (appSettings keys named like
-		/// the properties) over the built-in defaults.
+		/// The constructor's defaults stand; the settings providers read the settings file.
 		/// </summary>
 		private static void LoadSettings(JChemExcelSettings settings)
 		{
-			var appSettings = System.Configuration.ConfigurationManager.AppSettings;
-			bool showSplashScreen;
-			LoggingLevel loggingLevel;
-			if (bool.TryParse(appSettings["ShowSplashScreen"], out showSplashScreen))
-			{
-				settings._showSplashScreen = showSplashScreen;
-			}
-			if (Enum.TryParse(appSettings["LoggingLevel"], true, out loggingLevel))
-			{
-				settings._loggingLevel = loggingLevel;
-			}
 		}
 
 		#region event related
