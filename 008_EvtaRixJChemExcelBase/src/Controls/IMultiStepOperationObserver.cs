@@ -5,8 +5,5 @@ namespace EvtaRix.JChemExcel.Base
     /// </summary>
     public interface IMultiStepOperationObserver
     {
-        void StartOperations();
-        void EndOperations();
-        bool IsInOperation { get; }
     }
 }

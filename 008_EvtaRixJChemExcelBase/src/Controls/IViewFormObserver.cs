@@ -5,7 +5,5 @@ namespace EvtaRix.JChemExcel.Base.Controls
     /// </summary>
     public interface IViewFormObserver
     {
-        void OK();
-        void Cancel();
     }
 }

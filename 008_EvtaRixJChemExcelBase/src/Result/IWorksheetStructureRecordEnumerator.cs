@@ -8,6 +8,5 @@ namespace EvtaRix.JChemExcel.Base.Result
     /// </summary>
     public interface IWorksheetStructureRecordEnumerator : IStructureRecordEnumerator
     {
-        ExcelOutMapper ExcelOutMapper { get; set; }
     }
 }
