@@ -27,20 +27,6 @@ namespace EvtaRix.JChemExcel.Base
     }
 
     /// <summary>
-    /// Texts of the image inserting mapper; {0} is the row and {1} the length of the molecule string.
-    /// </summary>
-    internal static class JChemExcelMessages
-    {
-        public const string InsertingImages = "Inserting images: ";
-
-        public const string mapperExcellectionExceptionCms = "The structure at row {0} (molecule string of {1} characters) could not be mapped.";
-
-        public const string mapperInsertExceptionCms = "The image of the structure at row {0} (molecule string of {1} characters) could not be inserted.";
-
-        public const string mapperImageExceptionCms = "The image of the structure at row {0} (molecule string of {1} characters) could not be created.";
-    }
-
-    /// <summary>
     /// Texts of the settings dialogs.
     /// </summary>
     internal static class Strings
@@ -54,5 +40,22 @@ namespace EvtaRix.JChemExcel.Base
     internal static class SettingsStrings
     {
         public const string Visibility_Hidden = "Hidden";
+    }
+}
+
+namespace EvtaRix.JChemExcel.Resources
+{
+    /// <summary>
+    /// Texts of the image inserting mapper; {0} is the row and {1} the length of the molecule string.
+    /// </summary>
+    internal static class JChemExcelMessages
+    {
+        public const string InsertingImages = "Inserting images: ";
+
+        public const string mapperExcellectionExceptionCms = "The structure at row {0} (molecule string of {1} characters) could not be mapped.";
+
+        public const string mapperInsertExceptionCms = "The image of the structure at row {0} (molecule string of {1} characters) could not be inserted.";
+
+        public const string mapperImageExceptionCms = "The image of the structure at row {0} (molecule string of {1} characters) could not be created.";
     }
 }

@@ -13,6 +13,7 @@ using EvtaRix.NET.Base.Threading;
 using EvtaRix.JChemExcel.Base.Exceptions;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.JChemExcel.Base.Renderer;
+using EvtaRix.JChemExcel.Resources;
 using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Services;
 using EvtaRix.NET.Base.Types;
