@@ -4,8 +4,11 @@ using EvtaRix.JChemExcel.Base.Settings;
 using EvtaRix.NET.Base;
 using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Exceptions;
+using EvtaRix.NET.Base.License;
 using EvtaRix.NET.Base.Logger;
+using EvtaRix.NET.Base.Logger.Appenders;
 using EvtaRix.NET.Base.Services;
+using EvtaRix.NET.Base.Win;
 
 namespace EvtaRix.JChemExcel.Base.Services {
     public class JChemExcelApplicationServices : ApplicationServices, IJChemExcelApplicationServices {
