@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
+using EvtaRix.JChemExcel.Base.Excel;
 
 namespace EvtaRix.JChemExcel.OpenXml
 {
@@ -67,7 +68,7 @@ namespace EvtaRix.JChemExcel.OpenXml
         public static Cell GetCell(SheetData sheetData, uint columnIndex, uint rowIndex)
         {
             Row row = GetRow(sheetData, rowIndex);
-            return row == null ? null : GetCell(row, GetCellReference(columnIndex, rowIndex));
+            return row == null ? null : GetCell(row, RangeAddressConverterUtil.CellIndex2Address((int)columnIndex, (int)rowIndex));
         }
 
         private static Cell GetCell(Row row, string reference)
@@ -115,7 +116,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             Row row = new Row() { RowIndex = rowIndex };
             for (int i = 0; i < values.Length; i++)
             {
-                Cell cell = new Cell() { CellReference = GetCellReference(columnIndex + (uint)i, rowIndex) };
+                Cell cell = new Cell() { CellReference = RangeAddressConverterUtil.CellIndex2Address((int)columnIndex + i, (int)rowIndex) };
                 AddSharedStringToCell(cell, values[i], sharedStrings);
                 row.Append(cell);
             }
@@ -148,36 +149,17 @@ namespace EvtaRix.JChemExcel.OpenXml
 
         private static Cell GetOrCreateCell(Row row, uint columnIndex)
         {
-            string reference = GetCellReference(columnIndex, row.RowIndex.Value);
+            string reference = RangeAddressConverterUtil.CellIndex2Address((int)columnIndex, (int)row.RowIndex.Value);
             Cell cell = GetCell(row, reference);
             if (cell != null)
                 return cell;
             cell = new Cell() { CellReference = reference };
-            Cell next = row.Elements<Cell>().FirstOrDefault(c => c.CellReference != null && GetColumnIndex(c.CellReference) > columnIndex);
+            Cell next = row.Elements<Cell>().FirstOrDefault(c => c.CellReference != null && RangeAddressConverterUtil.ColumnReference2Index(c.CellReference) > columnIndex);
             if (next == null)
                 row.Append(cell);
             else
                 row.InsertBefore(cell, next);
             return cell;
-        }
-
-        /// <summary>
-        /// For example column 28, row 3 gives "AB3".
-        /// </summary>
-        internal static string GetCellReference(uint columnIndex, uint rowIndex)
-        {
-            string name = string.Empty;
-            for (uint c = columnIndex; c > 0; c = (c - 1) / 26)
-                name = (char)('A' + (c - 1) % 26) + name;
-            return name + rowIndex;
-        }
-
-        private static uint GetColumnIndex(string cellReference)
-        {
-            uint index = 0;
-            foreach (char c in cellReference.TakeWhile(char.IsLetter))
-                index = index * 26 + (uint)(char.ToUpperInvariant(c) - 'A' + 1);
-            return index;
         }
     }
 }

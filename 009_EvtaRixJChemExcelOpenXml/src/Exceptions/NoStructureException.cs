@@ -16,8 +16,7 @@ namespace EvtaRix.JChemExcel.OpenXml.Exceptions
             this.Row = row;
             this.Column = column;
         }
-
-
+        
         /// <summary>
         /// For a cell of a workbook file; the indexes are 1-based.
         /// </summary>
