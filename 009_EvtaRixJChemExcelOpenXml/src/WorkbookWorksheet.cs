@@ -47,17 +47,17 @@ namespace EvtaRix.JChemExcel.OpenXml
             }
         }
 
-        public static Row GetRow(SheetData sheetData, uint rowIndex)
+        internal static Row GetRow(SheetData sheetData, uint rowIndex)
         {
             return IndexedRows(sheetData).FirstOrDefault(r => r.Key == rowIndex).Value;
         }
 
-        public static bool IsExistingRow(SheetData sheetData, uint rowIndex)
+        internal static bool IsExistingRow(SheetData sheetData, uint rowIndex)
         {
             return GetRow(sheetData, rowIndex) != null;
         }
 
-        public static uint GetMaxRowIndex(SheetData sheetData)
+        internal static uint GetMaxRowIndex(SheetData sheetData)
         {
             return IndexedRows(sheetData).Select(r => r.Key).DefaultIfEmpty(0U).Max();
         }
