@@ -15,7 +15,7 @@ namespace EvtaRix.JChemExcel.OpenXml.Converters
     /// </summary>
     public static class WorkbookConverter
     {
-        public const string ConverterSetting = "OfcExe";
+        private const string ConverterSetting = "OfcExe";
 
         private const string OldFormatExtension = ".xls";
 
