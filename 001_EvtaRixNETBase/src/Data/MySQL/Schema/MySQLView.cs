@@ -4,10 +4,12 @@ using EvtaRix.NET.Base.Data.Schema;
 
 namespace EvtaRix.NET.Base.Data.MySQL.Schema
 {
+    using View = EvtaRix.NET.Base.Data.Schema.View;
+
     /// <summary>
     /// Represenets a view on a mysql database.
     /// </summary>
-    public class MySQLView : EvtaRix.NET.Base.Data.Schema.View, IMySQLView
+    public class MySQLView : View, IMySQLView
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="EvtaRix.NET.Base.Data.MySQL.Schema.MySQLView"/> class.
