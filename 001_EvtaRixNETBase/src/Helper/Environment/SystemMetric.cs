@@ -5,8 +5,5 @@ namespace EvtaRix.NET.Base.Helper.Environment
     /// </summary>
     internal enum SystemMetric
     {
-        SM_CXSCREEN = 0,
-        SM_CYSCREEN = 1,
-        SM_REMOTESESSION = 0x1000
     }
 }

@@ -31,11 +31,6 @@ namespace EvtaRix.NET.Base.JChem.Search
 
         public JChemHitColoringOptions HitColoringOptions { get; private set; }
 
-        public IList<IStructureSearchMethod> StructureSearchMethods
-        {
-            get { return _structureSearchMethods; }
-        }
-
         public IStructureSearchMethod SelectedStructureSearchMethod
         {
             get { return _selectedStructureSearchMethod; }

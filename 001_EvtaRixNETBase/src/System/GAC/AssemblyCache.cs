@@ -17,16 +17,12 @@ namespace System.GAC
         [PreserveSig] int Reserved(ref Guid refIid, object unknown1, object unknown2, string string1, long long1, IntPtr pointer, int size, out IntPtr result);
         [PreserveSig] int GetName(ref int size, StringBuilder name);
         [PreserveSig] int GetVersion(out int versionHigh, out int versionLow);
-        [PreserveSig] int IsEqual(IAssemblyName name, int flags);
-        [PreserveSig] int Clone(out IAssemblyName name);
     }
 
     [ComImport, Guid("21b8916c-f28e-11d2-a473-00c04f8ef448"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAssemblyEnum
     {
         [PreserveSig] int GetNextAssembly(IntPtr reserved, out IAssemblyName name, int flags);
-        [PreserveSig] int Reset();
-        [PreserveSig] int Clone(out IAssemblyEnum assemblyEnum);
     }
 
     public static class AssemblyCache
