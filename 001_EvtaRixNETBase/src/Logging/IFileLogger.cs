@@ -5,6 +5,5 @@ namespace EvtaRix.NET.Base.Logging
     /// </summary>
     public interface IFileLogger : ILogger
     {
-        string LogFilePath { get; }
     }
 }

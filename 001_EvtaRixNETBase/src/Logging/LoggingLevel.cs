@@ -8,9 +8,6 @@ namespace EvtaRix.NET.Base.Logging
         Trace,
         Debug,
         Info,
-        Warn,
-        Error,
-        Fatal,
-        Off
+        Error
     }
 }

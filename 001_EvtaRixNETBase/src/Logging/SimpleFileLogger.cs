@@ -9,20 +9,9 @@ namespace EvtaRix.NET.Base.Logging
     public class SimpleFileLogger : IFileLogger
     {
         private readonly object _synch = new object();
+        private readonly string _logFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvtaRix", "Evtarix .NET", "Java.JNI.log");
 
-        public SimpleFileLogger() : this(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvtaRix", "Evtarix .NET", "Java.JNI.log"))
-        {
-        }
-
-        public SimpleFileLogger(string logFilePath, LoggingLevel level = LoggingLevel.Error)
-        {
-            this.LogFilePath = logFilePath;
-            this.Level = level;
-        }
-
-        public string LogFilePath { get; }
-
-        public LoggingLevel Level { get; set; }
+        public LoggingLevel Level { get; set; } = LoggingLevel.Error;
 
         public void Debug(string message)
         {
@@ -47,8 +36,8 @@ namespace EvtaRix.NET.Base.Logging
             }
             lock (this._synch)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(this.LogFilePath));
-                File.AppendAllText(this.LogFilePath, $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} {level.ToString().ToUpperInvariant()} {message}{Environment.NewLine}");
+                Directory.CreateDirectory(Path.GetDirectoryName(this._logFilePath));
+                File.AppendAllText(this._logFilePath, $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} {level.ToString().ToUpperInvariant()} {message}{Environment.NewLine}");
             }
         }
     }
