@@ -4,7 +4,6 @@ namespace EvtaRix.NET.Base.Services
     using System.Collections.Generic;
     using ExtensionMethods;
     using Unity;
-    using Unity.Resolution;
     using Exceptions;
     using ServiceLocator;
     using Unity.Injection;
