@@ -19,11 +19,9 @@ namespace EvtaRix.NET.Base.Data
 
         public FieldOption()
         {
-            Format = new FieldOptionFormat();
         }
 
         public FieldOption(string name, string displayName, FieldOptionType type)
-            : this()
         {
             this.name = name;
             this.displayName = displayName;
@@ -62,8 +60,6 @@ namespace EvtaRix.NET.Base.Data
             get { return isFormula; }
             set { isFormula = value; OnPropertyChanged("IsFormula"); }
         }
-
-        public FieldOptionFormat Format { get; set; }
 
         private void OnPropertyChanged(string propertyName)
         {
