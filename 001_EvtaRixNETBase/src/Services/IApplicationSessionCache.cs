@@ -5,9 +5,5 @@ namespace EvtaRix.NET.Base.Services
     /// </summary>
     public interface IApplicationSessionCache
     {
-        void Add(string key, string value);
-        void AddOrReplace(string key, string value);
-        bool ContainsKey(string key);
-        string this[string key] { get; }
     }
 }

@@ -5,8 +5,6 @@ namespace EvtaRix.NET.Base.Services
     /// </summary>
     public interface IEncryptor
     {
-        string SecretKey { get; set; }
-        byte[] InitializationVector { get; set; }
         string EncryptText(string text);
         string DecryptText(string encryptedText);
     }

@@ -9,14 +9,9 @@ namespace EvtaRix.NET.Base.Services
     /// </summary>
     public interface IFileSystemProvider
     {
-        bool DirectoryExists(String path);
-        string[] GetDirectories(string path);
         bool FileExists(String fileName);
-        string[] GetFiles(string path, string searchPattern);
         void DeleteFile(string fileName);
         void SaveImage(Image image, string fileName);
-        Stream CreateStream(string fileName);
-        byte[] ReadByteArrayFromFile(string fileFullName);
         void WriteByteArrayToFile(string fileFullName, byte[] value);
         string ReadTextFile(string fileName);
         void WriteTextFile(string fileName, string text);

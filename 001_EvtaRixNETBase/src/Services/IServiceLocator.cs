@@ -1,6 +1,5 @@
 namespace EvtaRix.NET.Base.Services
 {
-    using System;
     using System.Collections.Generic;
 
     /// <summary>
@@ -8,14 +7,9 @@ namespace EvtaRix.NET.Base.Services
     /// </summary>
     public interface IServiceLocator
     {
-        object GetInstance(Type serviceType);
-        object GetInstance(Type serviceType, string key);
-        IEnumerable<object> GetAllInstances(Type serviceType);
         TService GetInstance<TService>();
         TService GetInstance<TService>(string key);
-        TService GetInstance<TService>(ServiceLocator.ParameterOverride parameterOverride);
         TService GetSafeInstance<TService>();
-        TService GetSafeInstance<TService>(string key);
         IEnumerable<TService> GetAllInstances<TService>();
     }
 }

@@ -8,7 +8,5 @@ namespace EvtaRix.NET.Base.Services
     public interface IServiceRegistryLocator : IServiceLocator, IServiceRegistry, IDisposable
     {
         TInterface ResolveType<TInterface, TService>() where TService : TInterface;
-        TInterface ResolveType<TInterface, TService>(string key) where TService : TInterface;
-        TInterface ResolveTypeAsSingleton<TInterface, TService>() where TService : TInterface;
     }
 }
