@@ -1,7 +1,7 @@
 namespace EvtaRix.NET.Base.Services
 {
     /// <summary>
-    /// Encrypts and decrypts texts such as saved passwords; the caller sets the key and vector.
+    /// Encrypts and decrypts texts such as saved passwords.
     /// </summary>
     public interface IEncryptor
     {
