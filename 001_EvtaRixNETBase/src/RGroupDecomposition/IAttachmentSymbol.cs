@@ -2,6 +2,5 @@ namespace EvtaRix.NET.Base.RGroupDecomposition
 {
     public interface IAttachmentSymbol
     {
-        int RGroupDecomposition { get; }
     }
 }

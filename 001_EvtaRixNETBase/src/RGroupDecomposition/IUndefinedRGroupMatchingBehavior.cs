@@ -2,6 +2,5 @@ namespace EvtaRix.NET.Base.RGroupDecomposition
 {
     public interface IUndefinedRGroupMatchingBehavior
     {
-        int SearchConstant { get; }
     }
 }
