@@ -8,9 +8,9 @@ namespace EvtaRix.NET.Base.ComponentModel
     /// <summary>
     /// A property bag: each PropertyDefinition shows as one property. Definitions that wrap a
     /// descriptor read and write its component; the others go through the GetValue and SetValue
-    /// events.
+    /// events. The other descriptor answers are CustomTypeDescriptor's empty ones.
     /// </summary>
-    public class PropertyDefinitionCustomTypeDescriptor : ICustomTypeDescriptor
+    public class PropertyDefinitionCustomTypeDescriptor : CustomTypeDescriptor
     {
         protected readonly List<PropertyDefinition> _properties = new List<PropertyDefinition>();
 
@@ -34,52 +34,7 @@ namespace EvtaRix.NET.Base.ComponentModel
             }
         }
 
-        public AttributeCollection GetAttributes()
-        {
-            return null;
-        }
-
-        public string GetClassName()
-        {
-            return null;
-        }
-
-        public string GetComponentName()
-        {
-            return null;
-        }
-
-        public TypeConverter GetConverter()
-        {
-            return null;
-        }
-
-        public EventDescriptor GetDefaultEvent()
-        {
-            return null;
-        }
-
-        public PropertyDescriptor GetDefaultProperty()
-        {
-            return null;
-        }
-
-        public object GetEditor(Type editorBaseType)
-        {
-            return null;
-        }
-
-        public EventDescriptorCollection GetEvents()
-        {
-            return null;
-        }
-
-        public EventDescriptorCollection GetEvents(Attribute[] attributes)
-        {
-            return null;
-        }
-
-        public PropertyDescriptorCollection GetProperties()
+        public override PropertyDescriptorCollection GetProperties()
         {
             return GetProperties(null);
         }
@@ -87,12 +42,12 @@ namespace EvtaRix.NET.Base.ComponentModel
         /// <summary>
         /// The attribute filter is ignored, as in UnionCustomTypeDescriptor.
         /// </summary>
-        public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+        public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
         {
             return new PropertyDescriptorCollection(_properties.Select(x => (PropertyDescriptor)new PropertyDefinitionPropertyDescriptor(x, this, x.Name, GetAttributes(x))).ToArray());
         }
 
-        public object GetPropertyOwner(PropertyDescriptor pd)
+        public override object GetPropertyOwner(PropertyDescriptor pd)
         {
             return this;
         }
