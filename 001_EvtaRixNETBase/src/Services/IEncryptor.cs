@@ -1,12 +1,10 @@
 namespace EvtaRix.NET.Base.Services
 {
     /// <summary>
-    /// Encrypts and decrypts texts such as saved passwords; the caller sets the key and vector.
+    /// Encrypts and decrypts texts such as saved passwords.
     /// </summary>
     public interface IEncryptor
     {
-        string SecretKey { get; set; }
-        byte[] InitializationVector { get; set; }
         string EncryptText(string text);
         string DecryptText(string encryptedText);
     }
