@@ -1,25 +1,9 @@
 namespace evtarix.checkers
 {
     /// <summary>
-    /// Java interface of a structure checker; implementations forward by reflected name, so the
-    /// names mirror the Java methods.
+    /// Java interface of a structure checker.
     /// </summary>
     public interface StructureChecker
     {
-        evtarix.checkers.result.StructureCheckerResult check(evtarix.struc.Molecule molecule);
-
-        StructureChecker cloneItem();
-
-        StructureCheckerDescriptor getDescriptor();
-
-        string getName();
-
-        string getDescription();
-
-        StructureCheckerErrorType getErrorType();
-
-        bool isAvailable();
-
-        bool isValid();
     }
 }

@@ -5,12 +5,5 @@ namespace evtarix.fixers
     /// </summary>
     public interface StructureFixer
     {
-        bool fix(evtarix.checkers.result.StructureCheckerResult scr);
-
-        StructureFixerDescriptor getDescriptor();
-
-        string getName();
-
-        string getDescription();
     }
 }

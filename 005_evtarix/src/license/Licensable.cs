@@ -5,8 +5,5 @@ namespace evtarix.license
     /// </summary>
     public interface Licensable
     {
-        bool isLicensed();
-
-        void setLicenseEnvironment(string str);
     }
 }

@@ -5,6 +5,5 @@ namespace evtarix.checkers.result
     /// </summary>
     public interface ExternalStructureCheckerResult : StructureCheckerResult
     {
-        string getErrorCode();
     }
 }

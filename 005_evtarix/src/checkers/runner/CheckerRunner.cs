@@ -5,16 +5,5 @@ namespace evtarix.checkers.runner
     /// </summary>
     public interface CheckerRunner
     {
-        void setMolecule(evtarix.struc.Molecule m);
-
-        java.util.List<evtarix.checkers.result.StructureCheckerResult> checkAndWait();
-
-        bool fix();
-
-        bool fix(evtarix.checkers.result.StructureCheckerResult scr);
-
-        java.util.List<evtarix.fixers.StructureFixer> getFixers(evtarix.checkers.result.StructureCheckerResult scr);
-
-        java.util.List<evtarix.checkers.StructureChecker> getCheckerConfiguration();
     }
 }

@@ -5,6 +5,5 @@ namespace evtarix.marvin.util
     /// </summary>
     public interface CallbackIface
     {
-        object callback(string str, object obj);
     }
 }

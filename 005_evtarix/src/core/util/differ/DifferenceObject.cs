@@ -5,6 +5,5 @@ namespace evtarix.core.util.differ
     /// </summary>
     public interface DifferenceObject
     {
-        object[] getDifference();
     }
 }

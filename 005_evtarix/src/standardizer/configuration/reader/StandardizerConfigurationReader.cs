@@ -5,8 +5,5 @@ namespace evtarix.standardizer.configuration.reader
     /// </summary>
     public interface StandardizerConfigurationReader
     {
-        evtarix.standardizer.configuration.StandardizerConfiguration getConfiguration();
-
-        void setPath(string str);
     }
 }

@@ -5,8 +5,5 @@ namespace evtarix.checkers.runner.configuration.reader
     /// </summary>
     public interface ConfigurationReader
     {
-        java.util.List<evtarix.checkers.StructureChecker> getCheckerList();
-
-        java.util.Map<evtarix.checkers.StructureCheckerErrorType, evtarix.fixers.StructureFixer> getErrorTypeDefaultFixerMap();
     }
 }
