@@ -4,15 +4,10 @@ namespace java.awt
 
     public interface Graphics
     {
-        void fillRect(int x, int y, int width, int height);
-        void setColor(Color c);
     }
 
     public interface Graphics2D : Graphics
     {
-        void draw(Shape s);
-        void setBackground(Color color);
-        void dispose();
     }
 
     public interface Shape
@@ -28,7 +23,6 @@ namespace java.awt.@event
 {
     public interface ActionListener : java.util.EventListener
     {
-        void actionPerformed(ActionEvent e);
     }
 
     public interface ContainerListener : java.util.EventListener
@@ -49,8 +43,6 @@ namespace java.awt.@event
 
     public interface WindowFocusListener : java.util.EventListener
     {
-        void windowGainedFocus(WindowEvent e);
-        void windowLostFocus(WindowEvent e);
     }
 
     /// <summary>
@@ -85,7 +77,6 @@ namespace java.beans
 {
     public interface PropertyChangeListener : java.util.EventListener
     {
-        void propertyChange(PropertyChangeEvent evt);
     }
 }
 
@@ -93,15 +84,10 @@ namespace javax.swing
 {
     public interface Icon
     {
-        int getIconHeight();
-        int getIconWidth();
-        void paintIcon(java.awt.Component c, java.awt.Graphics g, int x, int y);
     }
 
     public interface ComboBoxModel
     {
-        object getSelectedItem();
-        void setSelectedItem(object anItem);
     }
 
     public interface Action : java.awt.@event.ActionListener

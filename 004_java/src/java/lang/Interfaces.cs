@@ -9,7 +9,6 @@ namespace java.lang
 
     public interface Comparable<T>
     {
-        int compareTo(T o);
     }
 
     public interface CharSequence
@@ -18,7 +17,6 @@ namespace java.lang
 
     public interface Runnable
     {
-        void run();
     }
 
     public interface AutoCloseable

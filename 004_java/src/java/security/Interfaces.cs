@@ -19,8 +19,6 @@ namespace java.lang.management
 {
     public interface RuntimeMXBean
     {
-        string getClassPath();
-        string getLibraryPath();
     }
 }
 

@@ -6,13 +6,6 @@ namespace java.util
 
     public interface Collection<T> : java.lang.Iterable<T>, IEnumerable<T>
     {
-        bool add(T item);
-        void clear();
-        bool contains(T item);
-        bool isEmpty();
-        bool remove(T item);
-        int size();
-        object[] toArray();
     }
 
     public interface List<E> : Collection<E>
@@ -33,12 +26,7 @@ namespace java.util
 
     public interface Map<K, V> : IEnumerable<KeyValuePair<K, V>>
     {
-        Set entrySet();
         V get(java.lang.Object key);
-        bool isEmpty();
-        Set<K> keySet();
-        V put(K key, V value);
-        Collection<V> values();
     }
 
     public interface Iterator<E>
