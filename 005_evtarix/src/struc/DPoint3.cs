@@ -1,5 +1,4 @@
 namespace evtarix.struc {
-    [java.JNI.Attributes.JavaClass("evtarix/struc/DPoint3")]
     public class DPoint3 : java.lang.Object {
         /// <summary>
         /// Parameterless constructor that creates no Java object, left to subclasses that attach

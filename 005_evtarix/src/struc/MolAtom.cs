@@ -8,7 +8,6 @@ namespace evtarix.struc
     /// Represents an atom in the molecule graph. 
     /// Stores its position, connectivity and other required information.
     /// </summary>
-    [java.JNI.Attributes.JavaClass("evtarix/struc/MolAtom")]
     public class MolAtom : java.lang.Object, java.io.Serializable
     {
         /// <summary>

@@ -34,7 +34,6 @@ namespace evtarix.struc
 	/// </para>
 	/// </summary>
 	[Serializable]
-	[java.JNI.Attributes.JavaClass("evtarix/struc/MoleculeGraph")]
 	public class MoleculeGraph : java.lang.Object, java.io.Serializable, evtarix.core.structure.MoleculeForBuilder, evtarix.core.structure.RootStructureForBuilder, evtarix.core.structure.StructureForBuilder, evtarix.core.calculations.valencecheck.MoleculeWithValence, Incomplecule, MTransformable
 	{
 		/// <summary>

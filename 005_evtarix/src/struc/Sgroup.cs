@@ -24,7 +24,6 @@ namespace evtarix.struc
 	/// for any reason.
 	/// </summary>
 	[CLSCompliant(false)]
-	[java.JNI.Attributes.JavaClass("evtarix/struc/Sgroup")]
 	public class Sgroup : java.lang.Object, java.io.Serializable, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary>

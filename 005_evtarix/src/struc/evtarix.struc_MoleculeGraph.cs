@@ -4,7 +4,6 @@ namespace evtarix.struc {
     /// reflection info, so a C# method name or parameter list that drifts from the Java signature
     /// breaks that call at run time.
     /// </summary>
-    [java.JNI.Attributes.JavaClass("evtarix/struc/MolBond")]
     public class MolBond : java.lang.Object, java.io.Serializable {
         public const double CCLENGTH = 1.54;
         /// <summary>
