@@ -442,7 +442,7 @@ namespace java.JNI
             return result;
         }
 
-        public int GetArrayLength(JNIObjRef array)
+        private int GetArrayLength(JNIObjRef array)
         {
             return Checked(Fn<RefIntFn>(GetArrayLengthIndex)(this._env, Ptr(array)));
         }

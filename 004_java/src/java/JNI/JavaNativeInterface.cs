@@ -656,8 +656,7 @@ namespace java.JNI
             }
             else
             {
-                // Primitive arrays are filled through PackPrimitiveArray. Only the byte[] case has
-                // its own cast; every other primitive signature is cast to int[].
+                // Primitive arrays are filled through PackPrimitiveArray, by their element type.
                 switch (param)
                 {
                     case byte[] bytes: env.PackPrimitiveArray(bytes, obj); break;
@@ -1141,7 +1140,7 @@ namespace java.JNI
         internal static object CreateInterfaceInstance(Type interfaceType, JNIObjRef javaObject, JNIEnv env)
         {
             string interfaceName = GetJavaClassName(interfaceType).Replace('/', '.');
-            string[] wrapperAssemblyNames = { "Java.JNI", "EvtaRix.JNI", "EvtaRix.Com.JNI" };
+            List<string> wrapperAssemblyNames = JavaNativeInterfaceFactory.GetJavaNativeInterface().WrapperAssemblyNames;
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies().Where(a => wrapperAssemblyNames.Contains(a.GetName().Name)))
             {
                 foreach (Type type in assembly.GetTypes())

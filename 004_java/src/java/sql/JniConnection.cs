@@ -1,5 +1,4 @@
 using java.JNI;
-using System.Reflection;
 
 namespace java.sql
 {
@@ -10,10 +9,6 @@ namespace java.sql
     public class JniConnection : java.lang.Object, Connection
     {
         protected internal JniConnection(JNIObjRef javaObject) : base(typeof(Connection), javaObject)
-        {
-        }
-
-        protected internal JniConnection(MethodBase methodBase, params object[] param) : base(methodBase, param)
         {
         }
     }

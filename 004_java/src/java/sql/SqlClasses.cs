@@ -34,10 +34,7 @@ namespace java.sql
             return "java/sql/SQLWarning";
         }
     }
-}
 
-namespace java.sql
-{
     [EvtaRix.NET.Base.JNI.CustomJniImplementation(InterfaceName = "java.sql.ResultSetMetaData")]
     public class JniResultSetMetaData : java.lang.Object, ResultSetMetaData
     {

@@ -46,9 +46,6 @@ namespace java.util
         }
 
 
-        /// <summary>
-        /// Returns the Java entry count, fetched by a new call every time.
-        /// </summary>
         protected Hashtable(System.Reflection.MethodBase methodBase, java.JNI.JNIObjRef javaObject)
            : base(methodBase, javaObject)
         {
@@ -79,6 +76,9 @@ namespace java.util
         {
         }
 
+        /// <summary>
+        /// Returns the Java entry count, fetched by a new call every time.
+        /// </summary>
         public virtual int size() => CallMethod<int>(System.Reflection.MethodBase.GetCurrentMethod());
     }
 }

@@ -45,16 +45,6 @@ namespace java.util
         {
         }
 
-        public virtual object setProperty(string key, string value)
-        {
-            return CallMethod<object>(MethodBase.GetCurrentMethod(), key, value);
-        }
-
-        public virtual string getProperty(string key)
-        {
-            return CallMethod<string>(MethodBase.GetCurrentMethod(), key);
-        }
-
         public virtual void list(java.io.PrintStream @out)
         {
             CallVoidMethod(MethodBase.GetCurrentMethod(), @out);
