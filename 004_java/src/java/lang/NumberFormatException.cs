@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 
 namespace java.lang
 {
@@ -9,12 +8,6 @@ namespace java.lang
 	[Serializable]
 	public class NumberFormatException : IllegalArgumentException
 	{
-		public NumberFormatException() : base() { }
-
-		public NumberFormatException(string message) : base(MethodBase.GetCurrentMethod(), message) { }
-
 		protected internal NumberFormatException(JNI.JNIObjRef javaObject) : base(javaObject) { }
-
-		protected NumberFormatException(MethodBase methodBase, params object[] param) : base(methodBase, param) { }
 	}
 }

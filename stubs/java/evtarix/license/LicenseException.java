@@ -5,10 +5,6 @@ package evtarix.license;
 public class LicenseException extends Exception {
     private final String product;
 
-    public LicenseException(String message) {
-        this(message, null);
-    }
-
     public LicenseException(String message, String product) {
         super(message);
         this.product = product;
