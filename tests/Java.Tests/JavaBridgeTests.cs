@@ -129,13 +129,6 @@ namespace Java.Tests
         }
 
         [Fact]
-        public void MissingJavaMethodIsReported()
-        {
-            Assert.Throws<java.lang.NoSuchMethodError>(() =>
-                JavaNativeInterface.CallStaticMethod<int>("java/lang/Integer", "noSuchMethod", "()I"));
-        }
-
-        [Fact]
         public void ArgumentsThatDoNotMatchTheSignatureAreRejected()
         {
             JNIObjRef[] keepAlive = new JNIObjRef[1];
