@@ -212,10 +212,10 @@ namespace java.JNI
             {
                 this.Logger?.Error($"Cannot get the JVM version info: {ex.Message}.", ex);
             }
-            // The working directory and the DLL search directory are both pointed at the folder
-            // holding jvm.dll before the VM is created, so that the runtime's dependent native
-            // libraries resolve from the bundled JRE. The constructor restores the working
-            // directory to ApplicationPath afterwards.
+            // The working directory and, on Windows, the DLL search directory are pointed at the
+            // folder holding the JVM library before the VM is created, so that the runtime's
+            // dependent native libraries resolve from the bundled JRE. The constructor restores the
+            // working directory to ApplicationPath afterwards.
             string jvmBasePath = Path.GetDirectoryName(jvmPath);
             Directory.SetCurrentDirectory(jvmBasePath);
             if (JavaVM.IsWindows)
@@ -1531,8 +1531,8 @@ namespace java.JNI
         {
             string libPath = this.GetLibPath();
             StringBuilder classpath = new StringBuilder();
-            // Every jar under the lib folder, including subfolders, is joined with ';', the
-            // Windows class path separator. An empty folder yields an empty class path, which is
+            // Every jar under the lib folder, including subfolders, is joined with the platform's
+            // class path separator. An empty folder yields an empty class path, which is
             // only logged.
             string[] jarFileNames = Directory.GetFiles(libPath, "*.jar", SearchOption.AllDirectories);
             if (jarFileNames == null || jarFileNames.Length == 0)
@@ -1748,8 +1748,9 @@ namespace java.JNI
         }
 
         /// <summary>
-        /// Picks jvm.dll by process bitness, not OS bitness: x64\bin\server for 64-bit processes
-        /// and x86\bin\client for 32-bit ones. If that file is absent, the JRE folder is searched.
+        /// On Windows, picks jvm.dll by process bitness, not OS bitness: x64\bin\server for 64-bit
+        /// processes and x86\bin\client for 32-bit ones; elsewhere lib/server/libjvm.so. If that
+        /// file is absent, the JRE folder is searched.
         /// </summary>
         internal string GetJVMPath()
         {
