@@ -3,12 +3,15 @@ namespace evtarix.struc.graphics
 
 	using System.Reflection;
 	using Exception = java.lang.Exception;
+	using NumberFormatException = java.lang.NumberFormatException;
 	using String = java.lang.String;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using Color = java.awt.Color;
 	using Font = java.awt.Font;
 	using FontMetrics = java.awt.FontMetrics;
+	using Graphics = java.awt.Graphics;
+	using Graphics2D = java.awt.Graphics2D;
 	using Image = java.awt.Image;
 	using Rectangle = java.awt.Rectangle;
 	using Rectangle2D = java.awt.geom.Rectangle2D;

@@ -7,6 +7,7 @@ namespace evtarix.struc.prop
 	using java.awt.geom;
 
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
+	using NumberFormatException = java.lang.NumberFormatException;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;

@@ -3,6 +3,7 @@ namespace evtarix.struc.prop
 
 	using System.Reflection;
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
+	using NumberFormatException = java.lang.NumberFormatException;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
 	using evtarix.util;

@@ -3,6 +3,7 @@ namespace evtarix.struc.prop
 
 	using System.Reflection;
 	using IllegalArgumentException = java.lang.IllegalArgumentException;
+	using NumberFormatException = java.lang.NumberFormatException;
 	using StringBuilder = java.lang.StringBuilder;
 	using JniList = java.util.JniList<object>;
 	using ArrayList = java.util.ArrayList<object>;
