@@ -18,15 +18,11 @@ namespace java.io
     {
     }
 
-    public interface DataOutput
-    {
-    }
-
     public interface ObjectInput : DataInput, java.lang.AutoCloseable
     {
     }
 
-    public interface ObjectOutput : DataOutput, java.lang.AutoCloseable
+    public interface ObjectOutput : java.lang.AutoCloseable
     {
     }
 

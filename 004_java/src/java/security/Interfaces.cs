@@ -6,11 +6,7 @@ namespace java.security
     {
     }
 
-    public interface Key : java.io.Serializable
-    {
-    }
-
-    public interface PublicKey : Key
+    public interface PublicKey : java.io.Serializable
     {
     }
 }
