@@ -6,10 +6,6 @@ namespace evtarix.struc
     [System.CLSCompliant(false)]
     public class Smolecule : java.lang.Object
     {
-        protected Smolecule()
-        {
-        }
-
         protected internal Smolecule(java.JNI.JNIObjRef javaObject) : base(javaObject)
         {
         }

@@ -5,10 +5,6 @@ namespace evtarix.struc.features
     /// </summary>
     public class FeatureType : java.lang.Enum
     {
-        protected FeatureType()
-        {
-        }
-
         protected internal FeatureType(java.JNI.JNIObjRef javaObject) : base(javaObject)
         {
         }

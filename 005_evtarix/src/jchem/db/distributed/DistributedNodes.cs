@@ -5,10 +5,6 @@ namespace evtarix.jchem.db.distributed
     /// </summary>
     public class DistributedNodes : java.lang.Object
     {
-        protected DistributedNodes()
-        {
-        }
-
         protected internal DistributedNodes(java.JNI.JNIObjRef javaObject) : base(javaObject)
         {
         }

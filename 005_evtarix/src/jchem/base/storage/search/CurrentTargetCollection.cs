@@ -5,10 +5,6 @@ namespace evtarix.jchem.@base.storage.search
     /// </summary>
     public class CurrentTargetCollection : java.lang.Object
     {
-        protected CurrentTargetCollection()
-        {
-        }
-
         protected internal CurrentTargetCollection(java.JNI.JNIObjRef javaObject) : base(javaObject)
         {
         }
