@@ -6,11 +6,7 @@ namespace java.security
     {
     }
 
-    public interface Key : java.io.Serializable
-    {
-    }
-
-    public interface PublicKey : Key
+    public interface PublicKey : java.io.Serializable
     {
     }
 }
@@ -19,8 +15,6 @@ namespace java.lang.management
 {
     public interface RuntimeMXBean
     {
-        string getClassPath();
-        string getLibraryPath();
     }
 }
 
