@@ -1,7 +1,8 @@
 // Example for 005: the caller's part of the toolkit's database jobs, on the MariaDB server that
 // .ci/run starts (EVTARIX_DB_HOST, EVTARIX_DB_NAME, EVTARIX_DB_USER, EVTARIX_DB_PASSWORD override the
-// defaults). It connects, imports an SD file it writes into a new structure table, lists the table,
-// exports it as SMILES and searches it for a substructure, a similar and the identical structure.
+// defaults). It connects (and hands the JDBC connection to a second handler), imports an SD file it
+// writes into a new structure table, lists the table, exports it as SMILES and searches it for a
+// substructure, a similar and the identical structure.
 // Usage: mono StructureDatabase.exe [table]
 using System;
 using System.IO;
@@ -69,7 +70,10 @@ static class Program
         exporter.setOutputStream(output);
         Console.WriteLine($"4. exported {exporter.writeAll()} rows as SMILES: {output.toString().Trim().Replace('\n', ' ')}");
 
-        Search(conh, table, "c1ccccc1", new JChemSearchOptions(SearchConstants.SUBSTRUCTURE), "5. substructure");
+        var shared = new ConnectionHandler();
+        shared.setConnection(conh.getConnection());
+        Console.WriteLine("5. a second handler on the same JDBC connection, connected: " + shared.isConnected());
+        Search(shared, table, "c1ccccc1", new JChemSearchOptions(SearchConstants.SUBSTRUCTURE), "   substructure");
         var similarity = new JChemSearchOptions(SearchConstants.SIMILARITY);
         similarity.setDissimilarityThreshold(0.5f);
         Search(conh, table, "Oc1ccccc1C", similarity, "6. similar (dissimilarity at most 0.5)");

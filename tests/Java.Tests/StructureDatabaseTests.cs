@@ -97,8 +97,10 @@ namespace Java.Tests
         [Fact]
         public void SubstructureSearchReturnsTheMatchingRowsOnly()
         {
+            var shared = new ConnectionHandler();
+            shared.setConnection(table.Connection.getConnection());
             var search = new JChemSearch();
-            search.setConnectionHandler(table.Connection);
+            search.setConnectionHandler(shared);
             search.setStructureTable(StructureTableFixture.Table);
             search.setQueryStructure("c1ccccc1");
             search.run();
