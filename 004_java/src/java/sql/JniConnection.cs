@@ -1,4 +1,5 @@
 using java.JNI;
+using System.Reflection;
 
 namespace java.sql
 {
@@ -10,6 +11,24 @@ namespace java.sql
     {
         protected internal JniConnection(JNIObjRef javaObject) : base(typeof(Connection), javaObject)
         {
+        }
+
+        public virtual PreparedStatement prepareStatement(string sql)
+        {
+            return CallMethod<JniPreparedStatement>(MethodBase.GetCurrentMethod(), sql);
+        }
+
+        /// <summary>
+        /// resultSetType and resultSetConcurrency take the ResultSet codes (ResultSetAdapter).
+        /// </summary>
+        public virtual PreparedStatement prepareStatement(string sql, int resultSetType, int resultSetConcurrency)
+        {
+            return CallMethod<JniPreparedStatement>(MethodBase.GetCurrentMethod(), sql, resultSetType, resultSetConcurrency);
+        }
+
+        public virtual void close()
+        {
+            CallVoidMethod(MethodBase.GetCurrentMethod());
         }
     }
 }
