@@ -1,10 +1,16 @@
 using EvtaRix.NET.Base.Data.Schema;
 using EvtaRix.NET.Base.JChem.Search;
+using EvtaRix.NET.Base.JChem.Search.Options;
 using System;
+using System.Collections.Generic;
 
 namespace EvtaRix.NET.Base.Data
 {
-    public class DatabaseSearchMethod
+    /// <summary>
+    /// Searches the data of any table through SQL: no structure search options, no system tables
+    /// or columns, every column queryable.
+    /// </summary>
+    public class DatabaseSearchMethod : IStructureSearchMethod
     {
         public const string DatabaseSearchMethodName = "Database Search";
 
@@ -21,6 +27,59 @@ namespace EvtaRix.NET.Base.Data
         public string SearchMethodName
         {
             get { return DatabaseSearchMethodName; }
+        }
+
+        public bool SupportsCancel
+        {
+            get { return false; }
+        }
+
+        public AbstractStructureSearchOptions StructureSearchOptions
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// The session for the model's selection; the caller hands it the model (SetSearchModel).
+        /// </summary>
+        public ISearchSession CreateSearchSession(SearchModel model)
+        {
+            return CreateSearchSession(model.DatabaseSchemaModel.DatabaseSchemaModelSelection);
+        }
+
+        public void FillAdditionalInfoForDatabase(IAdoNetDataProviderWithConnection dataProvider, IDatabase database)
+        {
+        }
+
+        public bool IsIndexedColumn(IColumn column)
+        {
+            return false;
+        }
+
+        public bool IsSystemColumn(string columnName)
+        {
+            return false;
+        }
+
+        public bool IsSystemTable(string tableName)
+        {
+            return false;
+        }
+
+        public bool AcceptsTable(ITable table)
+        {
+            return true;
+        }
+
+        public bool AcceptsConnection(IConnectionInfo connectionInfo)
+        {
+            var specificFactory = _adoNetDataProviderFactory as ISpecificAdoNetDataProviderFactory;
+            return specificFactory == null || specificFactory.AcceptsConnectionInfo(connectionInfo);
+        }
+
+        public IEnumerable<string> GetQueryableColumnNames(ITable table)
+        {
+            return table.Columns.Keys;
         }
 
         public ISearchSession CreateSearchSession(DatabaseSchemaModelSelection databaseSchemaModelSelection)

@@ -97,6 +97,8 @@ namespace EvtaRix.NET.Base.Data
             string query = GetResultSql();
 
             try {
+                // Execute closed the connection; the reader reads the rows while the caller enumerates them.
+                Provider.OpenConnectionIfClosed();
                 ICustomDataReader reader = Provider.ExecuteCustomReader(query);
                 lastResult = new DataReaderStructureRecordEnumerator(reader, lastResultCount.Value);
             } catch (System.Data.Common.DbException) {

@@ -4,6 +4,7 @@ namespace EvtaRix.NET.Base.Data.MySQL.Schema
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Linq;
     using EvtaRix.NET.Base.ExtensionMethods;
 
     public class MySQLSchemaProvider : AbstractSchemaProvider, IMySQLSchemaProvider, ISchemaProvider
@@ -30,7 +31,7 @@ namespace EvtaRix.NET.Base.Data.MySQL.Schema
             {
                 DataProvider.OpenConnectionIfClosed();
 
-                FillTables(GetTables());
+                FillTables(GetTables().ToList());
                 FillViews();
             }
             catch (Exception exception)
@@ -46,9 +47,9 @@ namespace EvtaRix.NET.Base.Data.MySQL.Schema
         private void FillViews()
         {
             ICustomDataReader dataReader = DataProvider.ExecuteCustomReader(ViewSQL);
-            foreach (IDataRecord record in dataReader.GetDataRecords())
+            // The names are read to the end first: a MySQL connection runs one reader at a time.
+            foreach (var tableName in dataReader.GetDataRecords().Select(record => record.GetString(0)).ToList())
             {
-                var tableName = dataReader.GetString(0);
                 var view = new MySQLView(base.Database, tableName);
                 Database.Views.Add(view.Name, view);
 

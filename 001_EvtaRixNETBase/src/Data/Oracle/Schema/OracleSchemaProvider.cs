@@ -6,6 +6,7 @@ using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.Data.Schema;
 using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.NET.Base.Exceptions;
+using Index = EvtaRix.NET.Base.Data.Schema.Index; // MySqlConnector brings System.Index to net48
 
 namespace EvtaRix.NET.Base.Data.Oracle.Schema
 {
