@@ -55,8 +55,13 @@ namespace Java.Tests
                 Assert.Equal("ethanol", rows.getString("name"));
                 Assert.Equal(46.07, rows.getDouble(2));
                 Assert.Equal("2024-05-17", rows.getDate(3).ToString());
-                // PostgreSQL's BYTEA is read as bytes; its Blob stands for a large object.
-                Assert.Equal(new byte[] { 67, 67, 79 }, scheme == "mariadb" ? ((JniBlob)rows.getBlob(4)).ConvertToByteArray() : rows.getBytes(4));
+                Assert.Equal(new byte[] { 67, 67, 79 }, rows.getBytes(4));
+                if (scheme == "mariadb")
+                {
+                    // PostgreSQL's Blob and Clob stand for large objects, not for BYTEA and text columns.
+                    Assert.Equal(new byte[] { 67, 67, 79 }, ((JniBlob)rows.getBlob(4)).ConvertToByteArray());
+                    Assert.Equal("ethanol", ((JniClob)rows.getClob(1)).ClobToString());
+                }
                 rows.close();
             }
             finally
