@@ -12,7 +12,7 @@ namespace EvtaRix.NET.Base.Data.MySQL.Provider
     public class MySQLAdoNetFactory : IAdoNetFactory
     {
         /// <summary>The port a MySQL server listens on when the connection names none.</summary>
-        public const int DefaultPort = 3306;
+        private const int DefaultPort = 3306;
 
         public IDbCommand CreateCommand()
         {
