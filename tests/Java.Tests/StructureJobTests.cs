@@ -42,7 +42,7 @@ namespace Java.Tests
         }
 
         [Fact]
-        public void AnalysesFormulaAndRunsPlugins()
+        public void AnalysesFormulaAndRefusesPlugins()
         {
             Molecule mol = MolImporter.importMol("CC(=O)Nc1ccc(O)cc1C1CCCCC1");
             var analyser = new ElementalAnalyser();
@@ -57,11 +57,9 @@ namespace Java.Tests
             Assert.Equal(233.14158, analyser.exactMass(), 4);
             Assert.Equal(36, analyser.atomCount());
             Assert.Equal(14, analyser.atomCount(6));
-            Assert.True(tpsa.run());
-            Assert.Equal(49.33, tpsa.getSurfaceArea(), 2);
-            Assert.True(topology.run());
-            Assert.Equal(2, topology.getRingCount());
-            Assert.Equal(1, topology.getAromaticRingCount());
+            Assert.False(tpsa.isLicensed());
+            Assert.Throws<LicenseException>(() => tpsa.run());
+            Assert.Throws<LicenseException>(() => topology.run());
         }
 
         [Fact]

@@ -81,7 +81,7 @@ namespace evtarix.reaction
         /// </summary>
         public virtual void setReactants(evtarix.struc.Molecule[] mols)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setReactants", "([Levtarix/struc/Molecule;)V", mols);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setReactants", "([Levtarix/struc/Molecule;)V", (object)mols);
         }
     }
 }

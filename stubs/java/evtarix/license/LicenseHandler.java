@@ -19,4 +19,8 @@ public class LicenseHandler {
     public void checkLicense(String product) throws LicenseException {
         throw new LicenseException("No licence for " + product + ".", product);
     }
+
+    public void checkLicense(String product, String env) throws LicenseException {
+        throw new LicenseException("No licence for " + product + (env == null ? "" : " in " + env) + ".", product);
+    }
 }

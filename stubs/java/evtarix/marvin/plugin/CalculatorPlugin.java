@@ -1,33 +1,33 @@
 // Stand-in for the chemistry toolkit's class of this name (the toolkit is not to be had): only
-// the members that the .NET proxies' jobs call; each plugin computes with CDK on a copy of the
-// molecule.
+// the members that the .NET proxies' jobs call. Every plugin is licensed and no licence is to be
+// had here, so run() is refused by the licence handler and no plugin computes.
 package evtarix.marvin.plugin;
 
+import evtarix.license.LicenseException;
+import evtarix.license.LicenseHandler;
+import evtarix.license.Licensable;
 import evtarix.struc.Molecule;
-import org.openscience.cdk.exception.CDKException;
-import org.openscience.cdk.interfaces.IAtomContainer;
 
-public abstract class CalculatorPlugin {
+public abstract class CalculatorPlugin implements Licensable {
     private Molecule molecule;
+    private String licenseEnvironment;
 
     public Molecule setMolecule(Molecule mol) {
         molecule = mol;
         return mol;
     }
 
-    /** Computes the plugin's results for the molecule set; false when there is none or CDK fails. */
-    public boolean run() {
-        if (molecule == null) {
-            return false;
-        }
-        try {
-            calculate(molecule.cdk().clone());
-            return true;
-        } catch (CDKException | CloneNotSupportedException e) {
-            return false;
-        }
+    /** Refused: the licence handler grants no licence for the plugin. */
+    public boolean run() throws LicenseException {
+        LicenseHandler.getInstance().checkLicense(getClass().getSimpleName(), licenseEnvironment);
+        return false;
     }
 
-    /** The stand-in's hook for each plugin's computation; no toolkit member. */
-    protected abstract void calculate(IAtomContainer mol) throws CDKException;
+    public boolean isLicensed() {
+        return LicenseHandler.getInstance().isLicensed(getClass().getSimpleName());
+    }
+
+    public void setLicenseEnvironment(String env) {
+        licenseEnvironment = env;
+    }
 }
