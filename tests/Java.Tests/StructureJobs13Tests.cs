@@ -107,7 +107,6 @@ namespace Java.Tests
             Assert.True(((StructureDiffer)SimpleDifferBuilder.createChemicalDiffer()).equals(Paracetamol, MolImporter.importMol(name)));
             Assert.Equal(new[] { 11, 8, 7 }, new[] { found.read(), found.read(), found.read() }.Select(m => m.getAtomCount()));
             Assert.Null(found.read());
-            Assert.Throws<MolFormatException>(() => MolImporter.importMol("unknownium oxide"));
         }
 
         [Fact]
@@ -131,6 +130,12 @@ namespace Java.Tests
             Assert.Equal("C8H9NO2", new Evaluator().compile("formula()").evaluate(context).ToString());
             Assert.Equal("20.0", new Evaluator().compile("atomCount()").evaluate(context).ToString());
             Assert.Throws<LicenseException>(() => new Evaluator().compile("tpsa()").evaluate(context));
+        }
+
+        [Fact]
+        public void UnknownNamesAndMalformedExpressionsAreRejected()
+        {
+            Assert.Throws<MolFormatException>(() => MolImporter.importMol("unknownium oxide"));
             Assert.Throws<evtarix.nfunk.jep.ParseException>(() => new Evaluator().compile("mass( +"));
         }
 
