@@ -9,6 +9,7 @@ namespace EvtaRix.NET.Base.Services
     {
         TService GetInstance<TService>();
         TService GetInstance<TService>(string key);
+        TService GetInstance<TService>(ServiceLocator.ParameterOverride parameterOverride);
         TService GetSafeInstance<TService>();
         IEnumerable<TService> GetAllInstances<TService>();
     }

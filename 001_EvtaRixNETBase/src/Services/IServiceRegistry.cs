@@ -8,5 +8,7 @@ namespace EvtaRix.NET.Base.Services
         void RegisterInstance<TService>(TService instance);
         void RegisterInstance<TService>(string key, TService instance);
         void RegisterTypeAsSingleton<TInterface, TService>() where TService : TInterface;
+        void RegisterType<TInterface, TService>() where TService : TInterface;
+        void RegisterType<TInterface, TService>(string key) where TService : TInterface;
     }
 }

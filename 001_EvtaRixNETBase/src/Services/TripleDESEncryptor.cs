@@ -16,7 +16,7 @@ namespace EvtaRix.NET.Base.Services
         /// <summary>
         /// trim the beginning of the encrypted text with this many characters. 
         /// </summary>
-        public int? TrimEncryptedPrefixLength { get; set; }
+        public int? TrimEncryptedPrefixLength { get; set; } = 8;
 
         public string EncryptText(string text)
         {
@@ -27,8 +27,8 @@ namespace EvtaRix.NET.Base.Services
 
             try
             {
-                byte[] key = Encoding.UTF8.GetBytes(SecretKey);
-                var des = new DESCryptoServiceProvider();
+                byte[] key = Encoding.UTF8.GetBytes(SecretKey.Substring(0, 24));
+                var des = new TripleDESCryptoServiceProvider();
                 des.Mode = CipherMode.ECB;
                 des.Padding = PaddingMode.None;
                 byte[] data = Encoding.UTF8.GetBytes(text);
@@ -52,8 +52,6 @@ namespace EvtaRix.NET.Base.Services
             {
                 throw new ArgumentNullException("encryptedText");
             }
-
-            TrimEncryptedPrefixLength = 8;
 
             if (TrimEncryptedPrefixLength != null)
             {
