@@ -1,0 +1,40 @@
+using System;
+using EvtaRix.JChemExcel.Base.Core;
+using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.Base.ExcelMapper;
+using EvtaRix.JChemExcel.Base.Services;
+using EvtaRix.JChemExcel.Base.Settings;
+using EvtaRix.JChemExcel.Base.StructureSheet;
+using EvtaRix.NET.Base.Chemistry;
+using EvtaRix.NET.Base.Cryptography;
+using EvtaRix.NET.Base.Logger;
+using EvtaRix.NET.Base.Marvin.Formats;
+using EvtaRix.NET.Base.Services;
+using ExcelAddInStandIn;
+using Xunit;
+
+namespace Base.Tests;
+
+public class Excel008LibraryTests
+{
+    [Fact]
+    public void MappedCellGivesItsStructureBackAndTheExportStartsUnderTheHeader()
+    {
+        IoC.Instance.RegisterInstance<IExcelVersionSpecificLimitations>(new Excel2007PlusVersionSpecificLimitations());
+        var host = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = JChemExcelSettings.CreateDefaultSettings() };
+        var excel = host.As<IExcelApplicationAdapter>();
+        var services = new JChemExcelApplicationServices(new FileSystemProvider(), IoC.Instance, InMemoryExcelHost.Fake<IJChemExcelExceptionHandler>(),
+            InMemoryExcelHost.Fake<ILogger>(), host.Settings, InMemoryExcelHost.Fake<ISettingsProvider>(), excel, InMemoryExcelHost.Fake<IChemistryServices>());
+        Func<StructureSheetStrategy> session = () => new StructureSheetStrategy(host.Settings, excel, new MD5HashProvider(),
+            new ApplicationStructureSheetStorage(InMemoryExcelHost.Fake<IBaseJChemExcelShell>(), excel, InMemoryExcelHost.Fake<IMolConverter>(), services.Logger));
+        excel.SetRangeValuesOneByOne(new WorkbookRangeIndex("Book1", "Sheet1", 1, 1), new object[,] { { "Structure" } }, null);
+
+        new ExcelStructureMapper(services, session()).MapStructureWithoutBeginEndUpdate(new WorkbookRangeIndex("Book1", "Sheet1", 1, 2),
+            new Structure("c1ccccc1", new MoleculeStringFormats().GetByShortName(SMILESFormat.GetShortName())));
+        StructureSheetStrategy next = session();
+
+        Assert.Equal("c1ccccc1", next.GetStructure(new WorkbookRangeIndex("Book1", "Sheet1", 1, 2)).MoleculeString);
+        Assert.Null(next.GetStructure(new WorkbookRangeIndex("Book1", "Sheet1", 1, 1)));
+        Assert.Equal(new RangeIndex(1, 2, 1, 2), new ExcelOutMapper(InMemoryExcelHost.Fake<EvtaRix.JChemExcel.Base.Cache.IMoleculeAndImageCache>(), excel, next).ExportWorkbookRangeIndex.RangeIndex);
+    }
+}
