@@ -18,7 +18,7 @@ namespace Base.Tests;
 public class Excel008LibraryTests
 {
     [Fact]
-    public void MappedCellGivesItsStructureBackAndTheExportStartsUnderTheHeader()
+    public void MappedCellGivesItsStructureBackAndTheExportFindsItsColumn()
     {
         IoC.Instance.RegisterInstance<IExcelVersionSpecificLimitations>(new Excel2007PlusVersionSpecificLimitations());
         var host = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = JChemExcelSettings.CreateDefaultSettings() };
@@ -27,7 +27,7 @@ public class Excel008LibraryTests
             InMemoryExcelHost.Fake<ILogger>(), host.Settings, InMemoryExcelHost.Fake<ISettingsProvider>(), excel, InMemoryExcelHost.Fake<IChemistryServices>());
         Func<StructureSheetStrategy> session = () => new StructureSheetStrategy(host.Settings, excel, new MD5HashProvider(),
             new ApplicationStructureSheetStorage(InMemoryExcelHost.Fake<IBaseJChemExcelShell>(), excel, InMemoryExcelHost.Fake<IMolConverter>(), services.Logger));
-        excel.SetRangeValuesOneByOne(new WorkbookRangeIndex("Book1", "Sheet1", 1, 1), new object[,] { { "Structure" } }, null);
+        excel.SetRangeValuesOneByOne(new WorkbookRangeIndex("Book1", "Sheet1", 1, 1, 2, 2), new object[,] { { "Structure", "Name" }, { null, "benzene" } }, null);
 
         new ExcelStructureMapper(services, session()).MapStructureWithoutBeginEndUpdate(new WorkbookRangeIndex("Book1", "Sheet1", 1, 2),
             new Structure("c1ccccc1", new MoleculeStringFormats().GetByShortName(SMILESFormat.GetShortName())));
@@ -35,6 +35,8 @@ public class Excel008LibraryTests
 
         Assert.Equal("c1ccccc1", next.GetStructure(new WorkbookRangeIndex("Book1", "Sheet1", 1, 2)).MoleculeString);
         Assert.Null(next.GetStructure(new WorkbookRangeIndex("Book1", "Sheet1", 1, 1)));
-        Assert.Equal(new RangeIndex(1, 2, 1, 2), new ExcelOutMapper(InMemoryExcelHost.Fake<EvtaRix.JChemExcel.Base.Cache.IMoleculeAndImageCache>(), excel, next).ExportWorkbookRangeIndex.RangeIndex);
+        var export = new ExcelOutMapper(InMemoryExcelHost.Fake<EvtaRix.JChemExcel.Base.Cache.IMoleculeAndImageCache>(), excel, next);
+        Assert.Equal(new RangeIndex(1, 2, 2, 2), export.ExportWorkbookRangeIndex.RangeIndex);
+        Assert.Equal(new[] { 1 }, export.Columns.StructureColumnIndexes);
     }
 }

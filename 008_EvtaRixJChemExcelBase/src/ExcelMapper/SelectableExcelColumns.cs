@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using EvtaRix.NET.Base.Chemistry;
 using EvtaRix.NET.Base.Collections;
 using EvtaRix.NET.Base.ComponentModel;
 using EvtaRix.NET.Base.ExtensionMethods;
@@ -108,7 +109,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             {
                 if (!columnIndexes.Contains(column.Index)) continue;
                 structureColumnCount++;
-                column.Type = typeof(string);
+                column.Type = typeof(Structure);
                 hasStructureColumn = true;
                 if (structureColumnCount > 1) column.Selected = false;
             }
@@ -183,13 +184,13 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
         public void SelectAllDataColumn()
         {
-            columns.Where(x => x.Type != typeof(string)).ForEach(Select);
+            columns.Where(x => x.Type != typeof(Structure)).ForEach(Select);
         }
 
         public void SelectFirstStructureColumn()
         {
             if (StructureColumnIndexes.Count()==0) return;
-            Select(columns.First(x => x.Type == typeof(string)));
+            Select(columns.First(x => x.Type == typeof(Structure)));
         }
 
         public void SelectTop(int number)
@@ -199,12 +200,12 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
         public void DeselectAllDataColumn()
         {
-            columns.Where(x => x.Type != typeof(string)).ForEach(Deselect);
+            columns.Where(x => x.Type != typeof(Structure)).ForEach(Deselect);
         }
 
         public void DeselectAllStructureColumn()
         {
-            columns.Where(x => x.Type == typeof(string)).ForEach(Deselect);
+            columns.Where(x => x.Type == typeof(Structure)).ForEach(Deselect);
         }
 
         public int Count
@@ -305,7 +306,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             get
             {
                 return
-                    columns.Where(x => x.Type == typeof (string)).Select(x => x.Index).ToArray();
+                    columns.Where(x => x.Type == typeof(Structure)).Select(x => x.Index).ToArray();
             }
         }
 
@@ -319,7 +320,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             get
             {
                 return columns
-                    .Where(x => x.Type == typeof(string))
+                    .Where(x => x.Type == typeof(Structure))
                     .Select(x => x.ColumnAddress)
                     .ToArray();
             }
@@ -330,7 +331,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             get
             {
                 return columns
-                    .Where(x => x.Type == typeof(string))
+                    .Where(x => x.Type == typeof(Structure))
                     .Select(x => x.Name)
                     .ToArray();
             }
@@ -341,7 +342,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             get
             {
                 return columns
-                    .Where(x => x.Type == typeof(string))
+                    .Where(x => x.Type == typeof(Structure))
                     .Select(x => x.DisplayName)
                     .ToArray();
             }
@@ -415,13 +416,13 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         {
             get
             {
-                return SelectedColumns.Where(x => x.Type == typeof(string));
+                return SelectedColumns.Where(x => x.Type == typeof(Structure));
             }
         }
 
         public IEnumerable<ISelectableExcelColumn> SelectedColumnsExcludingStructureColumns
         {
-            get { return SelectedColumns.Where(x => x.Type != typeof(string)); }
+            get { return SelectedColumns.Where(x => x.Type != typeof(Structure)); }
         }
 
         public bool HasDataColumn
@@ -455,7 +456,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
         private bool IsStructureColumn(ISelectableExcelColumn column)
         {
-            return column.Type.Equals(typeof(string));
+            return column.Type.Equals(typeof(Structure));
         }
 
         #endregion
