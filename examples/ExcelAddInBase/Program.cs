@@ -50,6 +50,7 @@ namespace ExcelAddInBase
             ShowAddresses();
             ShowFormulas();
             StoreStructures(settings, args);
+            UpgradeOldWorkbook(settings, args[0]);
             return 0;
         }
 
@@ -98,6 +99,32 @@ namespace ExcelAddInBase
             Console.WriteLine("embedded: {0}", EmbedInJCFunction.Embed("A1", "JCMass", null, ",2", false));
         }
 
+        /// <summary>A workbook saved by an older add-in (no version, no header, no format column) is upgraded when its structure is read.</summary>
+        private static void UpgradeOldWorkbook(IJChemExcelSettings settings, string smiles)
+        {
+            var host = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = settings };
+            var excel = host.As<IExcelApplicationAdapter>();
+            string hash = new MD5HashProvider().CreateHash(smiles);
+            excel.AddHiddenWorksheet(Book, WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME);
+            excel.SetRangeValuesOneByOne(new WorkbookRangeIndex(Book, WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 1, 1, 3, 1),
+                new object[,] { { hash, 1, StructureSheetRecord.CELL_VALUE_PREFIX + EvtaRix.NET.Base.Compression.GzipCompressor.CompressBase64(smiles) } }, null);
+
+            var storage = new ApplicationStructureSheetStorage(InMemoryExcelHost.Fake<IBaseJChemExcelShell>(), excel, InMemoryExcelHost.Fake<IMolConverter>(), InMemoryExcelHost.Fake<ILogger>());
+            string read;
+            try
+            {
+                read = new StructureSheetStrategy(settings, excel, new MD5HashProvider(), storage).GetStructureByHash(Book, hash).MoleculeString;
+            }
+            catch (Exception e)
+            {
+                // The upgrade adds the format column but leaves it empty, so the structure has no known format.
+                read = e.GetType().Name + ": " + e.Message;
+            }
+            var header = (object[,])excel.GetRangeValues(new WorkbookRangeIndex(Book, WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 1, 1, 4, 2));
+            Console.WriteLine("old workbook: upgraded to version {0}; rows {1} | {2}; read back: {3}", excel.GetCustomDocumentProperty(Book, "JCWorkbookVersion"),
+                string.Join(", ", Enumerable.Range(1, 4).Select(i => header[1, i])), string.Join(", ", Enumerable.Range(1, 3).Select(i => header[2, i])), read);
+        }
+
         private static void StoreStructures(IJChemExcelSettings settings, string[] smiles)
         {
             var host = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = settings };
@@ -109,20 +136,32 @@ namespace ExcelAddInBase
             var mapper = new ExcelStructureMapper(services, strategy);
             var smilesFormat = new MoleculeStringFormats().GetByShortName(SMILESFormat.GetShortName());
 
+            // The structures are imported under a header, where the import options place them.
             excel.SetRangeValuesOneByOne(new WorkbookRangeIndex(Book, "Sheet1", 1, 1, 2, 1), new object[,] { { "Structure", "Input" } }, null);
+            var import = new ExcelInMapperModel(excel);
+            WorkbookRangeIndex target = import.PrepareWorkbookRangeIndex();
+            int firstRow = target.RangeIndex.TopRowIndex;
+            var structures = new Structure[smiles.Length, 1];
+            for (int i = 0; i < smiles.Length; i++)
+                structures[i, 0] = new Structure(smiles[i], smilesFormat);
+            mapper.MapStructures(new WorkbookRangeIndex(Book, target.WorksheetName, 1, firstRow, 1, firstRow + smiles.Length - 1), structures);
             for (int i = 0; i < smiles.Length; i++)
             {
-                var cell = new WorkbookRangeIndex(Book, "Sheet1", 1, i + 2);
-                mapper.MapStructureWithoutBeginEndUpdate(cell, new Structure(smiles[i], smilesFormat));
-                excel.SetRangeValuesOneByOne(cell.Clone(2, i + 2), new object[,] { { smiles[i] } }, null);
-                Console.WriteLine("A{0}: {1}", i + 2, host.Formulas[InMemoryExcelHost.Key("Sheet1", 1, i + 2)]);
+                excel.SetRangeValuesOneByOne(target.Clone(2, firstRow + i), new object[,] { { smiles[i] } }, null);
+                Console.WriteLine("A{0}: {1}", firstRow + i, host.Formulas[InMemoryExcelHost.Key(target.WorksheetName, 1, firstRow + i)]);
             }
+            var next = new ExcelInMapperModel(excel);
+            Console.WriteLine("import: into {0} from row {1}; the next import appends from row {2}", target.WorksheetName, firstRow, next.StartRow);
+            next.WorksheetName = "Imported/2";
+            Console.WriteLine("import: a new sheet \"{0}\": {1}", next.WorksheetName, next.WorksheetNameError);
+            next.WorksheetName = "Imported";
+            Console.WriteLine("import: a new sheet \"{0}\" from row {1}", next.PrepareWorkbookRangeIndex().WorksheetName, next.StartRow);
             Console.WriteLine("sheets: {0}", string.Join(", ", excel.GetWorksheetNames(Book)));
 
             // Another session of the add-in opens the workbook: the structures come back by hash.
             var cache = new WorkbookStructureCache(services, new StructureSheetStrategy(settings, excel, new MD5HashProvider(),
                 new ApplicationStructureSheetStorage(InMemoryExcelHost.Fake<IBaseJChemExcelShell>(), excel, InMemoryExcelHost.Fake<IMolConverter>(), services.Logger)));
-            var cells = smiles.Select((s, i) => new CellDrawingInfo { RangeIndex = new RangeIndex(1, i + 2) }).ToArray();
+            var cells = smiles.Select((s, i) => new CellDrawingInfo { RangeIndex = new RangeIndex(1, firstRow + i) }).ToArray();
             foreach (StructureCellInfoPair pair in cache.GetStructureCellInfoPairs(Book, cells))
                 Console.WriteLine("read back A{0}: {1} ({2}, hash {3})", pair.CellDrawingInfo.RangeIndex.TopRowIndex, pair.Structure.MoleculeString,
                     pair.Structure.MoleculeFormat.ShortName, pair.Structure.MoleculeStringMD5Hash);

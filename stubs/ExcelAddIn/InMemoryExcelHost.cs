@@ -10,6 +10,7 @@ using System.Runtime.Remoting.Proxies;
 using EvtaRix.JChemExcel.Base.Excel;
 using EvtaRix.JChemExcel.Base.Functions;
 using EvtaRix.JChemExcel.Base.Settings;
+using EvtaRix.NET.Base.Marvin.Formats;
 
 namespace ExcelAddInStandIn
 {
@@ -17,6 +18,7 @@ namespace ExcelAddInStandIn
     {
         private readonly Dictionary<string, object> cells = new Dictionary<string, object>();
         private readonly List<string> sheets = new List<string> { "Sheet1" };
+        private readonly List<string> hiddenSheets = new List<string>();
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         public readonly Dictionary<string, object> Formulas = new Dictionary<string, object>();
         public IJChemExcelSettings Settings;
@@ -36,7 +38,10 @@ namespace ExcelAddInStandIn
             switch (call.MethodName)
             {
                 case "GetWorksheetNames": result = sheets.ToList(); break;
-                case "AddHiddenWorksheet": sheets.Add((string)a[1]); result = a[1]; break;
+                case "AddHiddenWorksheet": sheets.Add((string)a[1]); hiddenSheets.Add((string)a[1]); result = a[1]; break;
+                case "AddWorksheetAfterLast": sheets.Add((string)a[1]); result = a[1]; break;
+                case "GetVisibleWorksheetNames": result = sheets.Except(hiddenSheets).ToList(); break;
+                case "ValidateSheetName": result = ((string)a[0]).Length > 0 && ((string)a[0]).Length <= 31 && ((string)a[0]).IndexOfAny(@"[]:*?/\".ToCharArray()) < 0; break;
                 case "AddOrSetCustomDocumentProperty": properties[(string)a[1]] = a[2]; break;
                 case "GetCustomDocumentProperty": properties.TryGetValue((string)a[1], out result); break;
                 case "SetRangeValuesOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], cells); break;
@@ -44,6 +49,9 @@ namespace ExcelAddInStandIn
                 case "GetUsedRangeRangeIndex": result = UsedRange((string)a[1]); break;
                 case "SetRangeFormulasOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], Formulas); break;
                 case "get_Settings": result = Settings; break;
+                case "get_MoleculeStringFormats": result = new MoleculeStringFormats(); break;
+                case "InsertColumnLeft": Shift((WorkbookRangeIndex)a[0], 1, 0); break;
+                case "InsertRowAbove": Shift((WorkbookRangeIndex)a[0], 0, 1); break;
                 case "get_ActiveWorkbookName": result = "Book1"; break;
                 case "get_ActiveSheetName": result = sheets[0]; break;
                 case "IsUsedRangeEmpty": result = !cells.Keys.Concat(Formulas.Keys).Any(k => k.StartsWith((string)a[1] + "!")); break;
@@ -66,6 +74,21 @@ namespace ExcelAddInStandIn
                 for (int j = values.GetLowerBound(1); j <= values.GetUpperBound(1); j++)
                     cells[Key(range.WorksheetName, range.RangeIndex.LeftColumnIndex + j - values.GetLowerBound(1),
                         range.RangeIndex.TopRowIndex + i - values.GetLowerBound(0))] = values[i, j];
+        }
+
+        /// <summary>Moves the cells from the range's column (or row) on by one, as inserting a column (or row) does.</summary>
+        private void Shift(WorkbookRangeIndex range, int columns, int rows)
+        {
+            foreach (var sheetCells in new[] { cells, Formulas })
+                foreach (var key in sheetCells.Keys.Where(k => k.StartsWith(range.WorksheetName + "!")).ToList())
+                {
+                    int[] at = key.Substring(range.WorksheetName.Length + 1).Split(':').Select(int.Parse).ToArray();
+                    if (at[0] < range.RangeIndex.LeftColumnIndex * columns || at[1] < range.RangeIndex.TopRowIndex * rows)
+                        continue;
+                    object value = sheetCells[key];
+                    sheetCells.Remove(key);
+                    sheetCells[Key(range.WorksheetName, at[0] + columns, at[1] + rows)] = value;
+                }
         }
 
         private static T[,] Read<T>(WorkbookRangeIndex range, int lowerBound, Func<string, T> cell)
