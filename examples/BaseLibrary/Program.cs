@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using EvtaRix.NET.Base.Chemistry;
+using EvtaRix.NET.Base.Chemistry.Format;
 using EvtaRix.NET.Base.Chemistry.Rendering;
 using EvtaRix.NET.Base.Clipboard;
 using EvtaRix.NET.Base.ComponentModel;
@@ -236,8 +237,24 @@ namespace BaseLibrary
             alignment.SetValue(options.GetPropertyOwner(alignment), alignment.Converter.ConvertFromString("Partial Clean"));
             Console.WriteLine("options: {0} properties; alignment shown as \"{1}\"; {2}", TypeDescriptor.GetProperties(options).Count,
                 alignment.Converter.ConvertToString(hitColoring.HitAlignmentMode), hitColoring.ToCommaSeparatedKeyValuePairs());
-            Console.WriteLine("R-group decomposition: attachment {0} (toolkit value {1}), undefined R {2}", rgroup.AttachmentSymbol,
-                rgroup.AttachmentSymbol.GetCustomEnumAttribute<AttachmentSymbol, AttachmentSymbolAttribute>().RGroupDecomposition, rgroup.UndefinedRGroupMatchingBehavior);
+
+            // The R-group decomposition dialog: the options' own rows and one row kept by the program, offering the formats that save.
+            string outputFormat = MRVFormat.GetShortName();
+            var dialog = new OptionsGridModel(rgroup);
+            dialog.Add(new PropertyDefinition("OutputFormat", typeof(string), "Output", "Format of the decomposed structures", MRVFormat.GetShortName())
+            {
+                DisplayName = "Output format",
+                TypeConverterType = typeof(PropertyDefinitionTypeConverter),
+                StandardValues = new MoleculeStringFormats().Formats.Values.Where(f => f.SupportsSave != StructureTypeForSave.None).Select(f => f.ShortName).ToList()
+            });
+            dialog.GetValue += (sender, e) => e.Value = outputFormat;
+            dialog.SetValue += (sender, e) => outputFormat = (string)e.Value;
+            using (var view = new PropertyGridEditorView(("AttachmentSymbol", "RLabel"), ("OutputFormat", "sdf")))
+            {
+                view.Init(null, dialog);
+                Console.WriteLine("R-group decomposition dialog: {0}; attachment {1} (toolkit value {2}), undefined R {3}, output {4}", view.ShowAsDialog(), rgroup.AttachmentSymbol,
+                    rgroup.AttachmentSymbol.GetCustomEnumAttribute<AttachmentSymbol, AttachmentSymbolAttribute>().RGroupDecomposition, rgroup.UndefinedRGroupMatchingBehavior, outputFormat);
+            }
         }
 
         /// <summary>A job reports progress through a background worker and is cancelled once, half way.</summary>

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using EvtaRix.NET.Base.ComponentModel;
 using EvtaRix.NET.Base.Presenters;
 using EvtaRix.NET.Base.Services;
 using EvtaRix.NET.Base.Threading;
@@ -118,7 +120,12 @@ namespace BaseLibrary
             foreach (var input in userInput)
             {
                 GridItem row = Rows(root).First(x => x.PropertyDescriptor != null && x.PropertyDescriptor.Name == input.Name);
-                row.PropertyDescriptor.SetValue(grid.SelectedObject, row.PropertyDescriptor.Converter.ConvertFromInvariantString(input.Text));
+                TypeConverter converter = row.PropertyDescriptor.Converter;
+                // A row with a list is answered by picking from it, another by typing.
+                object value = converter.GetStandardValuesSupported((ITypeDescriptorContext)row)
+                    ? converter.GetStandardValues((ITypeDescriptorContext)row).Cast<object>().First(x => converter.ConvertToInvariantString(x) == input.Text)
+                    : converter.ConvertFromInvariantString(input.Text);
+                row.PropertyDescriptor.SetValue(grid.SelectedObject, value);
             }
             grid.Refresh();
             ok.PerformClick();
@@ -128,6 +135,19 @@ namespace BaseLibrary
         {
             return new[] { item }.Concat(item.GridItems.Cast<GridItem>().SelectMany(Rows));
         }
+    }
+
+    /// <summary>A dialog's property-grid model: the rows of the given options, and rows the program keeps itself.</summary>
+    internal class OptionsGridModel : PropertyDefinitionCustomTypeDescriptor
+    {
+        public OptionsGridModel(params object[] options)
+        {
+            foreach (object item in options)
+                foreach (PropertyDescriptor descriptor in TypeDescriptor.GetProperties(item))
+                    _properties.Add(new PropertyDefinition(descriptor, item));
+        }
+
+        public void Add(PropertyDefinition definition) { _properties.Add(definition); }
     }
 
     /// <summary>The program's own work, run in the background: it counts, reporting each step, until cancelled.</summary>
