@@ -1,12 +1,20 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Threading;
 using System.IO;
 using System.Security.Cryptography;
 using System.Xml;
+using EvtaRix.NET.Base.ComponentModel;
 using EvtaRix.NET.Base.Data.Oracle;
 using EvtaRix.NET.Base.Data.Oracle.Schema;
 using EvtaRix.NET.Base.Data.Schema;
+using EvtaRix.NET.Base.JChem.Search.Options;
 using EvtaRix.NET.Base.Presenters;
+using EvtaRix.NET.Base.RGroupDecomposition;
 using EvtaRix.NET.Base.Services;
+using EvtaRix.NET.Base.Threading;
 using EvtaRix.NET.Base.View;
 using Xunit;
 using ParameterOverride = EvtaRix.NET.Base.Services.ServiceLocator.ParameterOverride;
@@ -79,5 +87,76 @@ public class Base001LibraryTests
         Assert.Equal(DialogResponse.OK, EvtaRix.NET.Base.Dialogs.Dialogs.ShowOpenFileDialog(ref parameter));
         Assert.Equal("/data/in/a.mol", parameter.FileName);
         Assert.Equal(Path.GetDirectoryName("/data/in/a.mol"), settings.LastOpenFileDirectory);
+    }
+
+    private class CountingJob : IBackgroundWorkerExecutable
+    {
+        public int Done;
+        public ICancellableProgressWriter CancellableProgressWriter { get; set; }
+
+        public void Execute()
+        {
+            for (; Done < 100; Done++)
+            {
+                if (CancellableProgressWriter.CancellationPending)
+                {
+                    CancellableProgressWriter.Cancel();
+                    return;
+                }
+                CancellableProgressWriter.ReportProgress(new CalculatedProgressInformation(0, Done + 1, 100, 1, null));
+                Thread.Sleep(10);
+            }
+        }
+    }
+
+    [Fact]
+    public void CancelledJobStopsAndTheWorkerSaysSo()
+    {
+        var job = new CountingJob();
+        var worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+        var completed = new ManualResetEvent(false);
+        bool cancelled = false;
+        worker.DoWork += (sender, e) => { job.CancellableProgressWriter = new SystemBackgroundWorkerCPWAdapter(worker, e); job.Execute(); };
+        worker.ProgressChanged += (sender, e) => { if (e.ProgressPercentage >= 5) worker.CancelAsync(); };
+        worker.RunWorkerCompleted += (sender, e) => { cancelled = e.Cancelled; completed.Set(); };
+
+        worker.RunWorkerAsync();
+
+        Assert.True(completed.WaitOne(10000));
+        Assert.True(cancelled);
+        Assert.InRange(job.Done, 5, 99);
+    }
+
+    [Fact]
+    public void GridRowsWriteToTheirOwnersAndListRowsOfferTheirValues()
+    {
+        var rgroup = new RGroupDecompositionOptions();
+        var hitColoring = new JChemHitColoringOptions();
+        var union = new UnionCustomTypeDescriptor(new object[] { rgroup, hitColoring });
+        PropertyDescriptor alignment = TypeDescriptor.GetProperties(union)["HitAlignmentMode"];
+        alignment.SetValue(union.GetPropertyOwner(alignment), alignment.Converter.ConvertFromString("Partial Clean"));
+        Assert.Equal(HitColoringAlignmentModes.PartialClean, hitColoring.HitAlignmentMode);
+
+        string kept = "mrv";
+        var bag = new PropertyDefinitionCustomTypeDescriptor();
+        var definition = new PropertyDefinition("OutputFormat", typeof(string)) { TypeConverterType = typeof(PropertyDefinitionTypeConverter), StandardValues = new[] { "mrv", "sdf" } };
+        var row = new PropertyDefinitionPropertyDescriptor(definition, bag, definition.Name, new Attribute[] { new TypeConverterAttribute(definition.TypeConverterType) });
+        bag.GetValue += (sender, e) => e.Value = kept;
+        bag.SetValue += (sender, e) => kept = (string)e.Value;
+        row.SetValue(bag, "sdf");
+
+        Assert.Equal("sdf", row.GetValue(bag));
+        Assert.Equal(new object[] { "mrv", "sdf" }, row.Converter.GetStandardValues(new RowContext(row)).Cast<object>());
+    }
+
+    private class RowContext : ITypeDescriptorContext
+    {
+        public RowContext(PropertyDescriptor row) { PropertyDescriptor = row; }
+        public IContainer Container { get { return null; } }
+        public object Instance { get { return null; } }
+        public PropertyDescriptor PropertyDescriptor { get; }
+        public void OnComponentChanged() { }
+        public bool OnComponentChanging() { return true; }
+        public object GetService(Type serviceType) { return null; }
     }
 }
