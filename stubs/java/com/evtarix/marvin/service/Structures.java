@@ -8,6 +8,7 @@ import evtarix.formats.MolImporter;
 import evtarix.struc.Molecule;
 import java.io.IOException;
 import java.util.Arrays;
+import java.util.Collections;
 import java.util.List;
 import java.util.stream.IntStream;
 import org.openscience.cdk.interfaces.IAtomContainer;
@@ -42,11 +43,15 @@ final class Structures {
         if ((positions == null || positions.length == 0) && (uids == null || uids.length == 0)) {
             return structure;
         }
-        List<String> ids = uids == null ? List.of() : Arrays.asList(uids);
-        int[] selected = IntStream.range(0, structure.getAtomCount())
+        return AtomContainerManipulator.extractSubstructure(structure, selected(structure, positions, uids));
+    }
+
+    /** The indexes of the atoms at the positions given (counted from 0) or whose id is among the uids. */
+    static int[] selected(IAtomContainer structure, int[] positions, String[] uids) {
+        List<String> ids = uids == null ? Collections.emptyList() : Arrays.asList(uids);
+        return IntStream.range(0, structure.getAtomCount())
                 .filter(i -> (positions != null && Arrays.stream(positions).anyMatch(p -> p == i))
                         || ids.contains(structure.getAtom(i).getID()))
                 .toArray();
-        return AtomContainerManipulator.extractSubstructure(structure, selected);
     }
 }

@@ -34,7 +34,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Converters
             foreach (var item in (IEnumerable)value)
             {
                 var convertedItem = item.ConverToJavaObject();
-                ((dynamic)collection).add(DynamicCast(convertedItem, genericArgument));
+                ((dynamic)collection).add((dynamic)DynamicCast(convertedItem, genericArgument));
             }
             return collection;
         }
