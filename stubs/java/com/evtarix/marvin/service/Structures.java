@@ -7,10 +7,12 @@ import evtarix.formats.MolFormatException;
 import evtarix.formats.MolImporter;
 import evtarix.struc.Molecule;
 import java.io.IOException;
+import java.util.ArrayList;
 import java.util.Arrays;
 import java.util.Collections;
 import java.util.List;
 import java.util.stream.IntStream;
+import org.openscience.cdk.interfaces.IAtom;
 import org.openscience.cdk.interfaces.IAtomContainer;
 import org.openscience.cdk.tools.manipulator.AtomContainerManipulator;
 
@@ -23,7 +25,7 @@ final class Structures {
 
     /** Reads the structure whatever its format; the importer tells the formats apart by the text. */
     static IAtomContainer read(String structure) throws MolFormatException {
-        if (structure == null) {
+        if (structure == null || structure.trim().isEmpty()) {
             throw new MolFormatException("No structure in the request.", null);
         }
         return MolImporter.importMol(structure).cdk();
@@ -39,11 +41,15 @@ final class Structures {
      * The atoms at the positions given (counted from 0) and those whose id is among the uids, with
      * the bonds between them; everything when neither is given.
      */
-    static IAtomContainer select(IAtomContainer structure, int[] positions, String[] uids) throws CloneNotSupportedException {
+    static IAtomContainer select(IAtomContainer structure, int[] positions, String[] uids) {
         if ((positions == null || positions.length == 0) && (uids == null || uids.length == 0)) {
             return structure;
         }
-        return AtomContainerManipulator.extractSubstructure(structure, selected(structure, positions, uids));
+        List<IAtom> atoms = new ArrayList<>();
+        for (int i : selected(structure, positions, uids)) {
+            atoms.add(structure.getAtom(i));
+        }
+        return AtomContainerManipulator.extractSubstructure(structure, atoms);
     }
 
     /** The indexes of the atoms at the positions given (counted from 0) or whose id is among the uids. */
