@@ -242,20 +242,26 @@ public class DefaultChemicalService {
         return object;
     }
 
-    /** The work of a licensed class, which the stand-in has only behind the licence check. */
     private static ChemicalServiceResponse refused(String product) {
         return answer(() -> {
-            LicenseHandler.getInstance().checkLicense(product);
-            throw new UnsupportedOperationException(product + " is not part of the stand-in.");
+            throw refusal(product);
         });
     }
 
     private static OptionalResult<Object> licensed(String product) {
+        return OptionalResult.ofError(refusal(product));
+    }
+
+    /**
+     * The work of a licensed class, which the stand-in has only behind the licence handler's check
+     * (and not beyond it): the handler's refusal, or that the work is not here.
+     */
+    private static Exception refusal(String product) {
         try {
             LicenseHandler.getInstance().checkLicense(product);
-            throw new UnsupportedOperationException(product + " is not part of the stand-in.");
-        } catch (LicenseException | RuntimeException e) {
-            return OptionalResult.ofError(e);
+            return new UnsupportedOperationException(product + " is not part of the stand-in.");
+        } catch (LicenseException e) {
+            return e;
         }
     }
 

@@ -34,6 +34,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Converters
             foreach (var item in (IEnumerable)value)
             {
                 var convertedItem = item.ConverToJavaObject();
+                // The item is passed as dynamic too, so that add binds on its runtime Java type.
                 ((dynamic)collection).add((dynamic)DynamicCast(convertedItem, genericArgument));
             }
             return collection;
