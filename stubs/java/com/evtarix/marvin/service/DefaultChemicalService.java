@@ -41,6 +41,7 @@ import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 import java.util.concurrent.Callable;
+import java.util.stream.IntStream;
 import org.openscience.cdk.CDKConstants;
 import org.openscience.cdk.geometry.cip.CIPTool;
 import org.openscience.cdk.interfaces.IAtomContainer;
@@ -49,15 +50,15 @@ import org.openscience.cdk.tools.manipulator.AtomContainerManipulator;
 
 public class DefaultChemicalService {
     /** The products of the licensed classes that the services rest on (names as the licence handler knows them). */
-    static final String STRUCTURE_TO_NAME = "Structure to Name";
-    static final String NMR = "NMR Predictor";
-    static final String MARKUSH_ENUMERATION = "Markush Enumeration Plugin";
-    static final String STRUCTURE_SEARCH = "Structure Search";
-    static final String STRUCTURE_CHECKER = "Structure Checker";
-    static final String LOGP = "Partitioning Plugin Group";
-    static final String PKA = "Protonation Plugin Group";
-    static final String POLAR_SURFACE_AREA = "Geometry Plugin Group";
-    static final String SOLUBILITY = "Predictor Plugin";
+    private static final String STRUCTURE_TO_NAME = "Structure to Name";
+    private static final String NMR = "NMR Predictor";
+    private static final String MARKUSH_ENUMERATION = "Markush Enumeration Plugin";
+    private static final String STRUCTURE_SEARCH = "Structure Search";
+    private static final String STRUCTURE_CHECKER = "Structure Checker";
+    private static final String LOGP = "Partitioning Plugin Group";
+    private static final String PKA = "Protonation Plugin Group";
+    private static final String POLAR_SURFACE_AREA = "Geometry Plugin Group";
+    private static final String SOLUBILITY = "Predictor Plugin";
 
     public ChemicalServiceResponse cleanMolecule(CleanRequest request) {
         return answer(() -> object("structure", Structures.write(Layout.clean(Structures.read(request.getStructure()),
@@ -133,7 +134,7 @@ public class DefaultChemicalService {
                 IAtomContainer read = Structures.read(structure);
                 int[] atoms = Structures.selected(read, request.getAtoms(), request.getUids());
                 if (atoms.length == 0) {
-                    atoms = java.util.stream.IntStream.range(0, read.getAtomCount()).toArray();
+                    atoms = IntStream.range(0, read.getAtomCount()).toArray();
                 }
                 structures.add(Structures.write(request.getMethod() == HydrogenizerMethod.DEHYDROGENIZE
                         ? Chemistry.removeHydrogens(read, atoms) : Chemistry.addHydrogens(read, atoms), request.getOutputFormat()));
