@@ -27,10 +27,6 @@ public class AggregatedCalculationsRequest {
         this.structure = structure;
     }
 
-    public Set<String> getUids() {
-        return uids;
-    }
-
     public void setUids(Set<String> uids) {
         this.uids = uids;
     }

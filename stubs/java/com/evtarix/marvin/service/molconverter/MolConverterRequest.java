@@ -15,10 +15,6 @@ public class MolConverterRequest {
         this.structure = structure;
     }
 
-    public String getInputParams() {
-        return inputParams;
-    }
-
     public void setInputParams(String inputParams) {
         this.inputParams = inputParams;
     }

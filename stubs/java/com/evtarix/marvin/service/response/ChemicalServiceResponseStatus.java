@@ -3,24 +3,15 @@
 package com.evtarix.marvin.service.response;
 
 public enum ChemicalServiceResponseStatus {
-    OK(200, "Processed successfully."),
-    BAD_REQUEST(400, "The service was called with a request it cannot read."),
-    INTERNAL_ERROR(500, "The chemical service failed."),
-    LICENSE_ERROR(402, "No licence for the service.");
+    OK(200), BAD_REQUEST(400), INTERNAL_ERROR(500), LICENSE_ERROR(402);
 
     private final int httpStatusCode;
-    private final String description;
 
-    ChemicalServiceResponseStatus(int httpStatusCode, String description) {
+    ChemicalServiceResponseStatus(int httpStatusCode) {
         this.httpStatusCode = httpStatusCode;
-        this.description = description;
     }
 
     public int getHttpStatusCode() {
         return httpStatusCode;
-    }
-
-    public String getDescription() {
-        return description;
     }
 }
