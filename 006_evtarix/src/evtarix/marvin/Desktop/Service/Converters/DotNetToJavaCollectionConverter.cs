@@ -34,7 +34,8 @@ namespace EvtaRix.Marvin.Desktop.Service.Converters
             foreach (var item in (IEnumerable)value)
             {
                 var convertedItem = item.ConverToJavaObject();
-                ((dynamic)collection).add(DynamicCast(convertedItem, genericArgument));
+                // The item is passed as dynamic too, so that add binds on its runtime Java type.
+                ((dynamic)collection).add((dynamic)DynamicCast(convertedItem, genericArgument));
             }
             return collection;
         }
