@@ -5,5 +5,8 @@ namespace evtarix.formats
     /// </summary>
     public interface CloseableWriter
     {
+        bool write(evtarix.struc.Molecule m);
+
+        void close();
     }
 }

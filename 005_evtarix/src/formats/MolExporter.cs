@@ -13,7 +13,7 @@ namespace evtarix.formats {
     /// <summary>
     /// Writes molecules to a file or stream; close it so the output is flushed and released.
     /// </summary>
-    public class MolExporter : java.lang.Object, AutoCloseable, Closeable {
+    public class MolExporter : java.lang.Object, AutoCloseable, Closeable, CloseableWriter {
         /// <summary>
         /// TEXT and MULTIPLE are outflags values, while the C_ constants are options for
         /// close(int).

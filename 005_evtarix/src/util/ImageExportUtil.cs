@@ -44,7 +44,7 @@ namespace evtarix.util
 		/// <returns>byte[]</returns>
 		public static byte[] createEMF(String mrvSource, String exporterParamStr)
         {
-			return JavaNativeInterface.CallStaticMethod<byte[]>(ClassName, "createEMF\u200B\u200B", "(Ljava/lang/String;Ljava/lang/String;)[B", mrvSource, exporterParamStr);
+			return JavaNativeInterface.CallStaticMethod<byte[]>(ClassName, "createEMF", "(Ljava/lang/String;Ljava/lang/String;)[B", mrvSource, exporterParamStr);
 		}
     }
 }
