@@ -9,6 +9,7 @@ import evtarix.struc.Molecule;
 import java.io.IOException;
 import java.util.ArrayList;
 import java.util.Arrays;
+import java.util.Base64;
 import java.util.Collections;
 import java.util.List;
 import java.util.stream.IntStream;
@@ -31,8 +32,14 @@ final class Structures {
         return MolImporter.importMol(structure).cdk();
     }
 
-    /** Writes the structure in the format named (options after ':' aside), or as a molfile. */
+    /**
+     * Writes the structure in the format named (options after ':' aside), or as a molfile; an image
+     * format (png, jpeg, bmp, emf, with its size options) gives the image's bytes in base64.
+     */
     static String write(IAtomContainer structure, String format) throws IOException {
+        if (format != null && format.split(":", 2)[0].trim().toLowerCase().matches("png|jpeg|bmp|emf")) {
+            return Base64.getEncoder().encodeToString(MolExporter.exportToBinFormat(new Molecule(structure), format));
+        }
         return MolExporter.exportToFormat(new Molecule(structure),
                 format == null || format.trim().isEmpty() ? DEFAULT_FORMAT : format);
     }
