@@ -31,7 +31,7 @@ namespace EvtaRix.Marvin.Desktop.Logging
 
         private static bool IsConfigFilePresent()
         {
-            return File.Exists(string.Format(GetAssemblyDirectory() + @"\" + Logger.ConfigurationFileName));
+            return File.Exists(Path.Combine(GetAssemblyDirectory(), Logger.ConfigurationFileName));
         }
 
         private static string GetAssemblyDirectory()
@@ -48,8 +48,8 @@ namespace EvtaRix.Marvin.Desktop.Logging
         {
             java.io.File marvinDir = evtarix.common.util.DotfileUtil.getDotDir();
             // LogFileName is set before configuring so the configuration can use it. Log files go
-            // under marvin\logs in the dot directory, with names starting "marvin-desktop-".
-            log4net.GlobalContext.Properties["LogFileName"] = String.Format(string.Format(@"{0}\marvin\logs\{1}", marvinDir, FileNamePattern));
+            // under marvin/logs in the dot directory, with names starting "marvin-desktop-".
+            log4net.GlobalContext.Properties["LogFileName"] = Path.Combine(marvinDir.ToString(), "marvin", "logs", FileNamePattern);
 
             using (var ms = new MemoryStream())
             using (var sw = new StreamWriter(ms))
@@ -65,7 +65,7 @@ namespace EvtaRix.Marvin.Desktop.Logging
         private static void InitializeConfiguredLogger()
         {
             ILoggerRepository repo = LogManager.GetRepository(Assembly.GetEntryAssembly() ?? Assembly.GetExecutingAssembly());
-            XmlConfigurator.Configure(repo, new FileInfo(GetAssemblyDirectory() + @"\" + ConfigurationFileName));
+            XmlConfigurator.Configure(repo, new FileInfo(Path.Combine(GetAssemblyDirectory(), ConfigurationFileName)));
         }
     }
 }
