@@ -20,11 +20,11 @@
         if (response.Status !== 200) {
             throw new Error(response.Body);
         }
-        return response.Body;
+        return JSON.parse(response.Body);
     }
 
-    function convert(source, outputParams, inputParams) {
-        return call('molconvert', { Structure: source, InputParams: inputParams || null, OutputParams: outputParams });
+    async function convert(source, outputParams, inputParams) {
+        return (await call('molconvert', { Structure: source, InputParams: inputParams || null, OutputParams: outputParams })).structure;
     }
 
     function setStructure(next, changes) {
@@ -75,7 +75,7 @@
             const size = options && options.Width > 0 && options.Height > 0 ? ':w' + options.Width + ',h' + options.Height : '';
             if (imageType === 'TIFF') {
                 const png = await convert(structure, 'png' + size, 'mol');
-                return { Type: imageType, Content: await call('tiff', { ImageBase64: png }) };
+                return { Type: imageType, Content: (await call('tiff', { ImageBase64: png })).imageBase64 };
             }
             if (!imageTypes[imageType]) {
                 throw new Error('Unknown image type: ' + imageType);
