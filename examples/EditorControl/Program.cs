@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EvtaRix.Marvin.Desktop.Api;
+using EvtaRix.Marvin.Desktop.Api.Exceptions;
 using EvtaRix.Marvin.Desktop.Controls;
 
 class EditorForm : Form
@@ -51,10 +52,17 @@ class EditorForm : Form
                 await api.ImportDocument(source, new ImportOptions { ClearCanvas = true });
                 Console.WriteLine("  MOL:" + Environment.NewLine + (await api.ExportDocument(DocumentType.Mol)).Content);
                 Console.WriteLine("  SMILES: " + (await api.ExportDocument(DocumentType.SMILES)).Content);
-                ImageExportResult image = await api.ExportImage(ImageType.Png, new ExportOptions { Width = 300, Height = 200 });
-                string imageFile = $"editor-{i + 1}.png";
-                File.WriteAllBytes(imageFile, Convert.FromBase64String(image.Content));
-                Console.WriteLine($"  {image.Type} image: {imageFile}, {new FileInfo(imageFile).Length} bytes");
+                try
+                {
+                    ImageExportResult image = await api.ExportImage(ImageType.Png, new ExportOptions { Width = 300, Height = 200 });
+                    string imageFile = $"editor-{i + 1}.png";
+                    File.WriteAllBytes(imageFile, Convert.FromBase64String(image.Content));
+                    Console.WriteLine($"  {image.Type} image: {imageFile}, {new FileInfo(imageFile).Length} bytes");
+                }
+                catch (ImageExportException ex)
+                {
+                    Console.WriteLine($"  {ex.Message} {ex.InnerException?.Message}");
+                }
                 Console.WriteLine($"  IsEmpty after import: {await api.IsEmpty()}");
                 await api.Clear();
                 Console.WriteLine($"  IsEmpty after Clear: {await api.IsEmpty()}");

@@ -1,7 +1,8 @@
 // Stand-in of the editor page (the maker's editor, not in the repo). It draws nothing: it keeps the
-// document as an MDL molfile and asks the chemistry services (the host objects that 006 adds) for the
-// conversions and images it cannot make itself. It provides what 006's API calls: marvinRef and
-// getMarvinBuildInfo, and reports Ready through the eventHandler host object once loaded.
+// document as an MDL molfile, laid out in 2D by the clean service when it comes as a line notation,
+// and asks the chemistry services (the host objects that 006 adds) for the conversions and images it
+// cannot make itself. It provides what 006's API calls, marvinRef and getMarvinBuildInfo, and reports
+// Ready through the eventHandler host object once loaded.
 (function () {
     const services = window.chrome.webview.hostObjects;
     const documentTypes = {
@@ -42,6 +43,9 @@
             options = options || { ClearCanvas: true, ThrowError: true };
             try {
                 let next = await convert(source, 'mol');
+                if (source.indexOf('M  END') < 0) {
+                    next = (await call('clean', { Structure: next, OutputFormat: 'mol', Dim: 2 })).structure;
+                }
                 const changes = [];
                 if (structure !== null && !options.ClearCanvas) {
                     const joined = (await convert(structure, 'smiles', 'mol')) + '.' + (await convert(next, 'smiles', 'mol'));

@@ -51,11 +51,68 @@ namespace Desktop.Tests
         }
 
         [Fact]
+        public async Task ImportsAStructureAndExportsIt()
+        {
+            IMarvinApi api = (await StartEditor()).Api;
+
+            await api.ImportDocument("CCO");
+
+            DocumentExportResult smiles = await api.ExportDocument(DocumentType.SMILES);
+            Assert.Equal(DocumentType.SMILES, smiles.DocumentType);
+            Assert.Equal("CCO", smiles.Content);
+            Assert.Contains("V2000", (await api.ExportDocument(DocumentType.Mol)).Content);
+        }
+
+        [Fact]
+        public async Task ClearEmptiesTheCanvas()
+        {
+            IMarvinApi api = (await StartEditor()).Api;
+            await api.ImportDocument("CC");
+            Assert.False(await api.IsEmpty());
+
+            await api.Clear();
+
+            Assert.True(await api.IsEmpty());
+        }
+
+        [Fact]
+        public async Task AppliedSettingsAndTemplatesAreReadBack()
+        {
+            IMarvinApi api = (await StartEditor()).Api;
+            var template = new TemplateSettings { Name = "ring", Structure = "C1CCCCC1" };
+
+            await api.ApplySettings(new MarvinSettings { IOSettings = new IOSettings { VariableAttachmentHighlightExported = true } });
+            await api.AddTemplate(template);
+
+            MarvinSettings settings = await api.GetSettings();
+            Assert.True(settings.IOSettings.VariableAttachmentHighlightExported);
+            Assert.Equal("ring", settings.TemplateSettings.Single().Name);
+            await api.RemoveTemplate(template);
+            Assert.Empty((await api.GetSettings()).TemplateSettings);
+            await Assert.ThrowsAsync<MarvinTemplateException>(() => api.RemoveTemplate(template));
+        }
+
+        [Fact]
+        public async Task AMoleculeChangeRaisesTheEvent()
+        {
+            IMarvinApi api = (await StartEditor()).Api;
+            ChangeEventArgs raised = null;
+            await api.On(EventType.Molecule_Change, (sender, e) => raised = e);
+
+            await api.ImportDocument("N");
+
+            Change change = Assert.Single(raised.Changes);
+            Assert.Equal(Operation.Added, change.Operation);
+            Assert.Equal(ObjectType.Molecule, change.ObjectType);
+            await api.Off(EventType.Molecule_Change);
+        }
+
+        [Fact]
         public async Task TextThatIsNoStructureIsReportedAsAnImportError()
         {
             IMarvinApi api = (await StartEditor()).Api;
 
-            var e = await Assert.ThrowsAsync<DocumentImportException>(() => api.ImportDocument("no structure here"));
+            var e = await Assert.ThrowsAsync<DocumentImportException>(() => api.ImportDocument("not a structure"));
 
             Assert.IsType<ScriptExecutingException>(e.InnerException);
             Assert.True(await api.IsEmpty());
