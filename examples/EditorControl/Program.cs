@@ -15,6 +15,8 @@ class EditorForm : Form
 {
     private readonly MarvinEditorControl editor = new MarvinEditorControl { Dock = DockStyle.Fill };
     private readonly string[] structures;
+    // Taken at the start: the Java bridge moves the current folder to the program's own.
+    private readonly string outputFolder = Environment.CurrentDirectory;
 
     EditorForm(string[] structures)
     {
@@ -46,7 +48,8 @@ class EditorForm : Form
 
             for (int i = 0; i < structures.Length; i++)
             {
-                string source = File.Exists(structures[i]) ? File.ReadAllText(structures[i]) : structures[i];
+                string source = File.Exists(Path.Combine(outputFolder, structures[i]))
+                    ? File.ReadAllText(Path.Combine(outputFolder, structures[i])) : structures[i];
                 Console.WriteLine($"Structure {i + 1}: {structures[i]}");
                 Console.WriteLine($"  IsEmpty before import: {await api.IsEmpty()}");
                 await api.ImportDocument(source, new ImportOptions { ClearCanvas = true });
@@ -55,7 +58,7 @@ class EditorForm : Form
                 try
                 {
                     ImageExportResult image = await api.ExportImage(ImageType.Png, new ExportOptions { Width = 300, Height = 200 });
-                    string imageFile = $"editor-{i + 1}.png";
+                    string imageFile = Path.Combine(outputFolder, $"editor-{i + 1}.png");
                     File.WriteAllBytes(imageFile, Convert.FromBase64String(image.Content));
                     Console.WriteLine($"  {image.Type} image: {imageFile}, {new FileInfo(imageFile).Length} bytes");
                 }

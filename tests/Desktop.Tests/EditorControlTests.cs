@@ -63,6 +63,18 @@ namespace Desktop.Tests
             Assert.Contains("V2000", (await api.ExportDocument(DocumentType.Mol)).Content);
         }
 
+        [Fact(Skip = "molconvert answers no image format until the stand-in exporter's PNG (issue 14) is joined to the services' Structures.write (issue 18)")]
+        public async Task ExportsAPngImage()
+        {
+            IMarvinApi api = (await StartEditor()).Api;
+            await api.ImportDocument("c1ccccc1");
+
+            ImageExportResult image = await api.ExportImage(ImageType.Png, new ExportOptions { Width = 200, Height = 100 });
+
+            Assert.Equal(ImageType.Png, image.Type);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Convert.FromBase64String(image.Content).Take(4).ToArray());
+        }
+
         [Fact]
         public async Task ClearEmptiesTheCanvas()
         {
