@@ -42,7 +42,7 @@ class EditorForm : Form
         try
         {
             BuildInfo build = await api.GetMarvinBuildInfo();
-            Console.WriteLine($"Editor loaded, build {build.BuildVersion} ({build.BuildBranch})");
+            Console.WriteLine($"Editor loaded, build {build.BuildVersion} ({build.BuildBranch}), services {build.BuildWebserviceVersion}");
             await api.On(EventType.Molecule_Change,
                 (s, a) => Console.WriteLine("  change: " + string.Join("; ", a.Changes.Select(c => c.ToString()))));
 

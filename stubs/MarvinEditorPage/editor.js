@@ -125,7 +125,8 @@
     };
 
     window.getMarvinBuildInfo = function () {
-        return { BuildVersion: 'stand-in', BuildBranch: 'stubs/MarvinEditorPage' };
+        const services = JSON.parse(JSON.parse(window.chrome.webview.hostObjects.sync.versionInfo.Handle('{}')).Body);
+        return { BuildVersion: 'stand-in', BuildBranch: 'stubs/MarvinEditorPage', BuildWebserviceVersion: services.version };
     };
 
     setTimeout(() => services.sync.eventHandler.Handle(JSON.stringify({ EventType: 'Ready', EventArgs: [] })));

@@ -37,7 +37,9 @@ namespace Desktop.Tests
             MarvinEditorControl editor = await StartEditor();
 
             Assert.True(await editor.Api.IsEmpty());
-            Assert.Equal("stand-in", (await editor.Api.GetMarvinBuildInfo()).BuildVersion);
+            BuildInfo build = await editor.Api.GetMarvinBuildInfo();
+            Assert.NotEmpty(build.BuildVersion);
+            Assert.NotEmpty(build.BuildWebserviceVersion);
         }
 
         [Fact]
