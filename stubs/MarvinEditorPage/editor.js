@@ -43,13 +43,11 @@
             options = options || { ClearCanvas: true, ThrowError: true };
             try {
                 let next = await convert(source, 'mol');
-                if (source.indexOf('M  END') < 0) {
-                    next = (await call('clean', { Structure: next, OutputFormat: 'mol', Dim: 2 })).structure;
-                }
+                let laidOut = source.indexOf('M  END') >= 0;
                 const changes = [];
                 if (structure !== null && !options.ClearCanvas) {
-                    const joined = (await convert(structure, 'smiles', 'mol')) + '.' + (await convert(next, 'smiles', 'mol'));
-                    next = await convert(joined, 'mol', 'smiles');
+                    next = (await convert(structure, 'smiles', 'mol')) + '.' + (await convert(next, 'smiles', 'mol'));
+                    laidOut = false;
                     changes.push({ Operation: 'Changed', ObjectType: 'Molecule', ObjectId: moleculeId() });
                 } else {
                     if (structure !== null) {
@@ -57,6 +55,9 @@
                     }
                     moleculeCount++;
                     changes.push({ Operation: 'Added', ObjectType: 'Molecule', ObjectId: moleculeId() });
+                }
+                if (!laidOut) {
+                    next = (await call('clean', { Structure: next, OutputFormat: 'mol', Dim: 2 })).structure;
                 }
                 setStructure(next, changes);
             } catch (e) {
