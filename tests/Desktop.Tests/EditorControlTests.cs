@@ -65,7 +65,7 @@ namespace Desktop.Tests
             Assert.Contains("V2000", (await api.ExportDocument(DocumentType.Mol)).Content);
         }
 
-        [Fact(Skip = "molconvert answers no image format until the stand-in exporter's PNG (issue 14) is joined to the services' Structures.write (issue 18)")]
+        [Fact]
         public async Task ExportsAPngImage()
         {
             IMarvinApi api = (await StartEditor()).Api;
