@@ -92,6 +92,7 @@ public class Base001LibraryTests
     private class CountingJob : IBackgroundWorkerExecutable
     {
         public int Done;
+        public Action<int> AfterStep = done => { };
         public ICancellableProgressWriter CancellableProgressWriter { get; set; }
 
         public void Execute()
@@ -104,7 +105,7 @@ public class Base001LibraryTests
                     return;
                 }
                 CancellableProgressWriter.ReportProgress(new CalculatedProgressInformation(0, Done + 1, 100, 1, null));
-                Thread.Sleep(10);
+                AfterStep(Done + 1);
             }
         }
     }
@@ -117,14 +118,15 @@ public class Base001LibraryTests
         var completed = new ManualResetEvent(false);
         bool cancelled = false;
         worker.DoWork += (sender, e) => { job.CancellableProgressWriter = new SystemBackgroundWorkerCPWAdapter(worker, e); job.Execute(); };
-        worker.ProgressChanged += (sender, e) => { if (e.ProgressPercentage >= 5) worker.CancelAsync(); };
+        // The user cancels once five steps are done (progress is raised on another thread, so not from there).
+        job.AfterStep = done => { if (done == 5) worker.CancelAsync(); };
         worker.RunWorkerCompleted += (sender, e) => { cancelled = e.Cancelled; completed.Set(); };
 
         worker.RunWorkerAsync();
 
         Assert.True(completed.WaitOne(10000));
         Assert.True(cancelled);
-        Assert.InRange(job.Done, 5, 99);
+        Assert.Equal(5, job.Done);
     }
 
     [Fact]
