@@ -12,7 +12,7 @@ using evtarix.jchem.db;
 using evtarix.sss.search;
 using evtarix.struc;
 using evtarix.util;
-using java.JNI;
+using java.sql;
 
 static class Program
 {
@@ -99,10 +99,6 @@ static class Program
     // Drops the example's table of an earlier run, through the JDBC connection (no toolkit member drops a table).
     static void DropTable(ConnectionHandler conh, string table)
     {
-        JavaNativeInterface jni = JavaNativeInterfaceFactory.GetJavaNativeInterface();
-        var statement = jni.CallMethod<java.lang.Object>(jni.Env.FindClass("java/sql/Connection"), ((java.lang.Object)conh.getConnection()).JavaObject,
-            "createStatement", "()Ljava/sql/Statement;");
-        jni.CallMethod<int>(jni.Env.FindClass("java/sql/Statement"), statement.JavaObject, "executeUpdate", "(Ljava/lang/String;)I",
-            "DROP TABLE IF EXISTS `" + table + "`");
+        ((JniPreparedStatement)((JniConnection)conh.getConnection()).prepareStatement("DROP TABLE IF EXISTS `" + table + "`")).executeUpdate();
     }
 }

@@ -5,7 +5,7 @@ using evtarix.formats;
 using evtarix.jchem.db;
 using evtarix.sss.search;
 using evtarix.util;
-using java.JNI;
+using java.sql;
 using Xunit;
 
 namespace Java.Tests
@@ -41,11 +41,7 @@ namespace Java.Tests
 
         void Drop()
         {
-            JavaNativeInterface jni = JavaNativeInterfaceFactory.GetJavaNativeInterface();
-            var statement = jni.CallMethod<java.lang.Object>(jni.Env.FindClass("java/sql/Connection"), ((java.lang.Object)Connection.getConnection()).JavaObject,
-                "createStatement", "()Ljava/sql/Statement;");
-            jni.CallMethod<int>(jni.Env.FindClass("java/sql/Statement"), statement.JavaObject, "executeUpdate", "(Ljava/lang/String;)I",
-                "DROP TABLE IF EXISTS " + Table);
+            ((JniPreparedStatement)((JniConnection)Connection.getConnection()).prepareStatement("DROP TABLE IF EXISTS " + Table)).executeUpdate();
         }
 
         public void Dispose()
