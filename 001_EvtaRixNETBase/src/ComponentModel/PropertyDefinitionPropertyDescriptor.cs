@@ -63,7 +63,7 @@ namespace EvtaRix.NET.Base.ComponentModel
             // Resettable only when a default exists and the current value differs from it.
             if (item.DefaultValue == null) return false;
 
-            return !GetValue(component).Equals(item.DefaultValue);
+            return !Object.Equals(GetValue(component), item.DefaultValue);
         }
 
         public override object GetValue(object component)
@@ -102,7 +102,7 @@ namespace EvtaRix.NET.Base.ComponentModel
             // When both the value and the default are null, there is nothing to persist.
             if (item.DefaultValue == null && val == null) return false;
 
-            return !val.Equals(item.DefaultValue);
+            return !Object.Equals(val, item.DefaultValue);
         }
     }
 }
