@@ -18,7 +18,8 @@ namespace EvtaRix.NET.Base.ComponentModel
 
         public override Boolean Equals(Object obj)
         {
-            return false;
+            var other = obj as PropertyInfoPropertyDescriptor;
+            return other != null && propertyInfo.Equals(other.propertyInfo) && propertyName == other.propertyName;
         }
 
         public override int GetHashCode()
@@ -85,7 +86,7 @@ namespace EvtaRix.NET.Base.ComponentModel
         {
             // Unlike GetValue, the write goes straight to component without walking the dotted
             // path.
-            if (value.Equals(DBNull.Value)) value = GetNullValue(propertyInfo.DeclaringType);
+            if (DBNull.Value.Equals(value)) value = GetNullValue(propertyInfo.PropertyType);
             propertyInfo.SetValue(component, value, null);
             // Raised after the write so listeners can refresh.
             base.OnValueChanged(component, EventArgs.Empty);
