@@ -70,7 +70,7 @@ namespace EvtaRix.NET.Base.Data
         {
             // Data columns exist when there is no structure column or more than one column in
             // total.
-            get { return !HasStructureColumn || SchemaTable.Columns.Count > 1; }
+            get { return !HasStructureColumn || columnNames.Count > 1; }
         }
 
         public override bool HasSelectedDataColumn
@@ -130,7 +130,7 @@ namespace EvtaRix.NET.Base.Data
 
             foreach (int structureIndex in ZeroBasedStructureColumnIndexes) {
                 var structureObj = record.Values[structureIndex];
-                if (structureObj == null) {
+                if (structureObj == null || structureObj is System.DBNull) {
                     continue;
                 }
 
