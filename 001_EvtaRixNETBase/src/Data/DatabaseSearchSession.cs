@@ -52,7 +52,6 @@ namespace EvtaRix.NET.Base.Data
                     progressInformation.SetProgress(100, "Search Finished!");
                 }
                 CancellableProgressWriter.ReportProgress(progressInformation);
-            } catch (System.Data.Common.DbException) {
             } finally {
                 Provider.CloseConnection();
             }
@@ -96,13 +95,10 @@ namespace EvtaRix.NET.Base.Data
         {
             string query = GetResultSql();
 
-            try {
-                // Execute closed the connection; the reader reads the rows while the caller enumerates them.
-                Provider.OpenConnectionIfClosed();
-                ICustomDataReader reader = Provider.ExecuteCustomReader(query);
-                lastResult = new DataReaderStructureRecordEnumerator(reader, lastResultCount.Value);
-            } catch (System.Data.Common.DbException) {
-            }
+            // Execute closed the connection; the reader reads the rows while the caller enumerates them.
+            Provider.OpenConnectionIfClosed();
+            ICustomDataReader reader = Provider.ExecuteCustomReader(query);
+            lastResult = new DataReaderStructureRecordEnumerator(reader, lastResultCount.Value);
 
             return new IStructureRecordEnumerator[] { lastResult };
         }
