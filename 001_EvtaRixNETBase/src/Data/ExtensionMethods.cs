@@ -17,13 +17,18 @@ namespace EvtaRix.NET.Base.Data
 		{
 			// The same reader instance is yielded for every row, so a caller that keeps a record
 			// sees it move on with each Read.
-			while (reader.Read())
+			try
 			{
-				yield return reader;
+				while (reader.Read())
+				{
+					yield return reader;
+				}
 			}
-			// Dispose runs only when enumeration reaches the end; stopping early or throwing skips
-			// it.
-			reader.Dispose();
+			finally
+			{
+				// Dispose runs when enumeration ends, is stopped early or throws.
+				reader.Dispose();
+			}
 		}
 
 		/// <summary>
@@ -36,12 +41,18 @@ namespace EvtaRix.NET.Base.Data
 		/// <returns>An enumerator on the <see cref="INameDataRecord"/> objects.</returns>
 		public static IEnumerable<INameDataRecord> GetNameDataRecords(this ICustomDataReader reader)
 		{
-			while (reader.Read())
+			try
 			{
-                yield return reader;
+				while (reader.Read())
+				{
+					yield return reader;
+				}
 			}
-			// As above, the reader is disposed only after the last row has been read.
-			reader.Dispose();
+			finally
+			{
+				// As above, the reader is disposed however the enumeration ends.
+				reader.Dispose();
+			}
 		}
 
 		/// <summary>
