@@ -22,6 +22,8 @@ namespace EvtaRix.NET.Base.Data.Oracle
 		public IOracleHome[] GetOracleHomes ()
 		{
 			RegistryKey oracleRegistryKey = Registry.LocalMachine.OpenSubKey ("SOFTWARE\\Oracle", false);
+			if (oracleRegistryKey == null)
+				return new IOracleHome[0];
 			RegistryKey allHomes = oracleRegistryKey.OpenSubKey ("All_Homes", false);
 
 			List<IOracleHome> ret = new List<IOracleHome> ();
@@ -94,7 +96,7 @@ namespace EvtaRix.NET.Base.Data.Oracle
 		{
 			List<string> ret = new List<string> ();
 
-			string expression = "[\\n][\\s]*[^\\(][a-zA-Z0-9_.]+[\\s]*=[\\s]*\\(";
+			string expression = "(?:^|[\\n])[\\s]*[^\\(][a-zA-Z0-9_.]+[\\s]*=[\\s]*\\(";
 
 			string tnsnamesPath = GetTNSNamesPathFromOracleHomePath (oracleHome.Path);
 
@@ -107,7 +109,7 @@ namespace EvtaRix.NET.Base.Data.Oracle
 			
 
 			for(int i=0 ; i<Regex.Matches(File.ReadAllText(fileInfo.FullName), expression).Count; i++){
-				ret.Add(Regex.Matches(File.ReadAllText(fileInfo.FullName), expression)[i].Value.Trim().Substring(0, Regex.Matches(File.ReadAllText(fileInfo.FullName), expression)[i].Value.Trim().IndexOf(" ")));
+				ret.Add(Regex.Matches(File.ReadAllText(fileInfo.FullName), expression)[i].Value.Trim().Substring(0, Regex.Matches(File.ReadAllText(fileInfo.FullName), expression)[i].Value.Trim().IndexOfAny(new char[] { ' ', '\t', '\r', '\n', '=' })));
 			}
 
 			return ret;
