@@ -64,7 +64,15 @@ namespace EvtaRix.NET.Base.Data.Oracle
 
 				string url = node.GetString ("Url");
 				if (url != null) {
-					SetUrl (ci, url);
+					try {
+						SetUrl (ci, url);
+					} catch (ArgumentException) {
+						continue;
+					} catch (FormatException) {
+						continue;
+					} catch (OverflowException) {
+						continue;
+					}
 				}
 
 				connectionInfos.Add (ci);
@@ -88,7 +96,7 @@ namespace EvtaRix.NET.Base.Data.Oracle
 				throw new ArgumentException ("Invalid URL");
 
 			connectionInfo.HostName = splitUrl [3].Trim(new char[] {'@'});
-			// A non-numeric port throws FormatException here, which aborts the whole import.
+			// A non-numeric port throws FormatException here; the caller then skips that entry.
 			connectionInfo.Port = int.Parse (splitUrl [4]);
 			connectionInfo.SID = splitUrl [5];
 		}
