@@ -82,18 +82,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
             //Create the connection
             string dataSource = String.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
                 host, port, sid);
-            string connectionString;
-            if (integratedAuthentication)
-            {
-                connectionString = String.Format("Data Source={0};User Id=/", dataSource);
-            }
-            else
-            {
-                // Values are inserted as raw text, so a semicolon or equals sign in the password
-                // breaks the connection string.
-                connectionString = String.Format("Data Source={0};User Id={1};Password={2}", dataSource, userID, password);
-            }
-            return CreateOracleConnection(connectionString);
+            return CreateConnection(dataSource, integratedAuthentication, userID, password);
         }
 
         private static OracleConnection CreateOracleConnection(string connectionString)
@@ -189,7 +178,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
             {
                 var oraCmd = connection.CreateCommand();
                 oraCmd.CommandText = sql;
-                return new CustomDataReader(oraCmd.ExecuteReader());
+                return new CustomDataReader(oraCmd.ExecuteReader(CommandBehavior.CloseConnection));
             }
             catch (OracleException oex)
             {
@@ -200,11 +189,24 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
         public ICustomDataReader ExecuteCustomReaderWithClobParameter(IConnectionInfo connectionInfo, string sql, string clobParameter)
         {
             var connection = CreateOracleConnection(connectionInfo);
-            connection.Open();
-            return ExecuteCustomReaderWithClobParameter(connection, sql, clobParameter);
+            try
+            {
+                connection.Open();
+                return ExecuteCustomReaderWithClobParameter(connection, sql, clobParameter, CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                connection.Dispose();
+                throw;
+            }
         }
 
         private ICustomDataReader ExecuteCustomReaderWithClobParameter(OracleConnection connection, string sql, string clobParameter)
+        {
+            return ExecuteCustomReaderWithClobParameter(connection, sql, clobParameter, CommandBehavior.Default);
+        }
+
+        private ICustomDataReader ExecuteCustomReaderWithClobParameter(OracleConnection connection, string sql, string clobParameter, CommandBehavior behavior)
         {
             try
             {
@@ -223,7 +225,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
                     var oraParam = oraCmd.Parameters.Add("query_structure", OracleDbType.Clob);
                     oraParam.Value = queryStructureLob;
 
-                    return new CustomDataReader(oraCmd.ExecuteReader());
+                    return new CustomDataReader(oraCmd.ExecuteReader(behavior));
                
             }
             catch (OracleException oex)
