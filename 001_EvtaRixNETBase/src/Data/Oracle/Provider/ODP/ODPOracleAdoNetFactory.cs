@@ -72,9 +72,12 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
             //Create the connection
             string dataSource = string.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
                 host, port, sid);
-            string connectionString = string.Format("Data Source={0};User Id={1};Password={2}", dataSource, userID, password);
+            var connectionStringBuilder = new OracleConnectionStringBuilder();
+            connectionStringBuilder["Data Source"] = dataSource;
+            connectionStringBuilder["User ID"] = userID;
+            connectionStringBuilder["Password"] = password;
 
-            return new OracleConnection(connectionString);
+            return new OracleConnection(connectionStringBuilder.ConnectionString);
         }
     }
 
