@@ -13,12 +13,12 @@ namespace EvtaRix.NET.Base.Data.Oracle.Sql
 		}
 
 		/// <summary>
-		/// Every column name, dotted (qualified) or not, is returned wrapped by
-		/// EncloseInApostrophes.
+		/// Every column name is returned wrapped by EncloseInApostrophes; a dotted
+		/// (qualified) name has each of its parts wrapped separately.
 		/// </summary>
 		public override string GetColumnName(string columnName) {
 			if (columnName.Contains(".")) {
-				return columnName.EncloseInApostrophes ();
+				return string.Join (".", Array.ConvertAll (columnName.Split ('.'), part => part.EncloseInApostrophes ()));
 			}
 			return columnName.EncloseInApostrophes ();
 		}
