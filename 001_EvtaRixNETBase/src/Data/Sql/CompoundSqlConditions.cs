@@ -64,8 +64,8 @@ namespace EvtaRix.NET.Base.Data.Sql
                 if (compoundCondition != null)
                 {
                     // The cast picks the overload at compile time: nested groups go to the
-                    // overload that writes this list's operator, the others to the one that uses
-                    // the element's own.
+                    // overload that writes the group's own operator, the others to the one that
+                    // uses the element's own.
                     BuildCondition(i, compoundCondition, builder);
                 }
                 else
@@ -98,9 +98,9 @@ namespace EvtaRix.NET.Base.Data.Sql
             }
 
             builder.Append(" ");
-            // The operator comes from this list and not from the nested group, so the group's own
-            // LogicalCondition is not used when it is built here.
-            builder.Append(BuildCondition());
+            // The operator comes from the nested group's own LogicalCondition and not from this
+            // list.
+            builder.Append(condition.BuildCondition());
             builder.Append(" ");
             builder.Append(condition.Build());
         }
