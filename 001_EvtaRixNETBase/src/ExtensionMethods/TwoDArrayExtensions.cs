@@ -231,9 +231,9 @@ namespace EvtaRix.NET.Base.ExtensionMethods
 		public static T[] GetColumnValues<T>(this T[,] values, int column)
         {
             var list = new List<T>();
-            // Rows are read from 1 up to the upper bound whatever the lower bound, so a zero-based
-            // array loses row 0; the result always starts at index 0.
-            for (var r = 1; r <= values.GetUpperBound(0); r++)
+            // Rows are read from the lower bound up to the upper bound; the result always starts
+            // at index 0.
+            for (var r = values.GetLowerBound(0); r <= values.GetUpperBound(0); r++)
             {
                 var item = values[r, column];
                 list.Add(item);
@@ -250,8 +250,8 @@ namespace EvtaRix.NET.Base.ExtensionMethods
 		public static T[] GetRowValues<T>(this T[,] values, int row)
         {
             var list = new List<T>();
-            // Columns are read from 1 up to the upper bound, as in GetColumnValues.
-            for (var c = 1; c <= values.GetUpperBound(1); c++)
+            // Columns are read from the lower bound up to the upper bound, as in GetColumnValues.
+            for (var c = values.GetLowerBound(1); c <= values.GetUpperBound(1); c++)
             {
                 var item = values[row, c];
                 list.Add(item);
@@ -502,8 +502,8 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             {
                 for (var column = array.GetLowerBound(1); column <= array.GetUpperBound(1); column++)
                 {
-                    // A null cell makes this call throw.
-                    if (array[row, column].Equals(value))
+                    // The default comparer handles null cells.
+                    if (EqualityComparer<T>.Default.Equals(array[row, column], value))
                     {
                         return new Array2DIndex { X = row, Y = column };
                     }
