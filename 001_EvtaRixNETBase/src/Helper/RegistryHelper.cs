@@ -10,6 +10,10 @@ namespace EvtaRix.NET.Base.Helper
         public static string[] GetLocalMachineSubkeyNames(string name)
         {
             RegistryKey rootkey = Registry.LocalMachine.OpenSubKey(name, false);
+            if (rootkey == null)
+            {
+                return new string[0];
+            }
             return rootkey.GetSubKeyNames();            
         }
         /// <summary>
