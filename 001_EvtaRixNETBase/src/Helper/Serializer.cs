@@ -35,14 +35,14 @@ namespace EvtaRix.NET.Base.Helper
 
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
+                XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false));
                 xmlTextWriter.Formatting = Formatting.Indented;
 
                 XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
                 xmlSerializer.Serialize(xmlTextWriter, obj);
 
-                // The stream is read after Serialize returns. The bytes can include a UTF-8 byte
-                // order mark, which then ends up in the string.
+                // The stream is read after Serialize returns. The encoding writes no UTF-8 byte
+                // order mark, so none ends up in the string.
                 return UTF8ByteArrayToString(memoryStream.ToArray());
             }
         }
@@ -54,11 +54,11 @@ namespace EvtaRix.NET.Base.Helper
                 throw new ArgumentNullException("fileName", "fileName is null");
             }
 
-            // The file is created, or overwritten, before serialization runs, so a failure leaves
-            // an empty file behind.
+            // Serialization runs before the file is created, or overwritten, so a failure leaves
+            // the existing file untouched.
+            string serializedString = Serializer.SerializeToXml(obj);
             using (StreamWriter sw = new StreamWriter(fileName))
             {
-                string serializedString = Serializer.SerializeToXml(obj);
                 sw.Write(serializedString);
             }
         }
