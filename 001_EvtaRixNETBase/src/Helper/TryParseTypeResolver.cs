@@ -21,13 +21,13 @@ namespace EvtaRix.NET.Base.Helper
                     int valueInt;
                     double valueReal;
 
-                    if (!int.TryParse(valueAsString, out valueInt))
+                    if (valueType == typeof(int) && !int.TryParse(valueAsString, out valueInt))
                     {
                         valueType = typeof(double);
                     }
 
-                    // Later values can lower the result again: with values "a" then "2.5", the
-                    // "2.5" sets it back to double. The last value that fails decides the type.
+                    // Later values never lower the result again: with values "a" then "2.5", the
+                    // type stays string. The widest type needed by any value decides the type.
                     if (!double.TryParse(valueAsString, out valueReal))
                     {
                         valueType = typeof(string);
