@@ -64,7 +64,11 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
 
             SearchModel instanceModel = (SearchModel)instance;
             AbstractStructureSearchOptions options = instanceModel.StructureSearchOptions;
-            // There is no null check on options or values here, unlike TargetColumnTypeConverter.
+            if (options == null)
+            {
+                return null;
+            }
+            // There is no null check on values here, unlike TargetColumnTypeConverter.
             List<String> values = options.TargetColumnsForSelectedTable;
             var result = new StandardValuesCollection(values);
             return result;
