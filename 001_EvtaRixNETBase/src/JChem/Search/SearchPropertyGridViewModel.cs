@@ -99,9 +99,9 @@ namespace EvtaRix.NET.Base.JChem.Search
             if (e.Property.Name.Equals("StructureSearchMethodNameForSelectedTable"))
             {
                 _model.SelectStructureSearchMethod(e.Value.ToString());
-                // This appends option rows without clearing. If the model raises the change
-                // notification, Rebuild has already added them, so they appear a second time.
-                AddStructureSearchOptionsDescriptors();
+                // Rebuild clears before adding, so the option rows appear once even when the
+                // model has already raised the change notification.
+                Rebuild();
             }
         }
 
