@@ -86,9 +86,9 @@ namespace EvtaRix.NET.Base.Marvin.Formats
                     filterBuilder.Append(SEPARATOR);
                 }
 
-                // Uses ShortName as the pattern, not Extension, so for example SMARTS shows
-                // "*.smiles:s".
-                filterBuilder.Append(string.Format(FILTER, format.Description, format.ShortName, format.ShortName));
+                // Uses Extension as the pattern, so each entry offers the format's real file
+                // extension.
+                filterBuilder.Append(string.Format(FILTER, format.Description, format.Extension, format.Extension));
 
                 if (format.ShortName == defaultFormat.ShortName)
                 {

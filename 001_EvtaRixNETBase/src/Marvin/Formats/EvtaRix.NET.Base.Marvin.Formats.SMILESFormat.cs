@@ -40,7 +40,7 @@ namespace EvtaRix.NET.Base.Marvin.Formats
 
         /// <summary>
         /// Virtual so subclasses can set their own filter text; the save filter shows it beside the
-        /// short name.
+        /// extension.
         /// </summary>
         public virtual string Description
         {
