@@ -65,7 +65,7 @@ namespace EvtaRix.NET.Base.Presenters
             // untouched.
             if ( response == DialogResponse.OK || response == DialogResponse.Yes )
             {
-                Settings.LastFolderDirectory = Path.GetDirectoryName( DefaultDirectory );
+                Settings.LastFolderDirectory = DefaultDirectory;
                 // Settings are persisted right away, so the next dialog of any kind sees the new
                 // folder.
                 Settings.Save();
