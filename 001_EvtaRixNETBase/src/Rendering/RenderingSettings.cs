@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.Serialization;
 
 namespace EvtaRix.NET.Base.Rendering
 {
@@ -11,7 +12,9 @@ namespace EvtaRix.NET.Base.Rendering
         /// Defaults give white background, generic sans serif at 12 points, and Regular style,
         /// since FontStyle's zero value is Regular.
         /// </summary>
+        [NonSerialized]
         private FontFamily fontFamily = FontFamily.GenericSansSerif;
+        private string fontFamilyName;
         private float fontSize = 12.0F;
         private FontStyle fontStyle;
 
@@ -56,6 +59,18 @@ namespace EvtaRix.NET.Base.Rendering
                 fontSize = value.Size;
                 fontStyle = value.Style;
             }
+        }
+
+        [OnSerializing]
+        private void OnSerializing(StreamingContext context)
+        {
+            fontFamilyName = fontFamily != null ? fontFamily.Name : null;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            fontFamily = fontFamilyName != null ? new FontFamily(fontFamilyName) : null;
         }
     }
 }
