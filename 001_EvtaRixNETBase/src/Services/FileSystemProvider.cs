@@ -51,7 +51,7 @@ namespace EvtaRix.NET.Base.Services
 
         public Stream CreateStream(string fileName)
         {
-            return new FileStream(fileName, System.IO.FileMode.OpenOrCreate);
+            return new FileStream(fileName, System.IO.FileMode.Create);
         }
 
         public byte[] ReadByteArrayFromFile(string fileFullName)
