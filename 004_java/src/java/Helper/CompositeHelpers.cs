@@ -77,7 +77,7 @@ namespace java.Helper
 			var drawingArgb = (uint) color.ToArgb();
 			// Inverse of GetArgb: divides alpha by the factor with the same rounding; alpha of
 			// zero divides by zero in float.
-			var rgb = (uint) (((float) (0xFF000000 & drawingArgb)/alpha)+ 0x800000);
+			var rgb = (uint) System.Math.Min(((float) (0xFF000000 & drawingArgb)/alpha)+ 0x800000, (float) 0xFF000000);
 			return (int) ((0xFF000000 & rgb) | (0xFFFFFF & drawingArgb));
 		}
 	}
