@@ -9,7 +9,7 @@ namespace java.awt
     {
         protected internal GraphicsConfiguration() : base() { }
         protected internal GraphicsConfiguration(JNIObjRef javaObject) : base(javaObject) { }
-        protected internal GraphicsConfiguration(MethodBase methodBase, params object[] param) 
+        protected internal GraphicsConfiguration(MethodBase methodBase, params object[] param) : base(methodBase, param)
         { }
 
         /// <summary>
