@@ -63,7 +63,7 @@ namespace java.awt
             get
             {
                 string javaFieldName = "x";
-                string javaFieldSig = "()I;";
+                string javaFieldSig = "I";
                 JNIFieldIdRef fieldid = JNIEnv.GetFieldID(this.JavaClass, javaFieldName, javaFieldSig);
                 // Returns the raw int field. Compare getX, which returns the same coordinate as a
                 // double.
@@ -81,7 +81,7 @@ namespace java.awt
             get
             {
                 string javaFieldName = "y";
-                string javaFieldSig = "()I;";
+                string javaFieldSig = "I";
                 JNIFieldIdRef fieldid = JNIEnv.GetFieldID(this.JavaClass, javaFieldName, javaFieldSig);
                 int result = JNIEnv.GetIntField(this.JavaObject, fieldid);
                 return result;
