@@ -7,7 +7,7 @@ namespace java.awt.@event
     /// <summary>
     /// A low-level event which indicates that a container's contents changed because a component was added or removed.
     /// </summary>
-    public class ContainerEvent : java.lang.Object
+    public class ContainerEvent : java.awt.@event.ComponentEvent
     {
         /// <summary>
         /// Constructor for ContainerEvent
