@@ -124,8 +124,12 @@ namespace java.io
 
 		public override Object readObject()
 		{
-			// A null result from the stream makes obj.JavaObject throw.
+			// A null result from the stream is returned as null.
 			Object obj = base.readObject();
+			if (obj == null)
+			{
+				return null;
+			}
 			// HACK: We have to create the correct instance of the TObject class, and
 			//       already there we either need the constructor to be public or there
 			//       is a marginal overhead for calling by reflection. For this reason the
