@@ -15,8 +15,8 @@ namespace java.lang
     public class Object : ISerializable, IConvertible, IEquatable<Object>, IJavaObject
     {
         /// <summary>
-        /// Fallback JNI class name: used by the deserialization constructor and returned by
-        /// GetJavaClassName(Type, string) whenever no usable name can be worked out.
+        /// Fallback JNI class name: returned by GetJavaClassName(Type, string) whenever no usable
+        /// name can be worked out.
         /// </summary>
         private const string CLASS_NAME = "java/lang/Object";
         /// <summary>
@@ -205,9 +205,9 @@ namespace java.lang
             // "javaObject", so the two must keep using the same key and the same Java object
             // stream format.
             Object deserializedObject = new ObjectInputStream(new ByteArrayInputStream((byte[])info.GetValue("javaObject", typeof(byte[])))).readObject();
-            // The class is always set to java/lang/Object here, whatever the deserialized object's
-            // real Java class is; only the object reference comes from the stream.
-            InitializeJavaClass(CLASS_NAME);
+            // The class is resolved from this wrapper's type, as in the default constructor; only
+            // the object reference comes from the stream.
+            InitializeJavaClass(this.GetFormattedJavaClassName());
             JavaObject = deserializedObject.JavaObject;
         }
 
