@@ -156,9 +156,9 @@ namespace java.lang
             if (type.Equals(typeof(java.sql.JniBlob)))
             {
                 java.sql.JniBlob blob = (java.sql.JniBlob)value;
-                // This path reads the blob starting at offset 0, while the oracle.sql.BLOB path
-                // below starts at 1.
-                return blob.getBytes(0, (int)blob.length());
+                // This path reads the blob starting at position 1, like the oracle.sql.BLOB path
+                // below.
+                return blob.getBytes(1, (int)blob.length());
             }
             if (type.Equals(typeof(java.util.Date)))
                 return (value as java.util.Date).ToDateTime();
