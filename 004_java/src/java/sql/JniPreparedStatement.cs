@@ -236,7 +236,8 @@ namespace java.sql
 
         public virtual ResultSet getResultSet()
         {
-            return new JniResultSet(CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod()).JavaObject);
+            java.lang.Object result = CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
+            return result == null ? null : new JniResultSet(result.JavaObject);
         }
 
         public virtual int getResultSetConcurrency()
