@@ -14,7 +14,7 @@ namespace java.sql
         public const int DOUBLE = 8;
         public const int FLOAT = 6;
         public const int INTEGER = 4;
-        public const int OTHER = 0;
+        public const int OTHER = 1111;
         public const int SMALLINT = 5;
         public const int VARCHAR = 12;
         public const int TIME = 92;
