@@ -27,6 +27,7 @@ namespace java.util {
 
         protected internal ArrayList(System.Reflection.MethodBase methodBase, params object[] param)
            : base(methodBase, param) {
+            javaList = new JniList<E>(JavaObject);
         }
 
 
