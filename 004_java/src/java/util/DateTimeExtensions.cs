@@ -42,14 +42,15 @@ namespace java.util {
         public static java.sql.Date ToJavaSqlDate(this System.DateTime date) {
             System.DateTime unixStartTime = new System.DateTime(1970, 1, 1, 0, 0, 0, 0);
             // The time of day is dropped, so the result falls at midnight on that day.
-            System.DateTime posixDate = new System.DateTime(date.Year, date.Month, date.Day);
-            // Counts the milliseconds since 1970-01-01; for example, 1970-01-02 gives 86400000.
+            System.DateTime posixDate = new System.DateTime(date.Year, date.Month, date.Day, 0, 0, 0, DateTimeKind.Local).ToUniversalTime();
+            // Counts the milliseconds since 1970-01-01; for example, 1970-01-02 gives 86400000
+            // where the local zone is UTC.
             return new java.sql.Date(Convert.ToInt64(posixDate.Subtract(unixStartTime).TotalMilliseconds));
         }
 
         public static java.sql.Time ToJavaSqlTime(this System.DateTime date) {
             System.DateTime unixStartTime = new System.DateTime(1970, 1, 1, 0, 0, 0, 0);
-            return new java.sql.Time(Convert.ToInt64(date.Subtract(unixStartTime.AddHours(1)).TotalMilliseconds));
+            return new java.sql.Time(Convert.ToInt64(date.ToUniversalTime().Subtract(unixStartTime).TotalMilliseconds));
         }
 
         public static Date ToJavaUtilDate(this System.DateTime date) {
