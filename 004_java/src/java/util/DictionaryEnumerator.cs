@@ -13,6 +13,7 @@ namespace java.util
    {
         private readonly Dictionary<TKey, TValue> javaDictionary;
         private readonly Enumeration<TKey> javaKeyEnumeration;
+        private KeyValuePair<TKey, TValue> current;
 
         public DictionaryEnumerator(Dictionary<TKey, TValue> javaDictionary)
         {
@@ -22,10 +23,9 @@ namespace java.util
         }
 
         /// <summary>
-        /// Reading Current advances the Java enumeration. Callers must read it exactly once after
-        /// each successful MoveNext.
+        /// Returns the pair read by the last successful MoveNext.
         /// </summary>
-        public KeyValuePair<TKey, TValue> Current => GetCurrent();
+        public KeyValuePair<TKey, TValue> Current => current;
 
         object IEnumerator.Current => Current;
 
@@ -43,9 +43,17 @@ namespace java.util
         }
 
         /// <summary>
-        /// Only checks for more elements and does not advance. Advancing happens in Current.
+        /// Advances the Java enumeration and reads the next key and its value.
         /// </summary>
-        public virtual bool MoveNext() => javaKeyEnumeration.hasMoreElements();
+        public virtual bool MoveNext()
+        {
+            if (!javaKeyEnumeration.hasMoreElements())
+            {
+                return false;
+            }
+            current = GetCurrent();
+            return true;
+        }
 
         /// <summary>
         /// Java enumerations cannot be rewound.
