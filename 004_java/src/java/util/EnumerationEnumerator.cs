@@ -11,23 +11,28 @@ namespace java.util
    {
        private readonly Enumeration<T> javaEnumeration;
 
+       private T current;
+
        public EnumerationEnumerator(Enumeration<T> javaEnumeration)
        {
             this.javaEnumeration = javaEnumeration ?? throw new ArgumentNullException(nameof(javaEnumeration));
        }
 
        /// <summary>
-       /// Each read consumes the next Java element, so Current must be read once for each MoveNext.
+       /// Returns the Java element consumed by the last call to MoveNext.
        /// </summary>
-       public virtual T Current => GetCurrent();
+       public virtual T Current => current;
 
        object IEnumerator.Current => Current;
 
-       private T GetCurrent() => javaEnumeration.nextElement();
-
        public virtual void Dispose() { }
 
-       public virtual bool MoveNext() => javaEnumeration.hasMoreElements();
+       public virtual bool MoveNext()
+       {
+            if (!javaEnumeration.hasMoreElements()) return false;
+            current = javaEnumeration.nextElement();
+            return true;
+       }
 
        public virtual void Reset() => throw new NotSupportedException("Operation not supported.");
    }
