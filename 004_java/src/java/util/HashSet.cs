@@ -31,6 +31,7 @@ namespace java.util
         protected internal HashSet(System.Reflection.MethodBase methodBase, params object[] param)
            : base(methodBase, param)
         {
+            javaSet = new JniSet<T>(JavaObject);
         }
 
 
