@@ -56,9 +56,11 @@ namespace java.util {
 
 
         #region System.Collection.Generic.IEnumerator<E> implemented methods
+        private E current;
+
         public virtual E Current {
-            // Each read calls next(), so the cursor moves forward every time Current is read.
-            get { return next(); }
+            // Returns the element fetched by the last MoveNext call.
+            get { return current; }
         }
 
         object IEnumerator.Current {
@@ -66,8 +68,12 @@ namespace java.util {
         }
 
         public virtual bool MoveNext() {
-            // Java's hasNext does not advance the cursor; reading Current is what advances it.
-            return hasNext();
+            // Java's hasNext does not advance the cursor; next() is called here to advance it.
+            if (hasNext()) {
+                current = next();
+                return true;
+            }
+            return false;
         }
 
         public virtual void Reset() {
