@@ -31,10 +31,11 @@ namespace java.util {
         }
 
         /// <summary>
-        /// This constructor does not assign javaCollection, so the methods that delegate to it need
-        /// a different path.
+        /// This constructor wraps the Java object created by the base constructor in javaCollection.
         /// </summary>
-        protected internal JniList(MethodBase methodBase, params object[] param) : base(methodBase, param) { }
+        protected internal JniList(MethodBase methodBase, params object[] param) : base(methodBase, param) {
+            javaCollection = new JniCollection<E>(JavaObject);
+        }
         #endregion
 
 
