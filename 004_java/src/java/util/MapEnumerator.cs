@@ -11,6 +11,7 @@ namespace java.util {
         private readonly Map<TKey, TValue> jniMap;
         private readonly Set<TKey> keySet;
         private readonly java.util.Iterator<TKey> iterator;
+        private KeyValuePair<TKey, TValue> current;
 
 
         /// <summary>
@@ -38,7 +39,7 @@ namespace java.util {
 
 
         public virtual KeyValuePair<TKey, TValue> Current {
-            get { return GetCurrent(); }
+            get { return current; }
         }
 
         object IEnumerator.Current {
@@ -47,8 +48,8 @@ namespace java.util {
 
 
         protected virtual KeyValuePair<TKey, TValue> GetCurrent() {
-            // Reading Current moves the Java iterator forward, so read it only once for each
-            // MoveNext.
+            // This moves the Java iterator forward, so MoveNext calls it only once for each
+            // step.
             TKey key = iterator.next();
             // Each value is fetched with a separate JNI call to get.
             TValue value = jniMap.get(key as java.lang.Object);
@@ -57,8 +58,12 @@ namespace java.util {
 
 
         public virtual bool MoveNext() {
-            // Does not advance the iterator; Current is what advances it.
-            return iterator.hasNext();
+            // Advances the iterator and keeps the pair for Current.
+            if (!iterator.hasNext()) {
+                return false;
+            }
+            current = GetCurrent();
+            return true;
         }
 
         public virtual void Reset() {
