@@ -70,15 +70,17 @@ namespace javax.swing {
 
         /// <summary>
         /// Icon is received as a plain Java object and rewrapped in JniIcon. The call is not typed
-        /// as Icon directly, so the result is wrapped by hand. A null result from Java would fail
-        /// on the JavaObject access.
+        /// as Icon directly, so the result is wrapped by hand. A null result from Java is returned
+        /// as null.
         /// </summary>
-        public static Icon getIcon(object key) => new JniIcon(java.JNI.JavaNativeInterface.CallStaticMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), key).JavaObject);
+        public static Icon getIcon(object key) => wrapIcon(java.JNI.JavaNativeInterface.CallStaticMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), key));
 
         /// <summary>
         /// Same rewrapping as the single-argument overload, with the locale passed through to Java.
         /// </summary>
-        public static Icon getIcon(object key, java.util.Locale l) => new JniIcon(java.JNI.JavaNativeInterface.CallStaticMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), key, l).JavaObject);
+        public static Icon getIcon(object key, java.util.Locale l) => wrapIcon(java.JNI.JavaNativeInterface.CallStaticMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), key, l));
+
+        private static Icon wrapIcon(java.lang.Object o) => o == null ? null : new JniIcon(o.JavaObject);
 
         public static java.awt.Insets getInsets(object key) => java.JNI.JavaNativeInterface.CallStaticMethod<java.awt.Insets>(System.Reflection.MethodBase.GetCurrentMethod(), key);
 
