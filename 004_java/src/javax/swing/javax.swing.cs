@@ -359,7 +359,7 @@ namespace javax.swing
         /// A single array argument is forwarded as the key/value list, not spread as separate
         /// parameters.
         /// </summary>
-        public UIDefaults(object? []? keyValueList): base(System.Reflection.MethodInfo.GetCurrentMethod(), keyValueList) {}
+        public UIDefaults(object? []? keyValueList): base(System.Reflection.MethodInfo.GetCurrentMethod(), new object?[] {keyValueList}) {}
 
         protected UIDefaults(System.Reflection.MethodBase methodBase, params object?[]? param): base(methodBase, param) {}
 
