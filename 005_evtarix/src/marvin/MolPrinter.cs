@@ -29,7 +29,7 @@ namespace evtarix.marvin {
 		/// call time.
 		/// </summary>
 		public virtual java.awt.Rectangle getBoundingRectangle(evtarix.struc.MoleculeGraph[] mols) {
-			return base.JNI.CallMethod<java.awt.Rectangle>(base.JavaClass, base.JavaObject, "getBoundingRectangle", "([Levtarix/struc/MoleculeGraph;)Ljava/awt/Rectangle;", mols);
+			return base.JNI.CallMethod<java.awt.Rectangle>(base.JavaClass, base.JavaObject, "getBoundingRectangle", "([Levtarix/struc/MoleculeGraph;)Ljava/awt/Rectangle;", (object)mols);
 		}
 
 		public virtual double getAtomSize() {
@@ -190,12 +190,8 @@ namespace evtarix.marvin {
 			base.JNI.CallVoidMethod(base.JavaClass, base.JavaObject, "setMarginInPt", "(D)V", marginPt);
 		}
 		
-		/// <summary>
-		/// Passes the underlying Java reference rather than the wrapper, so a null m throws here
-		/// before any call is made.
-		/// </summary>
 		public virtual void setMol(evtarix.struc.Molecule m) {
-			base.JNI.CallVoidMethod(base.JavaClass, base.JavaObject, "setMol", "(Levtarix/struc/Molecule;)V", m.JavaObject);
+			base.JNI.CallVoidMethod(base.JavaClass, base.JavaObject, "setMol", "(Levtarix/struc/Molecule;)V", m);
 		}
 
 		public virtual void setMPLabelsVisible(bool v) {
