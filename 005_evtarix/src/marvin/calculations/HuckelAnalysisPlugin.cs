@@ -29,8 +29,8 @@ namespace evtarix.marvin.calculations {
       // Takes the raw Java reference of the parameters object; a null parameter is not handled
       // before this cast and dereference.
       var args = new JValue[] { new JValue { l = ((java.lang.Object)@params).JavaObject.getUnsafe() } };
-      // The call goes through CallObjectMethod even though the Java method returns void.
-      JNIEnv.CallObjectMethod(JavaObject, methodId, args);
+      // The call goes through CallVoidMethod, matching the void Java method.
+      JNIEnv.CallVoidMethod(JavaObject, methodId, args);
   }
     #endregion /* Methods */
 }}
