@@ -99,7 +99,7 @@ namespace evtarix.marvin.io
         /// </summary>
         public virtual int seekForward(int k, MProgressMonitor pmon, int dt, Runnable sizeupdater)
         {
-            return JNI.CallMethod<int>(JavaClass, JavaObject, "seekForward", "(ILevtarix/common/util/MProgressMonitor;ILjava/lang/Runnable;)Z", k, pmon, dt, sizeupdater);
+            return JNI.CallMethod<int>(JavaClass, JavaObject, "seekForward", "(ILevtarix/common/util/MProgressMonitor;ILjava/lang/Runnable;)I", k, pmon, dt, sizeupdater);
         }
 
         /// <summary>
