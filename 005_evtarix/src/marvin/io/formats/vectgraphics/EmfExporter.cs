@@ -13,11 +13,6 @@ namespace evtarix.marvin.io.formats.vectgraphics {
     /// </summary>
     internal new const string ClassName = "evtarix/marvin/io/formats/vectgraphics/EmfExporter";
 
-    /// <summary>
-    /// A single static builder is shared by all instances and all threads.
-    /// </summary>
-    private static EmfExporter.Builder _builder;
-
     
     /// <summary>
     /// The Java class must be bound before the Java object is created with the no-argument "()V"
@@ -32,11 +27,9 @@ namespace evtarix.marvin.io.formats.vectgraphics {
     }
 
     /// <summary>
-    /// This constructor only stores the builder in the shared static field, replacing whatever
-    /// builder an earlier builder() call or instance left there.
+    /// Wraps the exporter that the given builder builds on the Java side.
     /// </summary>
-    protected internal EmfExporter(evtarix.marvin.io.formats.vectgraphics.EmfExporter.Builder builder) {
-      _builder = builder;
+    protected internal EmfExporter(evtarix.marvin.io.formats.vectgraphics.EmfExporter.Builder builder) : this(builder.build().JavaObject) {
     }
 
     static EmfExporter() {
@@ -44,13 +37,8 @@ namespace evtarix.marvin.io.formats.vectgraphics {
 
     [CLSCompliant(false)]
     public static evtarix.marvin.io.formats.vectgraphics.EmfExporter.Builder builder() {
-      // Once set, later calls return the cached builder, even one stored by the builder
-      // constructor.
-      if (_builder != null) {
-        return _builder;
-      }
-      _builder = JavaNativeInterface.CallStaticMethod<evtarix.marvin.io.formats.vectgraphics.EmfExporter.Builder>(ClassName, "builder", "()Levtarix/marvin/io/formats/vectgraphics/EmfExporter$Builder;", Array.Empty<Object>());
-      return _builder;
+      // Each call returns a new builder obtained from the Java side.
+      return JavaNativeInterface.CallStaticMethod<evtarix.marvin.io.formats.vectgraphics.EmfExporter.Builder>(ClassName, "builder", "()Levtarix/marvin/io/formats/vectgraphics/EmfExporter$Builder;", Array.Empty<Object>());
     }
 
     public override evtarix.formats.CloseableWriter createWriter(java.io.OutputStream stream) {

@@ -22,8 +22,7 @@ namespace evtarix.marvin.io.image.exporter {
 
     [CLSCompliant(false)]
     public static evtarix.marvin.io.image.exporter.JpegExporter.Builder builder() {
-      // Each call asks Java for a new builder; nothing is cached on the .NET side, unlike
-      // EmfExporter.
+      // Each call asks Java for a new builder; nothing is cached on the .NET side.
       return JavaNativeInterface.CallStaticMethod<evtarix.marvin.io.image.exporter.JpegExporter.Builder>(ClassName, "builder", "()Levtarix/marvin/io/image/exporter/JpegExporter$Builder;", Array.Empty<Object>());
     }
     
