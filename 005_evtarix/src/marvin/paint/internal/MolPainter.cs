@@ -28,12 +28,12 @@ namespace evtarix.marvin.paint.@internal
 
         public virtual Rectangle2D getBoundsFor(evtarix.struc.MoleculeGraph mol)
         {
-            return JNI.CallMethod<Rectangle2D>(JavaClass, JavaObject, "getBoundsFor", "([Levtarix/struc/MoleculeGraph;)Ljava/awt/geom/Rectangle2D;", mol);
+            return JNI.CallMethod<Rectangle2D>(JavaClass, JavaObject, "getBoundsFor", "(Levtarix/struc/MoleculeGraph;)Ljava/awt/geom/Rectangle2D;", mol);
         }
 
         public virtual void setCentralized(bool v)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setCentralized", "(Ljava/lang/Boolean;)V", v);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setCentralized", "(Z)V", v);
         }
 
         public virtual void setBoundsFor(evtarix.struc.MDocument doc)
@@ -43,7 +43,7 @@ namespace evtarix.marvin.paint.@internal
 
         public virtual void setScale(double z)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setScale", "(Ljava/lang/Double;)V", z);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setScale", "(D)V", z);
         }
     }
 }
