@@ -6,10 +6,10 @@ namespace evtarix.sss.screen
     public class StrucFPConfig : java.lang.Object
     {
         /// <summary>
-        /// This constructor calls the base without a method reference, unlike most public
+        /// This constructor calls the base with a method reference, like most public
         /// constructors here.
         /// </summary>
-        public StrucFPConfig()
+        public StrucFPConfig() : base(System.Reflection.MethodBase.GetCurrentMethod())
         {
         }
 
