@@ -69,9 +69,9 @@ namespace evtarix.standardizer.configuration
 
         public static string createErrorMessage(evtarix.standardizer.configuration.StandardizerConfiguration configuration)
         {
-            // The Java signature takes a configuration and a String, but only the configuration is
-            // passed here; the string argument is not supplied by this method.
-            return JavaNativeInterface.CallStaticMethod<string>(ClassName, "createErrorMessage", "(Levtarix/standardizer/configuration/StandardizerConfiguration;Ljava/lang/String;)Ljava/lang/String;", configuration);
+            // The Java signature takes a configuration and a String; this method has no string to
+            // give, so null is passed for it.
+            return JavaNativeInterface.CallStaticMethod<string>(ClassName, "createErrorMessage", "(Levtarix/standardizer/configuration/StandardizerConfiguration;Ljava/lang/String;)Ljava/lang/String;", configuration, null);
         }
 
         public virtual int getActionCount()
