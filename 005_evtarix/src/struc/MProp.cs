@@ -317,7 +317,7 @@ namespace evtarix.struc
             // example, 1.10m becomes BigDecimal "1.10" and not a binary double.
             if ((val is decimal))
             {
-                var pVal = new global::java.math.BigDecimal(System.Convert.ToString(val));
+                var pVal = new global::java.math.BigDecimal(System.Convert.ToString(val, System.Globalization.CultureInfo.InvariantCulture));
                 this.JNI.CallVoidMethod(this.JavaClass, this.JavaObject, methodName, methodSignature, new object[] {
                             key,
                             pVal.JavaObject});
