@@ -2494,10 +2494,9 @@ namespace evtarix.struc
 		virtual public void sortBondsAccordingTo(MolBond[] order)
 		{
 			System.Reflection.MethodBase m = MethodBase.GetCurrentMethod();
-			// Typed as object[], the array is passed as the params array itself, not wrapped as
-			// one element.
-			object[] arg_0 = order;
-			CallVoidMethod(m, arg_0);
+			// Cast to object, the array is passed as one element of the params array, not
+			// expanded.
+			CallVoidMethod(m, (object)order);
 		}
 
 		virtual public bool stereoClean()
