@@ -199,7 +199,7 @@ namespace evtarix.util
 		/// </param>
         public virtual void setConnection(java.sql.Connection con)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setConnection", "(Ljava/sql/Connection;)V", ((java.lang.Object) (java.sql.JniConnection) con).JavaObject);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setConnection", "(Ljava/sql/Connection;)V", con);
         }
 		/// <summary>
 		/// Sets the call Class for Driver(DriverName).
