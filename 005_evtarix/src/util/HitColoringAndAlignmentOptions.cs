@@ -66,7 +66,7 @@ namespace evtarix.util
 		/// <param name="hitColor">Color</param>
         public virtual void setHitColor(java.awt.Color hitColor)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setHitColor", "(Ljava/awt/Color;)V", ((java.lang.Object) hitColor).JavaObject);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setHitColor", "(Ljava/awt/Color;)V", hitColor);
         }
 		/// <summary>
 		/// Sets the color in which the non-hit parts are displayed  in the resulting molecule. If <code>nonHitColor</code>
@@ -75,7 +75,7 @@ namespace evtarix.util
 		/// <param name="nonHitColor">Color</param>
         public virtual void setNonHitColor(java.awt.Color nonHitColor)
         {
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setNonHitColor", "(Ljava/awt/Color;)V", ((java.lang.Object) nonHitColor).JavaObject);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setNonHitColor", "(Ljava/awt/Color;)V", nonHitColor);
         }
 		/// <summary>
 		/// Sets how the similarity values should be displayed.
