@@ -25,9 +25,9 @@ namespace EvtaRix.Marvin.Desktop.Integration {
             this.jsonConverter = jsonConverter ?? throw new ArgumentNullException(nameof(jsonConverter));
             taskCompletionSource = new TaskCompletionSource<string>();
             // Any posted web message completes the current source; a second message for the same
-            // source makes SetResult throw.
+            // source is ignored.
             webView2.CoreWebView2.WebMessageReceived += (sender, e) => {
-                taskCompletionSource.SetResult(e.WebMessageAsJson);
+                taskCompletionSource.TrySetResult(e.WebMessageAsJson);
             };
         }
 
