@@ -114,6 +114,10 @@ namespace EvtaRix.NET.Base.Data
 
             foreach (var column in StructureColumns)
             {
+                if (record.Values[column.Index] is DBNull)
+                {
+                    continue;
+                }
                 string structureText;
                 // Only string and byte[] column types yield a structure; columns of any other type
                 // are skipped and add no entry to Structures.
