@@ -175,7 +175,7 @@ namespace java.lang
 		/// <returns>The number of threads placed in tarray.</returns>
 		public static int enumerate(Thread[] tarray)
 		{
-			return JavaNativeInterface.CallStaticMethod<Int32>(MethodBase.GetCurrentMethod(), tarray);
+			return JavaNativeInterface.CallStaticMethod<Int32>(MethodBase.GetCurrentMethod(), (object)tarray);
 		}
 
 		/// <summary>
@@ -211,9 +211,7 @@ namespace java.lang
 		/// <returns>This thread's ID.</returns>
 		public virtual long getId()
 		{
-			// The Java method returns a long (J) but the result is fetched as Int32 before being
-			// widened back to long.
-			return JNI.CallMethod<Int32>(JavaClass, JavaObject, "getId", "()J");
+			return JNI.CallMethod<long>(JavaClass, JavaObject, "getId", "()J");
 		}
 
 		/// <summary>
