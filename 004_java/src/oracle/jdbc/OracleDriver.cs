@@ -62,7 +62,7 @@ namespace oracle.jdbc
         /// </summary>
         public static void main(string[] args)
         {
-            JavaNativeInterface.CallStaticVoidMethod(MethodBase.GetCurrentMethod(), args);
+            JavaNativeInterface.CallStaticVoidMethod(MethodBase.GetCurrentMethod(), (object)args);
         }
         /// <summary>
         /// Calls the base helper directly. GetCurrentMethod here resolves to this override, so the
