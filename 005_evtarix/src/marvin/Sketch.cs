@@ -18,7 +18,7 @@ namespace evtarix.marvin {
 		/// arguments.
 		/// </summary>
 		public static void main(string[] args) {
-			JavaNativeInterface.CallStaticVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), args);
+			JavaNativeInterface.CallStaticVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), (object)args);
 		}
 	}
 }
