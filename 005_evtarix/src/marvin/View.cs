@@ -17,7 +17,7 @@ namespace evtarix.marvin {
 		/// Calls the Java static main of the matching class, which starts the viewer.
 		/// </summary>
 		public static void main(string[] args) {
-			JavaNativeInterface.CallStaticVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), args);
+			JavaNativeInterface.CallStaticVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), (object)args);
 		}
 	}
 }
