@@ -49,12 +49,12 @@ namespace evtarix.struc.sgroup
 		/// </summary>
 		public virtual bool equalsHead(evtarix.struc.MolBond[] bonds)
 		{
-			return (this as java.JNI.IJavaObject).CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), bonds);
+			return (this as java.JNI.IJavaObject).CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), (object)bonds);
 		}
 		
 		public virtual bool equalsTail(evtarix.struc.MolBond[] bonds)
 		{
-			return (this as java.JNI.IJavaObject).CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), bonds);
+			return (this as java.JNI.IJavaObject).CallMethod<bool>(System.Reflection.MethodBase.GetCurrentMethod(), (object)bonds);
 		}
 		
 		public override evtarix.struc.MolBond[] findCrossingBonds()
@@ -149,7 +149,7 @@ namespace evtarix.struc.sgroup
 		/// </summary>
 		public virtual void setBondCorrespondence(evtarix.struc.MolBond[] b)
 		{
-			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), b);
+			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), (object)b);
 		}
 		
 		public virtual void setFlipped(bool flipped)
@@ -159,12 +159,12 @@ namespace evtarix.struc.sgroup
 		
 		public virtual void setHeadCrossingBonds(evtarix.struc.MolBond[] b)
 		{
-			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), b);
+			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), (object)b);
 		}
 		
 		public virtual void setTailCrossingBonds(evtarix.struc.MolBond[] tailCrossingBonds)
 		{
-			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), tailCrossingBonds);
+			(this as java.JNI.IJavaObject).CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), (object)tailCrossingBonds);
 		}
 		
 		/// <summary>
