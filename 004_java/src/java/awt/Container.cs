@@ -87,8 +87,7 @@ namespace java.awt
 
         public virtual void setLayout(LayoutManager mgr)
         {
-            // The Java method returns void but is called here through the value-returning path.
-            JNI.CallMethod<int>(JavaClass, JavaObject, "setLayout", "(Ljava/awt/LayoutManager;)V", mgr);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setLayout", "(Ljava/awt/LayoutManager;)V", mgr);
         }
     }
 
