@@ -31,9 +31,11 @@ namespace java.util {
         }
 
         /// <summary>
-        /// javaCollection stays null here, so the delegating methods need a different path.
+        /// This constructor wraps the Java object created by the base constructor in javaCollection.
         /// </summary>
-        protected internal JniSet(MethodBase methodBase, params object[] param) : base(methodBase, param) { }
+        protected internal JniSet(MethodBase methodBase, params object[] param) : base(methodBase, param) {
+            javaCollection = new JniCollection<T>(JavaObject);
+        }
         #endregion
 
 
