@@ -112,13 +112,16 @@ namespace java.sql{
 		public virtual Blob getBlob(int columnIndex)
 		{
 			// The Java return value is re-wrapped as a JniBlob around the same Java reference. The
-			// caller therefore gets a Blob wrapper instead of a bare java.lang.Object.
-			return new JniBlob(CallMethod<java.lang.Object>(MethodInfo.GetCurrentMethod(), columnIndex).JavaObject);
+			// caller therefore gets a Blob wrapper instead of a bare java.lang.Object; a SQL NULL
+			// stays null.
+			java.lang.Object result = CallMethod<java.lang.Object>(MethodInfo.GetCurrentMethod(), columnIndex);
+			return result == null ? null : new JniBlob(result.JavaObject);
 		}
 
 		public virtual Blob getBlob(string columnLabel)
 		{
-			return new JniBlob(CallMethod<java.lang.Object>(MethodInfo.GetCurrentMethod(), columnLabel).JavaObject);
+			java.lang.Object result = CallMethod<java.lang.Object>(MethodInfo.GetCurrentMethod(), columnLabel);
+			return result == null ? null : new JniBlob(result.JavaObject);
 		}
 
 		public virtual bool getBoolean(int columnIndex)
