@@ -8,7 +8,7 @@ namespace evtarix.marvin.io.formats.vectgraphics {
    **/
   public class EmfExport : java.lang.Object {
 
-    public EmfExport() {
+    public EmfExport() : base(MethodBase.GetCurrentMethod()) {
     }
 
     protected internal EmfExport(JNIObjRef javaObject) : base(javaObject) {
