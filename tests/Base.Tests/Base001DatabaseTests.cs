@@ -102,6 +102,13 @@ public class Base001DatabaseTests
         Assert.Equal(new[] { "id", "smiles" }, records.GetColumnNames());
         Assert.Equal(new[] { "CCO", "CO" }, records.GetRecords().Select(record => record.BaseStructure.MoleculeString).ToArray());
         session.Provider.CloseConnection();
+
+        // A database error reaches the caller.
+        session.Provider.OpenConnectionIfClosed();
+        session.Provider.ExecuteNonQuery("DROP TABLE search_job");
+        session.Provider.CloseConnection();
+        Assert.ThrowsAny<System.Data.Common.DbException>(() => session.Execute());
+        Assert.ThrowsAny<System.Data.Common.DbException>(() => session.GetResults());
     }
 
     [Fact]

@@ -7,6 +7,9 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Xml;
 using EvtaRix.NET.Base.ComponentModel;
+using EvtaRix.NET.Base.Data;
+using EvtaRix.NET.Base.ExtensionMethods;
+using EvtaRix.NET.Base.Helper;
 using EvtaRix.NET.Base.Data.Oracle;
 using EvtaRix.NET.Base.Data.Oracle.Schema;
 using EvtaRix.NET.Base.Data.Schema;
@@ -89,6 +92,96 @@ public class Base001LibraryTests
         Assert.Equal(Path.GetDirectoryName("/data/in/a.mol"), settings.LastOpenFileDirectory);
     }
 
+    private class PickingFolderView : IFolderBrowseDialog
+    {
+        public string DefaultDirectory { get; set; }
+        public Environment.SpecialFolder RootFolder { get; set; }
+        public string Description { get; set; }
+        public void Init(IDialogPresenter presenter) { }
+        public DialogResponse ShowAsDialog() { DefaultDirectory = "/data/out"; return DialogResponse.OK; }
+        public void Dispose() { }
+    }
+
+    [Fact]
+    public void FolderBrowseDialogRemembersTheChosenFolder()
+    {
+        var settings = new Settings();
+        IoC.Instance.RegisterInstance<IDialogSettings>(settings);
+        IoC.Instance.RegisterInstance<IFolderBrowseDialog>(new PickingFolderView());
+        IoC.Instance.RegisterType<IFolderBrowseDialogPresenter, FolderBrowseDialogPresenter>();
+        IFolderBrowseDialogViewProperty parameter = new FolderBrowseDialogParameter();
+
+        Assert.Equal(DialogResponse.OK, EvtaRix.NET.Base.Dialogs.Dialogs.ShowFolderBrowseDialog(ref parameter));
+        Assert.Equal("/data/out", settings.LastFolderDirectory);
+    }
+
+    [Fact]
+    public void OracleClientInfoWithoutARegistryKeyAndEveryTnsAlias()
+    {
+        var provider = new DefaultOracleOracleClientInfoProvider();
+        Assert.Empty(provider.GetOracleHomes());
+
+        string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(Path.Combine(home, "network", "admin"));
+        File.WriteAllText(Path.Combine(home, "network", "admin", "tnsnames.ora"),
+            "ORCL =\n  (DESCRIPTION = (ADDRESS = (PROTOCOL = TCP)(HOST = db1)(PORT = 1521)))\nTEST=(DESCRIPTION=(ADDRESS=(PROTOCOL=TCP)(HOST=db2)(PORT=1521)))\n");
+        Assert.Equal(new[] { "ORCL", "TEST" }, provider.ParseTNSNames(new OracleHome(true, "home", home)));
+        Directory.Delete(home, true);
+    }
+
+    [Fact]
+    public void AnOldJdbcEntryWithAnotherUrlLayoutIsSkippedAndTheOthersLoad()
+    {
+        var doc = new XmlDocument();
+        doc.LoadXml("<ConnectionInfos>" +
+            "<JDBCConnectionInfo><WorkbookName>old</WorkbookName><Url>jdbc:oracle:thin:@//db2:1521/ORCL</Url></JDBCConnectionInfo>" +
+            "<JDBCConnectionInfo><WorkbookName>kept</WorkbookName><Url>jdbc:oracle:thin:@db1:1521:ORCL</Url></JDBCConnectionInfo></ConnectionInfos>");
+        var read = new List<IConnectionInfo>();
+        new OracleXmlDocumentConnectionInfoProvider(TripleDes("example-secret-key-24-ch")).FillSpecificConnectionInfo(doc, read);
+
+        var oracle = Assert.IsType<OracleConnectionInfo>(Assert.Single(read));
+        Assert.Equal(new object[] { "kept", "db1", 1521, "ORCL" }, new object[] { oracle.Name, oracle.HostName, oracle.Port, oracle.SID });
+    }
+
+    [Fact]
+    public void SettingsXmlAndFilesAreWrittenWhole()
+    {
+        Assert.Equal('<', Serializer.SerializeToXml(new List<string> { "a" })[0]);
+
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "a longer old text");
+        using (var writer = new StreamWriter(new FileSystemProvider().CreateStream(file)))
+        {
+            writer.Write("new");
+        }
+        Assert.Equal("new", File.ReadAllText(file));
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void RecordsOfAStructureOnlyResultSkipNullCells()
+    {
+        var table = new System.Data.DataTable();
+        table.Columns.Add("smiles", typeof(string));
+        table.Rows.Add("CCO");
+        table.Rows.Add(DBNull.Value);
+        var records = new DataReaderStructureRecordEnumerator(table.CreateDataReader(), 2);
+        records.StructureColumns = new[] { new StructureColumn("smiles", typeof(string)) };
+
+        Assert.False(records.HasDataColumn);
+        Assert.Equal(new[] { 1, 0 }, records.GetRecords().Select(record => record.Structures.Length).ToArray());
+    }
+
+    [Fact]
+    public void ColumnAndRowValuesStartAtTheLowerBound()
+    {
+        var zeroBased = new object[,] { { "a", 1 }, { null, 2 } };
+        Assert.Equal(new object[] { "a", null }, zeroBased.GetColumnValues(0));
+        Assert.Equal(new object[] { "a", 1 }, zeroBased.GetRowValues(0));
+        Assert.Equal(new[] { 0 }, zeroBased.GetColumnIndexesWhereAny(x => Equals(x, "a")).ToArray());
+        Assert.Equal((1, 1), (zeroBased.GetValueIndex<object>(2).X, zeroBased.GetValueIndex<object>(2).Y));
+    }
+
     private class CountingJob : IBackgroundWorkerExecutable
     {
         public int Done;
@@ -148,6 +241,10 @@ public class Base001LibraryTests
         row.SetValue(bag, "sdf");
 
         Assert.Equal("sdf", row.GetValue(bag));
+        definition.DefaultValue = "mrv";
+        kept = null;
+        Assert.True(row.CanResetValue(bag));
+        Assert.True(row.ShouldSerializeValue(bag));
         Assert.Equal(new object[] { "mrv", "sdf" }, row.Converter.GetStandardValues(new RowContext(row)).Cast<object>());
     }
 

@@ -20,5 +20,19 @@ public class Base001SqlTests
     public void OracleColumnNamesAreQuotedIdentifiers()
     {
         Assert.Equal("\"NAME\" LIKE 'a%'", new WhereConditionExpression<OracleSqlBuilder>("NAME", "LIKE", "a%", false).Build());
+        Assert.Equal("\"SEARCH_JOB\".\"NAME\" LIKE 'a%'", new WhereConditionExpression<OracleSqlBuilder>("SEARCH_JOB.NAME", "LIKE", "a%", false).Build());
+    }
+
+    [Fact]
+    public void ANestedGroupJoinsWithItsOwnOperator()
+    {
+        var where = new CompoundSqlConditions();
+        where.Add(new CompoundSqlCondition<MySQLSqlBuilder>(new WhereConditionExpression<MySQLSqlBuilder>("A", "=", "1", true)));
+        var group = new CompoundSqlConditions(LogicalCondition.OR);
+        group.Add(new CompoundSqlCondition<MySQLSqlBuilder>(new WhereConditionExpression<MySQLSqlBuilder>("B", "=", "2", true)));
+        group.Add(new CompoundSqlCondition<MySQLSqlBuilder>(LogicalCondition.AND, new WhereConditionExpression<MySQLSqlBuilder>("C", "=", "3", true)));
+        where.Add(group);
+
+        Assert.Equal("(A = 1 OR (B = 2 AND C = 3))", where.Build());
     }
 }
