@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using java.JNI;
 using Xunit;
 
@@ -49,6 +50,10 @@ namespace Java.Tests
             {
                 Assert.Equal("carbon", entry.Key.ToString());
             }
+            // Only MoveNext advances, so skipping reads no element and Current reads the same one.
+            Assert.Equal("toluene", list.Skip(1).First().ToString());
+            Assert.False(map.Skip(1).Any());
+            Assert.Equal((3, 4), (new java.awt.Point(3, 4).x, new java.awt.Point(3, 4).y));
         }
 
         [Fact]

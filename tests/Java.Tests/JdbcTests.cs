@@ -44,6 +44,7 @@ namespace Java.Tests
                 insert.setDate(3, new java.sql.Date(new DateTime(2024, 5, 17).Subtract(new DateTime(1970, 1, 1)).Ticks / TimeSpan.TicksPerMillisecond));
                 insert.setBytes(4, new byte[] { 67, 67, 79 });
                 Assert.Equal(1, insert.executeUpdate());
+                Assert.Null(insert.getResultSet());
 
                 var select = (JniPreparedStatement)connection.prepareStatement(
                     "SELECT name, weight, made, mol FROM jdbc_job WHERE weight > ?", ResultSetAdapter.TYPE_SCROLL_INSENSITIVE, ResultSetAdapter.CONCUR_READ_ONLY);
@@ -60,6 +61,10 @@ namespace Java.Tests
                 {
                     // PostgreSQL's Blob and Clob stand for large objects, not for BYTEA and text columns.
                     Assert.Equal(new byte[] { 67, 67, 79 }, ((JniBlob)rows.getBlob(4)).ConvertToByteArray());
+                    Assert.Equal(new byte[] { 67, 67, 79 }, java.lang.TypeExtensions.ConvertToNetType(rows.getBlob(4)));
+                    var nothing = (JniResultSet)((JniPreparedStatement)connection.prepareStatement("SELECT NULL")).executeQuery();
+                    Assert.True(nothing.next());
+                    Assert.Null(nothing.getBlob(1));
                     Assert.Equal("ethanol", ((JniClob)rows.getClob(1)).ClobToString());
                 }
                 rows.close();

@@ -105,6 +105,8 @@ namespace Java.Tests
             Assert.Equal(new[] { "CC1=CC=CC=C1O", "C1=CC=CC=C1O" },
                 search.getHitsAsMolecules(new[] { 2, 1 }, null, null, null).Select(m => MolExporter.exportToFormat(m, "smiles")));
             Assert.Equal(new[] { 4 }, Search("C(=O)O", new JChemSearchOptions(SearchConstants.SUBSTRUCTURE)));
+            shared.setConnection(null);
+            Assert.False(shared.isConnected());
         }
 
         [Fact]

@@ -101,6 +101,14 @@ namespace Java.Tests
             }
             Assert.Equal(7, hit.getAtomCount());
             Assert.ThrowsAny<java.lang.Exception>(() => cyclohexane.getHit(toluene));
+
+            // Without a hit colour nothing is coloured.
+            options.setHitColor(null);
+            hit = new HitDisplayTool(options, new MolSearchOptions(SearchConstants.SUBSTRUCTURE), MolImporter.importMol("c1ccccc1")).getHit(toluene);
+            using (Bitmap uncoloured = Read(MolExporter.exportToBinFormat(hit, "png")))
+            {
+                Assert.Equal(0, CountPixels(uncoloured, IsRed));
+            }
         }
 
         [Fact]
