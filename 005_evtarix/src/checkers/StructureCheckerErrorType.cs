@@ -233,8 +233,8 @@ namespace evtarix.checkers
 		/// <summary>
 		/// Names are sorted alphabetically, so the implicit ordinals follow that order:
 		/// ABBREVIATED_GROUP is 0 and WIGGLY_BOND_TETRAHEDRAL is the last. Inserting a name shifts
-		/// every ordinal after it. Keep this list and the set of properties above in step, since a
-		/// property without a matching member here has nothing to resolve to.
+		/// every ordinal after it. A property without a matching member here still gets its constant
+		/// from Java; only its cached ordinal is left to be asked of Java.
 		/// </summary>
 		public enum StructureCheckerErrorTypeValues
 		{

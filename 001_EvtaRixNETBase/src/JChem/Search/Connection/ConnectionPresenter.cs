@@ -78,8 +78,8 @@ namespace EvtaRix.NET.Base.JChem.Search.Connection
         }
 
         /// <summary>
-        /// A presenter that accepts the info edits it in place; any other presenter builds its own
-        /// info from it.
+        /// A presenter that accepts the info copies its values into its own; any other presenter
+        /// builds its own info from it.
         /// </summary>
         private void SetSpecificConnectionInfo(ISpecificConnectionPresenter specificConnectionPresenter, IConnectionInfo connectionInfo)
         {

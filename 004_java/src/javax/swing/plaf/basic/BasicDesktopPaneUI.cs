@@ -33,8 +33,8 @@ namespace javax.swing.plaf.basic {
 
 
             /// <summary>
-            /// Passes the name to the AbstractAction constructor, so the Java object is created
-            /// there.
+            /// Passes the name to the AbstractAction constructor, which keeps it on the .NET side
+            /// only; no Java object is created.
             /// </summary>
             public CloseAction(string name)
                : base(name) {
