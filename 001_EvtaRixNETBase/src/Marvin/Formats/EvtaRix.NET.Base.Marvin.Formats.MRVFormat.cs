@@ -3,8 +3,7 @@ using EvtaRix.NET.Base.Chemistry.Format;
 namespace EvtaRix.NET.Base.Marvin.Formats
 {
     /// <summary>
-    /// Default format of the registry and first in its order; the only listed format that holds
-    /// several structures and their properties.
+    /// First in the registry's order; holds several structures and their properties.
     /// </summary>
     public class MRVFormat : IMoleculeStringFormat
     {

@@ -1,8 +1,7 @@
 namespace EvtaRix.NET.Base.Marvin.Formats
 {
     /// <summary>
-    /// Keeps the SDF extension, so it shares an extension with other SDF entries while being keyed
-    /// by its own short name.
+    /// Overrides only the short name, which the inherited extension follows.
     /// </summary>
     public class SDFV3000Format : SDFFormat
     {

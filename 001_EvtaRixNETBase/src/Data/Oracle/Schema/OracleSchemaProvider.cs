@@ -365,15 +365,15 @@ namespace EvtaRix.NET.Base.Data.Oracle.Schema
         }
 
         /// <summary>
-        /// Users are built from USERNAME and USER_ID. A failure here is not caught in this method,
-        /// so it surfaces in FillUsers, where it is recorded.
+        /// Users are built from USERNAME and USER_ID. A failure here is not recorded: FillUsers
+        /// builds each user while it moves to the next one, outside TryForEach's try, so the
+        /// exception leaves FillSchema.
         /// </summary>
         private IUser CreateUser(INameDataRecord nameDataRecord)
         {
             var name = nameDataRecord.GetString("USERNAME");
             var id = nameDataRecord.GetInt32("USER_ID");
-            var result = new User(id, name);
-            return result;
+            return new User(id, name);
         }
 
         protected virtual ICustomDataReader GetUsersDataReader()
@@ -403,8 +403,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Schema
             try
             {
                 var tableName = nameDataRecord.GetString("TABLE_NAME");
-                var result = new OracleTable(Database, tableName);
-                return result;
+                return new OracleTable(Database, tableName);
             }
             catch (Exception e)
             {
@@ -504,8 +503,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Schema
             try
             {
                 var viewName = nameDataRecord.GetString("VIEW_NAME");
-                var result = new OracleView(Database, viewName);
-                return result;
+                return new OracleView(Database, viewName);
             }
             catch (Exception e)
             {
