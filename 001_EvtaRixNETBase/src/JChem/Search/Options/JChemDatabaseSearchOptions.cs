@@ -94,7 +94,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// This can be table option, chiral flag always on.
         /// </summary>
         /// <value>The absolute stereo matching option.</value>
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemAbsoluteStereoMatchingModes, AbsoluteStereoNames>))]
         [Browsable(true)]
         [Description("Absolute stereo matching mode.")]

@@ -150,7 +150,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// <value>The invert results.</value>
         [DisplayName("Invert results.")]
         [Browsable(true)]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [Description("Invert results.")]
         public bool InvertResults
         {
@@ -163,7 +163,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// This can be default, exact and ignore.
         /// </summary>
         /// <value>The charge matching option.</value>
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemChargeMatchingModes, ChargeMatchingNames>))]
         [Browsable(true)]
         [Description("Charge searching behaviour.")]
@@ -182,7 +182,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         [Description("Charge searching behaviour.")]
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemDoubleBondStereoMatchingModes, DoubleBondStereoMatchingNames>))]
         [Browsable(true)]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         public JChemDoubleBondStereoMatchingModes DoubleBondStereoMatchingMode
         {
             get;
@@ -197,7 +197,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         ///   <c>true</c> if exact match is performed on the query atoms,
         ///   <c>false</c> if the exact match is not performed on the query atoms
         /// </value>
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [DisplayName("Exact Query Atom Matching")]
         [Browsable(true)]
         [Description("Exact query atom matching.")]
@@ -219,7 +219,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         [Description("Exact stereo matching.")]
         [Browsable(true)]
         [DisplayName("Exact Stereo Matching")]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         public bool ExactStereoMatching
         {
             get;
@@ -234,7 +234,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// </value>
         [DisplayName("Hydrogen Count Matching")]
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemHCountMatchingModes, HCountMatchingNames>))]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [Browsable(true)]
         [Description("Hydrogen Count Matching.")]
         public JChemHCountMatchingModes HCountMatching
@@ -250,7 +250,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// </summary>
         /// <value>The isotope matching.</value>
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemIsotopeMatchingModes, IsotopeMatchingNames>))]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [Description("Isotope matching mode.")]
         [DisplayName("Isotope Matching")]
         [Browsable(true)]
@@ -266,7 +266,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// </summary>
         /// <value>The radical matching.</value>
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemRadicalMatchingModes, RadicalMatchingNames>))]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [Description("Radical matching mode.")]
         [Browsable(true)]
         [DisplayName("Radical Matching")]
@@ -282,7 +282,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// <value>The Boolean value that indicates if stereo search is turned on.</value>
         [Description("Specifies, whether stereo search is performed.")]
         [Browsable(true)]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [DisplayName("Stereo Search")]
         public bool StereoSearch
         {
@@ -297,7 +297,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         [DisplayName("Tautomer Search")]
         [Browsable(true)]
         [Description("Specifies turning on or off tautomer search.")]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         public bool TautomerSearch
         {
             get;
@@ -310,7 +310,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// </summary>
         /// <value>The vague bond level.</value>
         [DisplayName("Vague Bond Level")]
-        [Category("Chemistry Search Options")]
+        [Category(CHEMISTRY_SEARCH_OPTIONS_CATEGORY)]
         [TypeConverter(typeof(EnumDictionaryTypeConverter<JChemVagueBondLevel, VagueBondLevels>))]
         [Description("Vague bond level.")]
         [Browsable(true)]
