@@ -49,8 +49,7 @@ namespace EvtaRix.NET.Base.Chemistry
         public override void SetStructureColumnIndexes()
         {
             // A new int[1] holds {0}: the structure column is always the first.
-            int[] idx = new int[1];
-            ZeroBasedStructureColumnIndexes = idx;
+            ZeroBasedStructureColumnIndexes = new int[1];
         }
 
         public override bool HasStructureColumn

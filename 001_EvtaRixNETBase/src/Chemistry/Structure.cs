@@ -29,8 +29,7 @@ namespace EvtaRix.NET.Base.Chemistry
         {
             // Unlike the string overload, this path throws ArgumentNullException when the format
             // lookup gives null.
-            MoleculeValueFormat valueFormat = new MoleculeValueFormat(new MoleculeStringFormats().GetByShortName(format), moleculeBytes);
-            return new Structure(valueFormat);
+            return new Structure(new MoleculeValueFormat(new MoleculeStringFormats().GetByShortName(format), moleculeBytes));
         }
 
         public static Structure CreateWithError(string errorString)

@@ -10,7 +10,7 @@ namespace EvtaRix.NET.Base.Compression
         public static ICompressionProvider GetCompressionProvider(CompressionFormat format)
         {
             ICompressionProvider provider = null;
-            var serviceLocator = UnityContainerServiceRegistryLocator.Instance as IServiceLocator;
+            var serviceLocator = UnityContainerServiceRegistryLocator.Instance;
             // Lookup failures are swallowed so that an unregistered format falls through to
             // creation.
             try
@@ -28,7 +28,7 @@ namespace EvtaRix.NET.Base.Compression
 
             provider = Activator.CreateInstance(attribute.Type) as ICompressionProvider;
 
-            var serviceRegistry = UnityContainerServiceRegistryLocator.Instance as IServiceRegistry;
+            var serviceRegistry = UnityContainerServiceRegistryLocator.Instance;
             serviceRegistry.RegisterInstance<ICompressionProvider>(format.ToString(), provider);
 
             return provider;

@@ -42,8 +42,7 @@ namespace EvtaRix.NET.Base.ExtensionMethods
                 chars[i] = Convert.ToChar(value[i]);
             }
 
-            string s = new string(chars);
-            return s;
+            return new string(chars);
         }
         #endregion
 

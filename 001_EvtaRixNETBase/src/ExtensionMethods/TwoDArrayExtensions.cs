@@ -30,8 +30,7 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             int[] bounds = new[] { lowerBound, lowerBound };
             // Array.CreateInstance with bounds allows a non-zero base; the cast to T[,] holds
             // because the rank is two.
-            var to = (T[,])Array.CreateInstance(typeof(T), lengths, bounds);
-            return to;
+            return (T[,])Array.CreateInstance(typeof(T), lengths, bounds);
         }
 
         public static T[,] CreateWithNewItemInstances<T>(int rows, int columns, int lowerBound) where T : class
@@ -85,8 +84,7 @@ namespace EvtaRix.NET.Base.ExtensionMethods
             // Lengths come from the bounds, e.g. bounds 1..3 give length 3 for any base.
             int[] lengths = new[] { values.GetUpperBound(0) - values.GetLowerBound(0) + 1, values.GetUpperBound(1) - values.GetLowerBound(1) + 1 };
             int[] bounds = new[] { values.GetLowerBound(0), values.GetLowerBound(1) };
-            var to = (TTo[,])Array.CreateInstance(typeof(TTo), lengths, bounds);
-            return to;
+            return (TTo[,])Array.CreateInstance(typeof(TTo), lengths, bounds);
         }
 
         public static void ForEachTopBottomLeftRight<T1, T2>(this T1[,] a, T2[,] b, Action<T1, T2> action)
@@ -453,14 +451,12 @@ namespace EvtaRix.NET.Base.ExtensionMethods
 
         public static T[,] ToOneBased<T>(this T[,] array)
         {
-            var toArray = array.ChangeLowerBound(1);
-            return toArray;
+            return array.ChangeLowerBound(1);
         }
 
         public static T[,] ToZeroBased<T>(this T[,] array)
         {
-            var toArray = array.ChangeLowerBound(0);
-            return toArray;
+            return array.ChangeLowerBound(0);
         }
 
         /// <summary>

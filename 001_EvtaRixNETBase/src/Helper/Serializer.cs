@@ -15,15 +15,13 @@ namespace EvtaRix.NET.Base.Helper
         private static string UTF8ByteArrayToString(byte[] characters)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            string constructedString = encoding.GetString(characters);
-            return constructedString;
+            return encoding.GetString(characters);
         }
 
         private static Byte[] StringToUTF8ByteArray(string xmlString)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            Byte[] byteArray = encoding.GetBytes(xmlString);
-            return byteArray;
+            return encoding.GetBytes(xmlString);
         }
 
         public static string SerializeToXml(object obj)

@@ -220,8 +220,7 @@ namespace EvtaRix.NET.Base.Services
         {
             // Unity picks the TService constructor that matches these values, and the registration
             // is for TService itself.
-            var ctor = new InjectionConstructor(parameterValues);
-            _container.RegisterType<TService>(ctor);
+            _container.RegisterType<TService>(new InjectionConstructor(parameterValues));
         }
 
         public void RegisterInstance(Type serviceType, object instance)

@@ -62,7 +62,7 @@ namespace EvtaRix.NET.Base.Data.Oracle
 				if (oci == null) {
 					throw new ArgumentException ("ConnectionInfo should be OracleConnectionInfo");
 				}
-				oracleConnectionInfo.From ((IOracleConnectionInfo)oci);
+				oracleConnectionInfo.From (oci);
 				SetConnectionInfo ();
 			}
 		}

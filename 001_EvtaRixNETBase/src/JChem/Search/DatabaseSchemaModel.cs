@@ -285,8 +285,7 @@ namespace EvtaRix.NET.Base.JChem.Search
                 throw new ArgumentNullException("cidp");
             }
 
-            var schemaProviderFactory = this._schemaProviderFactory;
-            var schemaProvider = schemaProviderFactory.CreateSchemaProvider(cidp);
+            var schemaProvider = this._schemaProviderFactory.CreateSchemaProvider(cidp);
             // The database must be set before FillSchema so that the provider fills the pair's own
             // database object.
             schemaProvider.Database = cidp.Database;
@@ -305,8 +304,7 @@ namespace EvtaRix.NET.Base.JChem.Search
                 throw new ArgumentNullException("userDatabase");
             }
 
-            var schemaProviderFactory = this._schemaProviderFactory;
-            var schemaProvider = schemaProviderFactory.CreateSchemaProvider(cidp);
+            var schemaProvider = this._schemaProviderFactory.CreateSchemaProvider(cidp);
             IOracleSchemaProvider oracleSchemaProvider = schemaProvider as IOracleSchemaProvider;
 
             if (oracleSchemaProvider == null)

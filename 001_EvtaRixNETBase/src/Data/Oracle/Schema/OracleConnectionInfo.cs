@@ -84,7 +84,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Schema
 
         public void From(IOracleConnectionInfo connectionInfo)
         {
-            base.From((IConnectionInfo)connectionInfo);
+            base.From(connectionInfo);
 
             this.OracleConnectionType = connectionInfo.OracleConnectionType;
             this.HostName = connectionInfo.HostName;

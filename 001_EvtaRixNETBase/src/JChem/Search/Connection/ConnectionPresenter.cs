@@ -147,8 +147,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Connection
                 {
                     return null;
                 }
-                var specificConnectionInfo = specificConnectionPresenters[view.SelectedTabPageKey].ConnectionInfo;
-                return specificConnectionInfo;
+                return specificConnectionPresenters[view.SelectedTabPageKey].ConnectionInfo;
             }
         }
 

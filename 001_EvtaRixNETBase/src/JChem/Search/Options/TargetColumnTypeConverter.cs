@@ -70,8 +70,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
             }
             // There is no null check on values here, unlike TargetColumnTypeConverter.
             List<String> values = options.TargetColumnsForSelectedTable;
-            var result = new StandardValuesCollection(values);
-            return result;
+            return new StandardValuesCollection(values);
         }
     }
 }
