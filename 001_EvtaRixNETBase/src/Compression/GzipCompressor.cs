@@ -18,17 +18,17 @@ namespace EvtaRix.NET.Base.Compression
         public static byte[] Compress(byte[] data)
         {
             data.CheckNull("data");
-            using (var originalFileStream = new MemoryStream())
+            using (var compressedStream = new MemoryStream())
             {
                 // The gzip stream must be disposed before reading so its footer is written;
                 // leaveOpen keeps the memory stream usable afterwards.
-                using (var compressionStream = new GZipStream(originalFileStream, CompressionMode.Compress, true))
+                using (var compressionStream = new GZipStream(compressedStream, CompressionMode.Compress, true))
                 {
                     compressionStream.Write(data, 0, data.Length);
                 }
-                originalFileStream.Position = 0;
-                var contents = new byte[originalFileStream.Length];
-                originalFileStream.Read(contents, 0, contents.Length);
+                compressedStream.Position = 0;
+                var contents = new byte[compressedStream.Length];
+                compressedStream.Read(contents, 0, contents.Length);
                 var result = new byte[contents.Length + 4];
                 Buffer.BlockCopy(contents, 0, result, 4, contents.Length);
                 Buffer.BlockCopy(BitConverter.GetBytes(data.Length), 0, result, 0, 4);
@@ -39,30 +39,30 @@ namespace EvtaRix.NET.Base.Compression
         public static byte[] Decompress(byte[] data)
         {
             data.CheckNull("data");
-            using (var originalFile = new MemoryStream())
+            using (var compressedInput = new MemoryStream())
             {
                 // The prefix caps the output: reading stops at count bytes even if more would
                 // decompress, and a shorter stream yields fewer bytes. Input under 4 bytes cannot
                 // hold the prefix.
                 var count = BitConverter.ToInt32(data, 0);
                 if (count < 0) throw new InvalidDataException("Invalid uncompressed length.");
-                originalFile.Write(data, 4, data.Length - 4);
-                originalFile.Position = 0;
-                using (var decompressedFileStream = new MemoryStream())
+                compressedInput.Write(data, 4, data.Length - 4);
+                compressedInput.Position = 0;
+                using (var decompressedStream = new MemoryStream())
                 {
-                    using (var decompressionStream = new GZipStream(originalFile, CompressionMode.Decompress))
+                    using (var decompressionStream = new GZipStream(compressedInput, CompressionMode.Decompress))
                     {
                         var buffer = new byte[81920];
                         int read;
                         // Each read is clamped to the bytes still owed. For example, count 100000
                         // allows one 81920-byte read, then at most 18080.
-                        while (decompressedFileStream.Length < count &&
-                               (read = decompressionStream.Read(buffer, 0, (int)Math.Min(buffer.Length, count - decompressedFileStream.Length))) > 0)
+                        while (decompressedStream.Length < count &&
+                               (read = decompressionStream.Read(buffer, 0, (int)Math.Min(buffer.Length, count - decompressedStream.Length))) > 0)
                         {
-                            decompressedFileStream.Write(buffer, 0, read);
+                            decompressedStream.Write(buffer, 0, read);
                         }
                     }
-                    return decompressedFileStream.ToArray();
+                    return decompressedStream.ToArray();
                 }
             }
         }

@@ -83,7 +83,7 @@ namespace EvtaRix.NET.Base.Data
         /// </summary>
         public override void SetStructureColumnIndexes()
         {
-            ZeroBasedStructureColumnIndexes = GetColumnNames().IndicesWhere(x => StructureColumns.Select(structureColumnName => structureColumnName.ColumnName).ContainsString(x, System.StringComparison.InvariantCultureIgnoreCase)).ToArray();
+            ZeroBasedStructureColumnIndexes = GetColumnNames().IndicesWhere(x => StructureColumns.Select(structureColumn => structureColumn.ColumnName).ContainsString(x, System.StringComparison.InvariantCultureIgnoreCase)).ToArray();
         }
 
         public DataTable SchemaTable

@@ -33,16 +33,16 @@ namespace EvtaRix.NET.Base.Data
 
             CancellableProgressWriter.ReportProgress(progressInformation);
             
-            string cleaned = GetCountAllSql();
+            string countSql = GetCountAllSql();
 
             try {
                 Provider.OpenConnectionIfClosed();
 
-                ICustomDataReader reader = Provider.ExecuteCustomReader(cleaned);
+                ICustomDataReader reader = Provider.ExecuteCustomReader(countSql);
                 reader.Read();
                 // The count query aliases its single column as HitCount, so this name must match
                 // GetCountAllSql.
-                lastResultCount = ((INameDataRecord) reader).GetInt32("HitCount");
+                lastResultCount = reader.GetInt32("HitCount");
                 if (lastResultCount == 0)
                 {
                     progressInformation.SetProgress(100, "No hits found");

@@ -101,7 +101,7 @@ namespace EvtaRix.NET.Base.Data
             // The offset of the identity column from the first structure column, e.g. ID at 5 and
             // structure at 2 gives 3. It can be negative.
             int iReferencedRelativeColumnIndex = table.Columns.IndexOf(colID) - table.Columns.IndexOf(colStructure);
-            var structure = rw[colStructureObject] as StructureRecord;
+            var record = rw[colStructureObject] as StructureRecord;
 
             switch (table.IdMappingMode)
             {
@@ -109,26 +109,26 @@ namespace EvtaRix.NET.Base.Data
                     //nothing to set here
                     break;
                 case ImportIDMappingMode.DirectValue:
-                    SetDirectValue(rw, structure);
+                    SetDirectValue(rw, record);
                     break;
                 case ImportIDMappingMode.ValueReference:
-                    SetReferenceValue(iReferencedRelativeColumnIndex, structure);
+                    SetReferenceValue(iReferencedRelativeColumnIndex, record);
                     break;
             }
         }
 
-        private static void SetReferenceValue(int iReferencedRelativeColumnIndex, StructureRecord structure)
+        private static void SetReferenceValue(int iReferencedRelativeColumnIndex, StructureRecord record)
         {
-            if (structure != null && structure.BaseStructure != null)
+            if (record != null && record.BaseStructure != null)
             {
                 // Only the offset is stored, as text such as "3", not the actual ID value.
-                structure.BaseStructure.ID = StructureIDReference.GetStructureIDReference(iReferencedRelativeColumnIndex.ToString(), true);
+                record.BaseStructure.ID = StructureIDReference.GetStructureIDReference(iReferencedRelativeColumnIndex.ToString(), true);
             }
         }
 
-        private void SetDirectValue(DataRow rw, StructureRecord structure)
+        private void SetDirectValue(DataRow rw, StructureRecord record)
         {
-            if (structure != null && structure.BaseStructure != null && table.IdentityColumn != null)
+            if (record != null && record.BaseStructure != null && table.IdentityColumn != null)
             {
                 // A DBNull ID becomes an empty string; other values are stringified with '"'
                 // escaped.
@@ -136,7 +136,7 @@ namespace EvtaRix.NET.Base.Data
                     string.Empty : Convert.ToString(rw[table.IdentityColumn]).Escape('"');
 
                 // Structures[0] is the same object as BaseStructure, which was null-checked above.
-                structure.Structures[0].ID = StructureIDReference.GetStructureIDReference(sID);
+                record.Structures[0].ID = StructureIDReference.GetStructureIDReference(sID);
             }    
         }
 

@@ -21,12 +21,12 @@ namespace EvtaRix.NET.Base.Dialogs
 
         static Dialogs()
         {
-            // These four resolves store nothing. They only make the static constructor fail early
-            // when the registry cannot supply them.
+            // These four resolves store nothing, and GetSafeInstance gives null instead of
+            // throwing, so they cannot make the static constructor fail.
             IExceptionDialog exceptionDialog = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<IExceptionDialog>();
             IMessageDialog messageDialog = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<IMessageDialog>();
             IOpenFileDialog openFileDialog = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<IOpenFileDialog>();
-            IFolderBrowseDialog fileBrowseDialog = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<IFolderBrowseDialog>();
+            IFolderBrowseDialog folderBrowseDialog = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<IFolderBrowseDialog>();
         }        
 
         /// <summary>
@@ -59,8 +59,7 @@ namespace EvtaRix.NET.Base.Dialogs
         /// <returns>Folder browse dialog response.</returns>
         public static DialogResponse ShowFolderBrowseDialog(ref IFolderBrowseDialogViewProperty parameter)
         {
-            var response = ShowDialog<IFolderBrowseDialogPresenter, IFolderBrowseDialogViewProperty>(ref parameter);
-            return response;
+            return ShowDialog<IFolderBrowseDialogPresenter, IFolderBrowseDialogViewProperty>(ref parameter);
         }
 
         /// <summary>
@@ -70,8 +69,7 @@ namespace EvtaRix.NET.Base.Dialogs
         /// <returns>Open file dialog response.</returns>
         public static DialogResponse ShowOpenFileDialog(ref IOpenFileDialogViewProperty parameter)
         {
-            var response = ShowFileIODialog<IOpenFileDialogPresenter, IOpenFileDialogViewProperty>(ref parameter);
-            return response;
+            return ShowFileIODialog<IOpenFileDialogPresenter, IOpenFileDialogViewProperty>(ref parameter);
         }
 
         /// <summary>
@@ -81,8 +79,7 @@ namespace EvtaRix.NET.Base.Dialogs
         /// <returns>Save file dialog response.</returns>
         public static DialogResponse ShowSaveFileDialog(ref ISaveFileDialogViewProperty parameter)
         {
-            var response = ShowFileIODialog<ISaveFileDialogPresenter, ISaveFileDialogViewProperty>(ref parameter);
-            return response;
+            return ShowFileIODialog<ISaveFileDialogPresenter, ISaveFileDialogViewProperty>(ref parameter);
         }
 
         /// <summary>
@@ -98,9 +95,7 @@ namespace EvtaRix.NET.Base.Dialogs
         {
             // This repeats the null check that ShowDialog also performs.
             parameter.CheckNull("parameter");
-            var response = ShowDialog<TFileIODialogPresenter, TFileIODialogViewProperty>(ref parameter);
-
-            return response;
+            return ShowDialog<TFileIODialogPresenter, TFileIODialogViewProperty>(ref parameter);
         }
       
         /// <summary>
@@ -116,8 +111,7 @@ namespace EvtaRix.NET.Base.Dialogs
         {
             parameter.CheckNull("parameter");
 
-            // Throws if no presenter is registered; the registry is not expected to return null
-            // silently.
+            // GetSafeInstance gives null when no presenter is registered; that case throws here.
             var presenter = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<TDialogPresenter>();
             if (presenter == null)
             {

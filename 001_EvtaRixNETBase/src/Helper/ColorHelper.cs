@@ -71,16 +71,16 @@ namespace EvtaRix.NET.Base.Helper
         /// </summary>
         public static string IntToHex(int hexint, int length)
         {
-            string xx = IntToHex(hexint);
-            string nul = "";
-            if (xx.Length < length)
+            string hex = IntToHex(hexint);
+            string zeros = "";
+            if (hex.Length < length)
             {
-                for (int i = 0; i < length - xx.Length; i++)
+                for (int i = 0; i < length - hex.Length; i++)
                 {
-                    nul += "0";
+                    zeros += "0";
                 }
             }
-            return nul + xx;
+            return zeros + hex;
         }
 
         /// <summary>

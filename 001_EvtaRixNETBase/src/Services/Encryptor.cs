@@ -64,11 +64,10 @@ namespace EvtaRix.NET.Base.Services
 
                 loadtext = Convert.FromBase64String(encryptedText);
                 MemoryStream ms = new MemoryStream();
-                CryptoStream encStream = new CryptoStream(ms, des.CreateDecryptor(key, InitializationVector), CryptoStreamMode.Write);
-                encStream.Write(loadtext, 0, loadtext.Length);
-                encStream.FlushFinalBlock();
-                var encoding = Encoding.UTF8;
-                return encoding.GetString(ms.ToArray());
+                CryptoStream decStream = new CryptoStream(ms, des.CreateDecryptor(key, InitializationVector), CryptoStreamMode.Write);
+                decStream.Write(loadtext, 0, loadtext.Length);
+                decStream.FlushFinalBlock();
+                return Encoding.UTF8.GetString(ms.ToArray());
             }
             catch (Exception exception)
             {

@@ -71,11 +71,11 @@ namespace EvtaRix.NET.Base.Services
                 loadtext = Convert.FromBase64String(encryptedText);
                 des.Key = key;
 
-                ICryptoTransform IN_encryptor = des.CreateDecryptor(key, InitializationVector);
-                byte[] inText = IN_encryptor.TransformFinalBlock(loadtext, 0, loadtext.Length);
+                ICryptoTransform decryptor = des.CreateDecryptor(key, InitializationVector);
+                byte[] decryptedBytes = decryptor.TransformFinalBlock(loadtext, 0, loadtext.Length);
                 des.Clear();
 
-                return Encoding.UTF8.GetString(inText);
+                return Encoding.UTF8.GetString(decryptedBytes);
             }
             catch (Exception exception)
             {

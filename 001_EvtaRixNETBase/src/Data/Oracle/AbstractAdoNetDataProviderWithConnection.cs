@@ -9,8 +9,8 @@ using EvtaRix.NET.Base.Data.Sql;
 namespace EvtaRix.NET.Base.Data.Oracle
 {
     /// <summary>
-    /// Base for Oracle providers that hold one connection; T builds SQL text and must have a
-    /// parameterless constructor because one instance is created per provider.
+    /// Base for ADO.NET providers (Oracle and MySQL) that hold one connection; T builds SQL text
+    /// and must have a parameterless constructor because one instance is created per provider.
     /// </summary>
     public abstract class AbstractAdoNetDataProviderWithConnection<T> : IAdoNetDataProviderWithConnection
         where T : ISqlBuilder, new()
@@ -134,8 +134,8 @@ namespace EvtaRix.NET.Base.Data.Oracle
                     ExecuteNonQuery(sqlCommand.SqlText);
                 if (sqlCommand.GetType().Equals(typeof(CustomDataReaderSqlCommand)))
                 {
-                    CustomDataReaderSqlCommand tmp = (CustomDataReaderSqlCommand)sqlCommand;
-                    tmp.CustomDataReader = ExecuteCustomReaderWithClobParameter(tmp.SqlText, tmp.ClobParameter);
+                    CustomDataReaderSqlCommand readerCommand = (CustomDataReaderSqlCommand)sqlCommand;
+                    readerCommand.CustomDataReader = ExecuteCustomReaderWithClobParameter(readerCommand.SqlText, readerCommand.ClobParameter);
                 }
             }
         }

@@ -42,25 +42,25 @@ namespace EvtaRix.NET.Base.JChem.Search
                 return true;
             }
 
-            var tableNameAPr = tableNameA.Split('.');
-            var tableNameBPr = tableNameB.Split('.');
+            var tableNameAParts = tableNameA.Split('.');
+            var tableNameBParts = tableNameB.Split('.');
             
 
-            var tableNameAPrs = tableNameA;
-            var tableNameBPrs = tableNameB;
+            var unqualifiedTableNameA = tableNameA;
+            var unqualifiedTableNameB = tableNameB;
 
             // Only a name with exactly one dot is stripped; "a.b.c" is compared whole.
-            if (tableNameAPr.Length == 2) 
+            if (tableNameAParts.Length == 2) 
             {
-                tableNameAPrs = tableNameAPr[1];
+                unqualifiedTableNameA = tableNameAParts[1];
             }
 
-            if (tableNameBPr.Length == 2)
+            if (tableNameBParts.Length == 2)
             {
-                tableNameBPrs = tableNameBPr[1];
+                unqualifiedTableNameB = tableNameBParts[1];
             }
 
-            if (string.Equals(tableNameAPrs, tableNameBPrs, StringComparison.InvariantCultureIgnoreCase))
+            if (string.Equals(unqualifiedTableNameA, unqualifiedTableNameB, StringComparison.InvariantCultureIgnoreCase))
             {
                 return true;
             }

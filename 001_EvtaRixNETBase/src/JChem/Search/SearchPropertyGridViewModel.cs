@@ -62,18 +62,18 @@ namespace EvtaRix.NET.Base.JChem.Search
             if (_model.StructureSearchOptions == null)
                 return;
 
-            PropertyDescriptorCollection pdc = TypeDescriptor.GetProperties(_model.StructureSearchOptions);
+            PropertyDescriptorCollection searchOptionsDescriptors = TypeDescriptor.GetProperties(_model.StructureSearchOptions);
             _structureSearchOptionsPropertyDefinitions =
             (
-                from PropertyDescriptor pd in pdc
+                from PropertyDescriptor pd in searchOptionsDescriptors
                 select new PropertyDefinition(pd, _model.StructureSearchOptions)
             ).ToList();
             _properties.AddRange(_structureSearchOptionsPropertyDefinitions);
 
-            PropertyDescriptorCollection pdc2 = TypeDescriptor.GetProperties(_model.HitColoringOptions);
+            PropertyDescriptorCollection hitColoringDescriptors = TypeDescriptor.GetProperties(_model.HitColoringOptions);
             _hitColoringOptionsPropertyDefinitions =
             (
-                from PropertyDescriptor pd in pdc2
+                from PropertyDescriptor pd in hitColoringDescriptors
                 select new PropertyDefinition(pd, _model.HitColoringOptions)
             ).ToList();
             _properties.AddRange(_hitColoringOptionsPropertyDefinitions);           

@@ -66,7 +66,7 @@ namespace EvtaRix.NET.Base.Runtime.Serialization
 
         public T Deserialize<T>(string value, string[] excludePropertyNames)
         {
-            string[] results = value.Split(',');
+            string[] pairs = value.Split(',');
 
             // T needs a public parameterless constructor; properties absent from the text keep the
             // defaults it sets.
@@ -83,12 +83,12 @@ namespace EvtaRix.NET.Base.Runtime.Serialization
                 }
             }
 
-            foreach (string c in results)
+            foreach (string pair in pairs)
             {
-                string propertyName = c.Split(this.PropertyNameAndValueSeparator)[0];
+                string propertyName = pair.Split(this.PropertyNameAndValueSeparator)[0];
                 // Only the first two pieces are used, so any text after a second separator is
                 // dropped.
-                string propertyValue = c.Split(this.PropertyNameAndValueSeparator)[1];
+                string propertyValue = pair.Split(this.PropertyNameAndValueSeparator)[1];
                 SetValue(propertyInfo[propertyName], result, propertyValue);
             }
 

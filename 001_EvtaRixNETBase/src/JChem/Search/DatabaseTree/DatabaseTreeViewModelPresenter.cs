@@ -136,7 +136,7 @@ namespace EvtaRix.NET.Base.JChem.Search.DatabaseTree
         public void AddConnection(string key)
         {
             //Show connection dialog
-            ConnectionFormPresenter connectionFormPresenter = ((IServiceLocator)UnityContainerServiceRegistryLocator.Instance).GetInstance<ConnectionFormPresenter>();
+            ConnectionFormPresenter connectionFormPresenter = UnityContainerServiceRegistryLocator.Instance.GetInstance<ConnectionFormPresenter>();
             connectionFormPresenter.SetSpecificConnectionPresenters();
             if (connectionFormPresenter.ViewForm.ShowAsDialog() == DialogResponse.OK)
             {
@@ -152,7 +152,7 @@ namespace EvtaRix.NET.Base.JChem.Search.DatabaseTree
         {
             try
             {
-                ConnectionFormPresenter connectionFormPresenter = ((IServiceLocator)UnityContainerServiceRegistryLocator.Instance).GetInstance<ConnectionFormPresenter>();
+                ConnectionFormPresenter connectionFormPresenter = UnityContainerServiceRegistryLocator.Instance.GetInstance<ConnectionFormPresenter>();
                 connectionFormPresenter.SetConnectionInfo(cidp.ConnectionInfo);
 
                 //Show connection dialog with new connection info.
@@ -202,10 +202,10 @@ namespace EvtaRix.NET.Base.JChem.Search.DatabaseTree
             try
             {
                 // Does nothing unless a connection root node is selected.
-                ConnectionTreeViewItem rootConTTVI = _databaseTreeViewModel.SelectedNode as ConnectionTreeViewItem;
-                if (rootConTTVI != null)
+                ConnectionTreeViewItem rootItem = _databaseTreeViewModel.SelectedNode as ConnectionTreeViewItem;
+                if (rootItem != null)
                 {
-                    AddConnection(rootConTTVI.ToString());
+                    AddConnection(rootItem.ToString());
                 }
             }
             catch (Exception e)

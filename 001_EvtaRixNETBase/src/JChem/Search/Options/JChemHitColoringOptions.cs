@@ -73,7 +73,7 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
 
         /// <summary>
         /// Gets or sets the kind of hit alignment we should do.
-        /// This can be Rotate, Partial Clean, Rotate and Clean.
+        /// This can be Off, Rotate or Partial Clean.
         /// </summary>
         /// <value>The hit alignment mode.</value>
         [TypeConverter(typeof(EnumDictionaryTypeConverter<HitColoringAlignmentModes, HitColoringAlignmentModeNames>))]
@@ -112,12 +112,12 @@ namespace EvtaRix.NET.Base.JChem.Search.Options
         /// </summary>
         public void FromCommaSeparatedKeyValuePairs(string value)
         {
-            String[] colorStrings = value.Split(',');
-            this.HitColoring = Boolean.Parse(GetPairValue(colorStrings[0]));
+            String[] pairs = value.Split(',');
+            this.HitColoring = Boolean.Parse(GetPairValue(pairs[0]));
             // Value on the nullable result throws when the hex string does not parse.
-            this.HitColor = ColorHelper.HexToColor(GetPairValue(colorStrings[1])).Value;
-            this.NonHitColor = ColorHelper.HexToColor(GetPairValue(colorStrings[2])).Value;
-            this.HitAlignmentMode = (HitColoringAlignmentModes)Enum.Parse(typeof(HitColoringAlignmentModes), GetPairValue(colorStrings[3]));
+            this.HitColor = ColorHelper.HexToColor(GetPairValue(pairs[1])).Value;
+            this.NonHitColor = ColorHelper.HexToColor(GetPairValue(pairs[2])).Value;
+            this.HitAlignmentMode = (HitColoringAlignmentModes)Enum.Parse(typeof(HitColoringAlignmentModes), GetPairValue(pairs[3]));
         }
 
         private static string GetPairValue(string pair)

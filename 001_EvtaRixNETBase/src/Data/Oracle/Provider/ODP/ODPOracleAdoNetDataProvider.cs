@@ -155,8 +155,8 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
                     ExecuteNonQuery(connection, sqlCommand.SqlText);
                 if (sqlCommand.GetType().Equals(typeof(CustomDataReaderSqlCommand)))
                 {
-                    CustomDataReaderSqlCommand tmp = (CustomDataReaderSqlCommand)sqlCommand;
-                    tmp.CustomDataReader = ExecuteCustomReaderWithClobParameter(connection, tmp.SqlText, tmp.ClobParameter);
+                    CustomDataReaderSqlCommand readerCommand = (CustomDataReaderSqlCommand)sqlCommand;
+                    readerCommand.CustomDataReader = ExecuteCustomReaderWithClobParameter(connection, readerCommand.SqlText, readerCommand.ClobParameter);
                 }
             }
         }
