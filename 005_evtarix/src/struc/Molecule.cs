@@ -141,8 +141,7 @@ namespace evtarix.struc
         }
         
         /// <summary>
-        /// Always true, so the Java peer is held through a global reference. That keeps it valid
-        /// beyond a single native call, which a serialized and restored object needs.
+        /// Always true; nothing reads it, since every reference JNIEnv returns is already global.
         /// </summary>
         protected override bool CreateGlobalReference
         {

@@ -11,16 +11,16 @@ namespace java.JNI
         /// Method and field ids are not JNI references, so disposing only marks this wrapper and
         /// frees nothing.
         /// </summary>
-        private IntPtr _javaObject;
+        private IntPtr _fieldId;
 
-        public JNIFieldIdRef(IntPtr javaObject, bool alreadyGlobal = false)
+        public JNIFieldIdRef(IntPtr fieldId, bool alreadyGlobal = false)
         {
-            _javaObject = javaObject;
+            _fieldId = fieldId;
         }
         internal IntPtr getUnsafe() {
             // Use after dispose throws. The message says "Class" even for this id type.
             if (disposedValue) throw new Exception("Class reference already disposed");
-            return _javaObject; 
+            return _fieldId; 
         }
 
         #region IDisposable Support

@@ -11,16 +11,16 @@ namespace java.JNI
         /// Method ids are not JNI references, so disposing only marks this wrapper and frees
         /// nothing.
         /// </summary>
-        private IntPtr _javaObject;
+        private IntPtr _methodId;
 
-        public JNIMethodIdRef(IntPtr javaObject, bool alreadyGlobal = false)
+        public JNIMethodIdRef(IntPtr methodId, bool alreadyGlobal = false)
         {
-            _javaObject = javaObject;
+            _methodId = methodId;
         }
         internal IntPtr getUnsafe() {
             // Use after dispose throws. The message says "Class" even for this id type.
             if (disposedValue) throw new Exception("Class reference already disposed");
-            return _javaObject; 
+            return _methodId; 
         }
 
         #region IDisposable Support

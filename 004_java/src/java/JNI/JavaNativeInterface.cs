@@ -406,11 +406,11 @@ namespace java.JNI
         {
             Int32 threadId = JNIEnv.GetThreadId();
             int iNumVMs = 0;
-            IntPtr tmpJVMPtrStorage;
+            IntPtr createdJvmPtr;
             // This queries the process for created VMs, asking for at most one, rather than
             // relying only on _jvm. When one exists, _jvm is replaced by a wrapper around the
             // returned pointer before detaching.
-            int iResult = JavaVM.JNI_GetCreatedJavaVMs(out tmpJVMPtrStorage, 1, out iNumVMs);
+            int iResult = JavaVM.JNI_GetCreatedJavaVMs(out createdJvmPtr, 1, out iNumVMs);
             if (iResult != JavaVM.JNI_OK)
             {
                 throw new JNIException($"JNI_GetCreatedJavaVMs failed: {GetJNIErrorMessage(iResult)} ({iResult}).");
@@ -419,7 +419,7 @@ namespace java.JNI
             bool bResult = false;
             if (iNumVMs > 0)
             {
-                this._jvm = new JavaVM(tmpJVMPtrStorage, this.Logger);
+                this._jvm = new JavaVM(createdJvmPtr, this.Logger);
                 iResult = this._jvm.DetachCurrentThread();
                 if (iResult != JavaVM.JNI_OK)
                 {
@@ -608,9 +608,9 @@ namespace java.JNI
             {
                 // "[Ljava/lang/String;" gives the class "java/lang/String"; an array element
                 // type such as "[I" is already a class name for FindClass.
-                string tmp = paramSig.StartsWith("[L") ? paramSig.Substring(2, paramSig.Length - 3) : paramSig.Substring(1);
+                string elementClassName = paramSig.StartsWith("[L") ? paramSig.Substring(2, paramSig.Length - 3) : paramSig.Substring(1);
 
-                JNIClassRef cls = env.FindClass(tmp);
+                JNIClassRef cls = env.FindClass(elementClassName);
                 obj = env.NewObjectArray(((Array)param).Length, cls, IntPtr.Zero);
             }
             else
@@ -624,28 +624,28 @@ namespace java.JNI
             {
                 for (int i = 0; i < ((Array)param).Length; i++)
                 {
-                    object tmpObj = ((Array)param).GetValue(i);
-                    if (tmpObj == null)
+                    object element = ((Array)param).GetValue(i);
+                    if (element == null)
                     {
                         continue;
                     }
                     if (paramSig.StartsWith("[["))
                     {
-                        env.SetObjectArrayElement(obj, i, ProcessArrayType(env, paramSig.Substring(1), tmpObj));
+                        env.SetObjectArrayElement(obj, i, ProcessArrayType(env, paramSig.Substring(1), element));
                     }
                     else if (paramSig.Contains("[Ljava/lang/String"))
                     {
-                        JNIObjRef jstring = env.NewString(tmpObj.ToString(), tmpObj.ToString().Length);
+                        JNIObjRef jstring = env.NewString(element.ToString(), element.ToString().Length);
                         env.SetObjectArrayElement(obj, i, jstring);
                     }
-                    else if (tmpObj.GetType().Equals(typeof(string)))
+                    else if (element.GetType().Equals(typeof(string)))
                     {
-                        JNIObjRef jstring = env.NewString(tmpObj.ToString(), tmpObj.ToString().Length);
+                        JNIObjRef jstring = env.NewString(element.ToString(), element.ToString().Length);
                         env.SetObjectArrayElement(obj, i, jstring);
                     }
-                    else if (tmpObj is java.lang.Object)
+                    else if (element is java.lang.Object)
                     {
-                        java.lang.Object javaObj = tmpObj as java.lang.Object;
+                        java.lang.Object javaObj = element as java.lang.Object;
                         env.SetObjectArrayElement(obj, i, javaObj.JavaObject);
                     }
                     else
@@ -690,51 +690,50 @@ namespace java.JNI
         /// </summary>
         public static T GetStaticField<T>(Type dotNetType, String fieldName, String signature)
         {
-            java.lang.Object headObj = new java.lang.Object(GetJavaClassName(dotNetType));
+            java.lang.Object javaObject = new java.lang.Object(GetJavaClassName(dotNetType));
 
-            JNIFieldIdRef fieldId = headObj.JNIEnv.GetStaticFieldID(headObj.JavaClass, fieldName, signature);
+            JNIFieldIdRef fieldId = javaObject.JNIEnv.GetStaticFieldID(javaObject.JavaClass, fieldName, signature);
             if (typeof(T) == typeof(Boolean))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticBooleanField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticBooleanField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(byte))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticByteField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticByteField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(short))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticShortField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticShortField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(int))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticIntField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticIntField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(long))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticLongField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticLongField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(float))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticFloatField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticFloatField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(double))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticDoubleField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticDoubleField(javaObject.JavaClass, fieldId);
             }
             else if (typeof(T) == typeof(char))
             {
-                return (T)(Object)headObj.JNIEnv.GetStaticCharField(headObj.JavaClass, fieldId);
+                return (T)(Object)javaObject.JNIEnv.GetStaticCharField(javaObject.JavaClass, fieldId);
             }
             else //must be a JAVA Object
             {
-                return GetStaticObjectField<T>(headObj.JavaClass, headObj, fieldId);
+                return GetStaticObjectField<T>(javaObject.JavaClass, javaObject, fieldId);
             }
         }
 
         public static T GetStaticObjectField<T>(JNIClassRef javaClass, java.lang.Object javaObject, JNIFieldIdRef fieldId)
         {
-            JNIObjRef tmpRes = javaObject.JNIEnv.GetStaticObjectField(javaClass, fieldId);
-            return GetObject<T>(tmpRes, javaObject.JNIEnv, javaObject.JNI.TypeConverters);
+            return GetObject<T>(javaObject.JNIEnv.GetStaticObjectField(javaClass, fieldId), javaObject.JNIEnv, javaObject.JNI.TypeConverters);
         }
 
         public static T CallStaticMethod<T>(MethodBase methodBase, params object[] param)
@@ -755,8 +754,8 @@ namespace java.JNI
             java.lang.Object javaObject = new java.lang.Object(javaClassName);
 
             JNIMethodIdRef methodId = javaObject.JNIEnv.GetStaticMethodID(javaObject.JavaClass, methodName, signature);
-            JNIObjRef[] tmpObj = new JNIObjRef[param.Length];
-            JValue[] args = ParseParameters(javaObject.JNIEnv, signature, ref tmpObj, param);
+            JNIObjRef[] keepAliveJavaObjects = new JNIObjRef[param.Length];
+            JValue[] args = ParseParameters(javaObject.JNIEnv, signature, ref keepAliveJavaObjects, param);
             if (typeof(T).IsValueType && signature.EndsWith(";"))
             {
                 return CallStaticObjectMethod<T>(javaObject.JavaClass, javaObject, methodId, args);
@@ -801,8 +800,7 @@ namespace java.JNI
 
         public static T CallStaticObjectMethod<T>(JNIClassRef javaClass, java.lang.Object javaObject, JNIMethodIdRef methodId, JValue[] args)
         {
-            JNIObjRef tmpRes = javaObject.JNIEnv.CallStaticObjectMethod(javaClass, methodId, args);
-            return GetObject<T>(tmpRes, javaObject.JNIEnv, javaObject.JNI.TypeConverters);
+            return GetObject<T>(javaObject.JNIEnv.CallStaticObjectMethod(javaClass, methodId, args), javaObject.JNIEnv, javaObject.JNI.TypeConverters);
         }
 
         public static void CallStaticVoidMethod(MethodBase methodBase, params object[] param)
@@ -818,12 +816,12 @@ namespace java.JNI
         {
             // The class is initialised on an empty wrapper here, unlike CallStaticMethod, which
             // passes the class name to the constructor.
-            java.lang.Object tmpObj = new java.lang.Object();
-            tmpObj.InitializeJavaClass(javaClassName);
+            java.lang.Object javaObject = new java.lang.Object();
+            javaObject.InitializeJavaClass(javaClassName);
 
-            JNIMethodIdRef methodId = tmpObj.JNIEnv.GetStaticMethodID(tmpObj.JavaClass, methodName, signature);
-            JNIObjRef[] tmp = new JNIObjRef[param.Length];
-            tmpObj.JNIEnv.CallStaticVoidMethod(tmpObj.JavaClass, methodId, ParseParameters(tmpObj.JNIEnv, signature, ref tmp, param));
+            JNIMethodIdRef methodId = javaObject.JNIEnv.GetStaticMethodID(javaObject.JavaClass, methodName, signature);
+            JNIObjRef[] keepAliveJavaObjects = new JNIObjRef[param.Length];
+            javaObject.JNIEnv.CallStaticVoidMethod(javaObject.JavaClass, methodId, ParseParameters(javaObject.JNIEnv, signature, ref keepAliveJavaObjects, param));
         }
 
         public void CallVoidMethod(JNIClassRef javaClass, JNIObjRef javaObject, MethodBase methodBase, params Object[] param)
@@ -1023,8 +1021,7 @@ namespace java.JNI
 
         public T GetObjectField<T>(JNIObjRef javaObject, JNIFieldIdRef fieldId)
         {
-            JNIObjRef tmpRes = this.Env.GetObjectField(javaObject, fieldId);
-            return GetObject<T>(tmpRes, this.Env, this.TypeConverters);
+            return GetObject<T>(this.Env.GetObjectField(javaObject, fieldId), this.Env, this.TypeConverters);
         }
 
         /// <summary>
@@ -1185,41 +1182,41 @@ namespace java.JNI
         /// </summary>
         public static java.lang.Object CreateTypedWrapperInstance(JNIObjRef javaObject, JNIEnv env)
         {
-            string tmpClassName = new java.lang.Class(JNIObjRef.fromClassObj(env.GetObjectClass(javaObject))).getCanonicalName();
+            string className = new java.lang.Class(JNIObjRef.fromClassObj(env.GetObjectClass(javaObject))).getCanonicalName();
 
             // If the assembly is not loaded, getStrongName returns null and the type name ends in
             // ", ". The lookup then gives null, and the next assembly is tried.
-            Type type = Type.GetType($"{tmpClassName}, {getStrongName("EvtaRix.JNI")}");
+            Type type = Type.GetType($"{className}, {getStrongName("EvtaRix.JNI")}");
             if (type != null)
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, {type.AssemblyQualifiedName}");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, {type.AssemblyQualifiedName}");
                 return CreateJavaObjectInstance(type, javaObject);
             }
             else
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, EvtaRix.JNI failed");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, EvtaRix.JNI failed");
             }
 
-            type = Type.GetType($"{tmpClassName}, {getStrongName("EvtaRix.Com.JNI")}");
+            type = Type.GetType($"{className}, {getStrongName("EvtaRix.Com.JNI")}");
             if (type != null)
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, {type.AssemblyQualifiedName}");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, {type.AssemblyQualifiedName}");
                 return CreateJavaObjectInstance(type, javaObject);
             } 
             else
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, EvtaRix.Com.JNI failed");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, EvtaRix.Com.JNI failed");
             }
 
-            type = Type.GetType($"{tmpClassName}, {getStrongName("Java.JNI")}");
+            type = Type.GetType($"{className}, {getStrongName("Java.JNI")}");
             if (type != null)
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, {type.AssemblyQualifiedName}");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, {type.AssemblyQualifiedName}");
                 return CreateJavaObjectInstance(type, javaObject);
             }
             else
             {
-                env.Logger?.Debug($"CreateTypedWrapperInstance: {tmpClassName}, Java.JNI failed");
+                env.Logger?.Debug($"CreateTypedWrapperInstance: {className}, Java.JNI failed");
             }
 
             return new java.lang.Object(javaObject);
@@ -1759,13 +1756,13 @@ namespace java.JNI
             {
                 string jreFolder = this.GetJREPath();
 
-                bool isOS64Bit = Environment.Is64BitProcess;
+                bool is64BitProcess = Environment.Is64BitProcess;
                 string jvmFileName = JavaVM.IsWindows ? "jvm.dll" : "libjvm.so";
                 if (!JavaVM.IsWindows)
                 {
                     jvmFullPath = Path.Combine(jreFolder, "lib", "server", jvmFileName);
                 }
-                else if (isOS64Bit)
+                else if (is64BitProcess)
                 {
                     jvmFullPath = Path.Combine(jreFolder, @"x64\bin\server\jvm.dll");
                 }
@@ -1776,7 +1773,7 @@ namespace java.JNI
 
                 if (File.Exists(jvmFullPath))
                 {
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The JVM path is: {jvmFullPath}.");
+                    this.Logger.Debug($"The JVM path is: {jvmFullPath}.");
                     return jvmFullPath;
                 }
 
@@ -1785,32 +1782,32 @@ namespace java.JNI
                 string[] jvmFiles = Directory.GetFiles(jreFolder, jvmFileName, SearchOption.AllDirectories);
                 if (jvmFiles == null || jvmFiles.Length == 0)
                 {
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"There is no jvm.dll here: {jreFolder}.");
+                    this.Logger.Debug($"There is no jvm.dll here: {jreFolder}.");
                     return string.Empty;
                 }
                 else if (jvmFiles.Length == 1)
                 {
                     jvmFullPath = jvmFiles[0];
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The JVM path is: {jvmFullPath}.");
+                    this.Logger.Debug($"The JVM path is: {jvmFullPath}.");
                     return jvmFullPath;
                 }
 
                 // More than one jvm.dll has been found
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug("More than one jvm.dll has been found:");
+                this.Logger.Debug("More than one jvm.dll has been found:");
                 foreach (var jvmFile in jvmFiles)
                 {
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug(jvmFile);
+                    this.Logger.Debug(jvmFile);
 
                     // With several matches, the last path whose text matches the bitness hints
                     // wins. If none matches, the first file found is used.
-                    if (isOS64Bit)
+                    if (is64BitProcess)
                     {
                         if (jvmFile.Contains("64") || jvmFile.Contains("server"))
                         {
                             jvmFullPath = jvmFile;
                         }
                     }
-                    else // is 32bit os
+                    else // 32-bit process
                     {
                         if (jvmFile.Contains("32") || jvmFile.Contains("86") || jvmFile.Contains("client"))
                         {
@@ -1823,12 +1820,12 @@ namespace java.JNI
                 {
                     jvmFullPath = jvmFiles[0];
                 }
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The JVM path is: {jvmFullPath}.");
+                this.Logger.Debug($"The JVM path is: {jvmFullPath}.");
                 return jvmFullPath;
             }
             catch (Exception ex)
             {
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Error($"Cannot get the JVM path. {ex.Message}");
+                this.Logger.Error($"Cannot get the JVM path. {ex.Message}");
                 return string.Empty;
             }
         }
@@ -1926,23 +1923,23 @@ namespace java.JNI
         {
             try
             {
-                string tmpStr = null;
-                bool isConfigurationDefintionExists = this.GetValueFromConfigFile(memoryName, out tmpStr);
+                string configuredValue = null;
+                bool isConfigurationDefintionExists = this.GetValueFromConfigFile(memoryName, out configuredValue);
                 if (!isConfigurationDefintionExists)
                 {
                     return $"{defaultValue}m";
                 }
 
-                if (string.IsNullOrEmpty(tmpStr))
+                if (string.IsNullOrEmpty(configuredValue))
                 {
                     return $"{defaultValue}m";
                 }
 
                 string memoryAllocation = string.Empty;
-                if (!this.GetMemoryAllocation(tmpStr, out memoryAllocation))
+                if (!this.GetMemoryAllocation(configuredValue, out memoryAllocation))
                 {
                     memoryAllocation = $"{defaultValue}m";
-                    this.Logger?.Error($"The value {tmpStr} is not correct for the parameter {memoryName}. The default value ({memoryAllocation}) is used.");
+                    this.Logger?.Error($"The value {configuredValue} is not correct for the parameter {memoryName}. The default value ({memoryAllocation}) is used.");
                     return memoryAllocation;
                 }
 
@@ -2182,7 +2179,7 @@ namespace java.JNI
                 configPath = Path.Combine(this.ApplicationPath, CONFIG_FILE_NAME);
                 if (File.Exists(configPath))
                 {
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"Full path of the Java.JNI.dll.config file: {configPath}");
+                    this.Logger.Debug($"Full path of the Java.JNI.dll.config file: {configPath}");
                     return true;
                 }
 
@@ -2194,14 +2191,14 @@ namespace java.JNI
                 configPath = Path.Combine(configFolder, CONFIG_FILE_NAME);
                 if (File.Exists(configPath))
                 {
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"Full path of the Java.JNI.dll.config file: {configPath}");
+                    this.Logger.Debug($"Full path of the Java.JNI.dll.config file: {configPath}");
                     return true;
                 }
                 return false;
             }
             catch (Exception ex)
             {
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger)?.Error($"Cannot find the Java.JNI.dll.config file ({configPath}). {ex.Message}", ex);
+                this.Logger?.Error($"Cannot find the Java.JNI.dll.config file ({configPath}). {ex.Message}", ex);
                 return false;
             }
         }
@@ -2218,14 +2215,14 @@ namespace java.JNI
                 if (!string.IsNullOrEmpty(configPath) && File.Exists(configPath.Trim('"')))
                 {
                     configPath = configPath.Trim('"');
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The Java.JNI.dll.config file path is found in the environment variable {EVTARIX_JNI_APP_CONFIG_FILE_PATH}.");
+                    this.Logger.Debug($"The Java.JNI.dll.config file path is found in the environment variable {EVTARIX_JNI_APP_CONFIG_FILE_PATH}.");
                     return true;
                 }
                 return false;
             }
             catch (Exception ex)
             {
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger)?.Error($"Cannot read the environment variable for the Java.JNI.dll.config file path: {EVTARIX_JNI_APP_CONFIG_FILE_PATH}. {ex.Message}", ex);
+                this.Logger?.Error($"Cannot read the environment variable for the Java.JNI.dll.config file path: {EVTARIX_JNI_APP_CONFIG_FILE_PATH}. {ex.Message}", ex);
                 configPath = null;
                 return false;
             }
@@ -2242,14 +2239,14 @@ namespace java.JNI
                 {
                     configPath = configPath.Trim('"');
                     string path = $"{Registry.CurrentUser.ToString()}\\{JNI_CONFIG_REGISTRY_KEY}\\{JNI_CONFIG_REGISTRY_SUBKEY}";
-                    ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The Java.JNI.dll.config file path is found in the Registry variable {path}.");
+                    this.Logger.Debug($"The Java.JNI.dll.config file path is found in the Registry variable {path}.");
                     return true;
                 }
                 return false;
             }
             catch (Exception ex)
             {
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger)?.Error($"Cannot read the Registry value for the Java.JNI.dll.config file path: {EVTARIX_JNI_APP_CONFIG_FILE_PATH}. {ex.Message}", ex);
+                this.Logger?.Error($"Cannot read the Registry value for the Java.JNI.dll.config file path: {EVTARIX_JNI_APP_CONFIG_FILE_PATH}. {ex.Message}", ex);
                 configPath = null;
                 return false;
             }
@@ -2294,13 +2291,13 @@ namespace java.JNI
             configPath = string.Empty;
             try
             {
-                string tmpDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"EvtaRix\Evtarix .NET");
-                if (Directory.Exists(tmpDirectory))
+                string appDataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"EvtaRix\Evtarix .NET");
+                if (Directory.Exists(appDataFolder))
                 {
-                    configPath = Path.Combine(tmpDirectory, JavaNativeInterface.CONFIG_FILE_NAME);
+                    configPath = Path.Combine(appDataFolder, JavaNativeInterface.CONFIG_FILE_NAME);
                     if (File.Exists(configPath))
                     {
-                        ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The Java.JNI.dll.config file is found in the directory: {tmpDirectory}.");
+                        this.Logger.Debug($"The Java.JNI.dll.config file is found in the directory: {appDataFolder}.");
                         return true;
                     }
                     configPath = string.Empty;
@@ -2309,7 +2306,7 @@ namespace java.JNI
             }
             catch (Exception ex)
             {
-                ((EvtaRix.NET.Base.Logging.ILogger)this.Logger)?.Error($"Cannot find the Java.JNI.dll.config file in the AppData\\Roaming folder: {ex.Message}.", ex);
+                this.Logger?.Error($"Cannot find the Java.JNI.dll.config file in the AppData\\Roaming folder: {ex.Message}.", ex);
                 configPath = null;
                 return false;
             }
@@ -2331,7 +2328,7 @@ namespace java.JNI
                         configPath = Path.Combine(searchedFullPath, CONFIG_FILE_NAME);
                         if (File.Exists(configPath))
                         {
-                            ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The Java.JNI.dll.config file path is found in the directory: {searchedFullPath}.");
+                            this.Logger.Debug($"The Java.JNI.dll.config file path is found in the directory: {searchedFullPath}.");
                             return true;
                         }
                         configPath = string.Empty;
@@ -2346,7 +2343,7 @@ namespace java.JNI
                         configPath = Path.Combine(binFolders[i], CONFIG_FILE_NAME);
                         if (File.Exists(configPath))
                         {
-                            ((EvtaRix.NET.Base.Logging.ILogger)this.Logger).Debug($"The Java.JNI.dll.config file path is found in the directory: {binFolders[i]}.");
+                            this.Logger.Debug($"The Java.JNI.dll.config file path is found in the directory: {binFolders[i]}.");
                             return true;
                         }
                         configPath = string.Empty;

@@ -60,17 +60,17 @@ namespace java.awt
 
         public virtual int getID()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual bool isConsumed()
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 
         public virtual string paramString()
         {
-            return (string)this.CallMethod<string>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<string>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace java.awt
 
         public override string toString()
         {
-            return (string)this.CallMethod<string>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<string>(MethodBase.GetCurrentMethod());
         }
 
     }

@@ -31,12 +31,12 @@ namespace java.awt
 
         public virtual int getHgap()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual int getVgap()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual void setHgap(int hgap)

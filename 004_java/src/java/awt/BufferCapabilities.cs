@@ -49,12 +49,12 @@ namespace java.awt
         /// </summary>
         public virtual object clone()
         {
-            return (object)this.CallMethod<object>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<object>(MethodBase.GetCurrentMethod());
         }
 
         public virtual java.awt.ImageCapabilities getBackBufferCapabilities()
         {
-            return (java.awt.ImageCapabilities)this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -62,27 +62,27 @@ namespace java.awt
         /// </summary>
         public virtual java.awt.BufferCapabilities.FlipContents getFlipContents()
         {
-            return (java.awt.BufferCapabilities.FlipContents)this.CallMethod<java.awt.BufferCapabilities.FlipContents>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.BufferCapabilities.FlipContents>(MethodBase.GetCurrentMethod());
         }
 
         public virtual java.awt.ImageCapabilities getFrontBufferCapabilities()
         {
-            return (java.awt.ImageCapabilities)this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
         }
 
         public virtual bool isFullScreenRequired()
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 
         public virtual bool isMultiBufferAvailable()
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 
         public virtual bool isPageFlipping()
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
     }
 }

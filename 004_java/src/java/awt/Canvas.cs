@@ -41,7 +41,7 @@ namespace java.awt
 
         public virtual AccessibleContext getAccessibleContext()
         {
-            return (AccessibleContext)this.CallMethod<AccessibleContext>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<AccessibleContext>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace java.awt
         /// </summary>
         public virtual java.awt.image.BufferStrategy getBufferStrategy()
         {
-            return (java.awt.image.BufferStrategy)this.CallMethod<java.awt.image.BufferStrategy>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.image.BufferStrategy>(MethodBase.GetCurrentMethod());
         }
 
         public virtual void paint(java.awt.Graphics g)

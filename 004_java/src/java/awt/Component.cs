@@ -279,7 +279,7 @@ namespace java.awt
         {
             // The listener must be a wrapped Java object; any other implementation is passed as a
             // null reference.
-            var arg = l as java.lang.Object;
+            var listener = l as java.lang.Object;
             
 			// Calls by explicit name and signature, passing the raw Java reference instead of the
 			// wrapper.
@@ -287,7 +287,7 @@ namespace java.awt
 				 JavaClass,
 				 JavaObject,
 				 "addFocusListener",
-				 "(Ljava/awt/event/FocusListener;)V",arg==null?null:arg.JavaObject);
+				 "(Ljava/awt/event/FocusListener;)V",listener==null?null:listener.JavaObject);
         }
     }
 }

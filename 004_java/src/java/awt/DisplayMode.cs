@@ -21,33 +21,33 @@ namespace java.awt
         [CLSCompliant(false)]
         public virtual bool equals(java.awt.DisplayMode dm)
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod(), dm);
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod(), dm);
         }
 
         [CLSCompliant(false)]
         public virtual bool equals(object dm)
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod(), dm);
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod(), dm);
         }
 
         public virtual int getBitDepth()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual int getHeight()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual int getRefreshRate()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         public virtual int getWidth()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace java.awt
         /// </summary>
         public override int hashCode()
         {
-            return (int)this.CallMethod<int>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<int>(MethodBase.GetCurrentMethod());
         }
     }
 }

@@ -18,17 +18,17 @@ namespace java.awt
         /// </summary>
         public virtual java.awt.Rectangle getBounds()
         {
-            return (java.awt.Rectangle)this.CallMethod<java.awt.Rectangle>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.Rectangle>(MethodBase.GetCurrentMethod());
         }
 
         public virtual java.awt.ImageCapabilities getImageCapabilities()
         {
-            return (java.awt.ImageCapabilities)this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.awt.ImageCapabilities>(MethodBase.GetCurrentMethod());
         }
 
         public virtual bool isTranslucencyCapable()
         {
-            return (bool)this.CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 
     }

@@ -121,7 +121,7 @@ namespace java.awt
 
             protected internal WindowTranslucency() { }
 
-            protected internal WindowTranslucency(JNIObjRef javaObect) : base(javaObect) { }
+            protected internal WindowTranslucency(JNIObjRef javaObject) : base(javaObject) { }
 
 
             #endregion

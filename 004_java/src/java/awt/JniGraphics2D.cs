@@ -44,7 +44,7 @@ namespace java.awt
         /// </summary>
         public virtual void draw(Shape s)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), s);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), s);
         }
         
         /// <summary>
@@ -53,7 +53,7 @@ namespace java.awt
         /// </summary>
         public virtual void setBackground(Color color)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), color);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), color);
         }
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace java.awt
         public virtual void dispose()
         {
             // The empty array calls the no-argument Java overload.
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0]);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), new object[0]);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace java.awt
         /// Constructor for Point
         /// </summary>
         public Point(int x, int y) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         x,
                         y})
         {
@@ -47,7 +47,7 @@ namespace java.awt
         /// Constructor for Point
         /// </summary>
         public Point(Point p) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         p})
         {
         }
@@ -96,7 +96,7 @@ namespace java.awt
         {
             // Resolved from the current method by reflection. The x property reads the field
             // instead and yields an int.
-            return this.CallMethod<double>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<double>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -105,7 +105,7 @@ namespace java.awt
         /// </summary>
         public virtual double getY()
         {
-            return this.CallMethod<double>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<double>(MethodInfo.GetCurrentMethod());
         }
     }
 }

@@ -13,7 +13,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle() : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0])
+                base(MethodInfo.GetCurrentMethod(), new object[0])
         {
         }
         
@@ -21,7 +21,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(Dimension d) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         d})
         {
         }
@@ -30,7 +30,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(int width, int height) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         width,
                         height})
         {
@@ -40,7 +40,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(int x, int y, int width, int height) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         x,
                         y,
                         width,
@@ -52,7 +52,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(Point p) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         p})
         {
         }
@@ -61,7 +61,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(Point p, Dimension d) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         p,
                         d})
         {
@@ -71,7 +71,7 @@ namespace java.awt
         /// Constructor for Rectangle
         /// </summary>
         public Rectangle(Rectangle r) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         r})
         {
         }
@@ -177,7 +177,7 @@ namespace java.awt
         public virtual Rectangle union(Rectangle r)
         {
             // Returns a new Rectangle wrapper for the Java result. Neither this nor r is changed.
-            return this.CallMethod<Rectangle>(((MethodBase)(MethodInfo.GetCurrentMethod())), r);
+            return this.CallMethod<Rectangle>(MethodInfo.GetCurrentMethod(), r);
         }
     }
 }

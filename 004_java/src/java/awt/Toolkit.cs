@@ -14,7 +14,7 @@ namespace java.awt
         /// Constructor for Toolkit
         /// </summary>
         public Toolkit() : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0])
+                base(MethodInfo.GetCurrentMethod(), new object[0])
         {
         }
         
@@ -41,7 +41,7 @@ namespace java.awt
         public static Toolkit getDefaultToolkit()
         {
             // Static call: no Java instance is needed.
-            return JavaNativeInterface.CallStaticMethod<Toolkit>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return JavaNativeInterface.CallStaticMethod<Toolkit>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -53,7 +53,7 @@ namespace java.awt
         {
             // The return type Image is not CLS-compliant, so this member must be marked the same
             // way.
-            return this.CallMethod<Image>(((MethodBase)(MethodInfo.GetCurrentMethod())), fileName);
+            return this.CallMethod<Image>(MethodInfo.GetCurrentMethod(), fileName);
         }
     }
 }

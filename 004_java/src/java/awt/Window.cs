@@ -17,7 +17,7 @@ namespace java.awt
         /// Constructor for Window
         /// </summary>
         public Window(Frame owner) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         owner})
         {
         }
@@ -26,7 +26,7 @@ namespace java.awt
         /// Constructor for Window
         /// </summary>
         public Window(Window owner) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         owner})
         {
         }
@@ -35,7 +35,7 @@ namespace java.awt
         /// Constructor for Window
         /// </summary>
         public Window(Window owner, GraphicsConfiguration gc) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         owner,
                         gc})
         {
@@ -63,7 +63,7 @@ namespace java.awt
         /// </summary>
         public virtual void addNotify()
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace java.awt
         /// </summary>
         public override void addPropertyChangeListener(PropertyChangeListener listener)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), listener);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), listener);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace java.awt
         /// </summary>
         public virtual void addPropertyChangeListener(string propertyName, PropertyChangeListener listener)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), propertyName, listener);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), propertyName, listener);
         }
         
         /// <summary>
@@ -90,7 +90,7 @@ namespace java.awt
         /// </summary>
         public virtual void addWindowFocusListener(global::java.awt.@event.WindowFocusListener l)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), l);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), l);
         }
         
         /// <summary>
@@ -101,11 +101,11 @@ namespace java.awt
         {
             // A listener that does not derive from java.lang.Object gives null here, as does a
             // null argument. Either way Java receives a null listener reference.
-            java.lang.Object l_java = l as java.lang.Object;
+            java.lang.Object listener = l as java.lang.Object;
             // The explicit descriptor selects the WindowListener overload whatever the .NET type
             // of l.
             this.JNI.CallVoidMethod(this.JavaClass, this.JavaObject, "addWindowListener", 
-                "(Ljava/awt/event/WindowListener;)V", new object[] { l_java == null ? null : l_java.JavaObject });
+                "(Ljava/awt/event/WindowListener;)V", new object[] { listener == null ? null : listener.JavaObject });
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace java.awt
         /// </summary>
         public virtual void addWindowStateListener(global::java.awt.@event.WindowStateListener l)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), l);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), l);
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace java.awt
         /// </summary>
         public virtual void createBufferStrategy(int numBuffers)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), numBuffers);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), numBuffers);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace java.awt
         /// </summary>
         public virtual void createBufferStrategy(int numBuffers, global::java.awt.BufferCapabilities caps)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), numBuffers, caps);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), numBuffers, caps);
         }
         
         /// <summary>
@@ -153,7 +153,7 @@ namespace java.awt
         /// </summary>
         public virtual global::javax.accessibility.AccessibleContext getAccessibleContext()
         {
-            return this.CallMethod<global::javax.accessibility.AccessibleContext>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<global::javax.accessibility.AccessibleContext>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -162,7 +162,7 @@ namespace java.awt
         /// </summary>
         public virtual global::java.awt.Color getBackground()
         {
-            return this.CallMethod<Color>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<Color>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -171,7 +171,7 @@ namespace java.awt
         /// </summary>
         public virtual BufferStrategy getBufferStrategy()
         {
-            return this.CallMethod<BufferStrategy>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<BufferStrategy>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -180,7 +180,7 @@ namespace java.awt
         /// </summary>
         public virtual bool getFocusableWindowState()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace java.awt
         /// </summary>
         public virtual Container getFocusCycleRootAncestor()
         {
-            return this.CallMethod<Container>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<Container>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -198,7 +198,7 @@ namespace java.awt
         /// </summary>
         public virtual Component getFocusOwner()
         {
-            return this.CallMethod<Component>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<Component>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace java.awt
         /// </summary>
         public override void setBounds(int x, int y, int width, int height)
         {
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), x, y, width, height);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), x, y, width, height);
         }
         
         /// <summary>
@@ -259,7 +259,7 @@ namespace java.awt
         public virtual void show()
         {
             // Calls the Java no-argument show.
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod());
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace java.awt
         /// </summary>
         public virtual bool isAlwaysOnTop()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace java.awt
         public virtual void setAlwaysOnTop(bool alwaysOnTop)
         {
             // The bool is passed through to the Java boolean parameter.
-            base.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), alwaysOnTop);
+            base.CallVoidMethod(MethodInfo.GetCurrentMethod(), alwaysOnTop);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace java.beans
         /// </summary>
         public virtual java.lang.Object getNewValue()
         {
-            return (java.lang.Object)this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace java.beans
         /// </summary>
         public virtual java.lang.Object getOldValue()
         {
-            return (java.lang.Object)this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
         }
 
         /// <summary>
@@ -49,12 +49,12 @@ namespace java.beans
         /// </summary>
         public virtual java.lang.Object getPropagationId()
         {
-            return (java.lang.Object)this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<java.lang.Object>(MethodBase.GetCurrentMethod());
         }
 
         public virtual string getPropertyName()
         {
-            return (string)this.CallMethod<string>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<string>(MethodBase.GetCurrentMethod());
         }
 
         public virtual void setPropagationId(java.lang.Object propagationId)
@@ -64,7 +64,7 @@ namespace java.beans
 
         public override string toString()
         {
-            return (string)this.CallMethod<string>(MethodBase.GetCurrentMethod());
+            return this.CallMethod<string>(MethodBase.GetCurrentMethod());
         }
     }
 }

@@ -114,10 +114,10 @@ namespace java.lang {
 
             // The constant itself always comes from the machine's static field, and only the
             // cached ordinal is overwritten afterwards.
-            T value2 = JavaNativeInterface.GetStaticField<T>(methodBase);
-            value2.OrdinalValue = ordinalValue;
+            T constant = JavaNativeInterface.GetStaticField<T>(methodBase);
+            constant.OrdinalValue = ordinalValue;
 
-            return value2;
+            return constant;
         }
 
         protected virtual global::java.lang.Object clone() {

@@ -24,10 +24,10 @@ namespace java.lang
 		/// used only to get the class and environment; the "I" descriptor means int.
 		/// </summary>
 		public static int MAX_VALUE { get {
-				var tmp = new Integer();
+				var instance = new Integer();
 				var valueDescriptor = "I";
-				var findMaxValueFieldId = tmp.JNIEnv.GetStaticFieldID(tmp.JavaClass, "MAX_VALUE", valueDescriptor);
-				return tmp.JNIEnv.GetStaticIntField(tmp.JavaClass, findMaxValueFieldId);
+				var maxValueFieldId = instance.JNIEnv.GetStaticFieldID(instance.JavaClass, "MAX_VALUE", valueDescriptor);
+				return instance.JNIEnv.GetStaticIntField(instance.JavaClass, maxValueFieldId);
 			} 
 		}
 
@@ -35,10 +35,10 @@ namespace java.lang
 		/// Same pattern as MAX_VALUE, again with one JNI lookup per read.
 		/// </summary>
 		public static int MIN_VALUE { get {
-				var tmp = new Integer();
+				var instance = new Integer();
 				var valueDescriptor = "I";
-				var findMinValueFieldId = tmp.JNIEnv.GetStaticFieldID(tmp.JavaClass, "MIN_VALUE", valueDescriptor);
-				return tmp.JNIEnv.GetStaticIntField(tmp.JavaClass, findMinValueFieldId);
+				var minValueFieldId = instance.JNIEnv.GetStaticFieldID(instance.JavaClass, "MIN_VALUE", valueDescriptor);
+				return instance.JNIEnv.GetStaticIntField(instance.JavaClass, minValueFieldId);
 			} 
 		}
 

@@ -240,7 +240,6 @@ namespace java.lang
         /// <param name="jClassName">Java class name.</param>
         protected internal virtual void InitializeJavaClass(string jClassName)
         {
-            JNIEnv env = this.JNIEnv;
             // Class names use the JNI slash form, for example "java/lang/Object", not the dotted
             // Java form.
             _javaClass = JNIEnv.FindClass(jClassName);
@@ -341,8 +340,8 @@ namespace java.lang
         /// </summary>
         protected virtual bool CreateGlobalReference
         {
-            // False by default; subclasses override this to ask for global rather than local JNI
-            // references.
+            // False by default. Nothing reads this property; every reference JNIEnv returns is
+            // global.
             get { return false; }
         }
 

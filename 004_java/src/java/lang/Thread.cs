@@ -479,9 +479,9 @@ namespace java.lang
 			/// <summary>
 			/// Initializes a new instance of the <see cref="State"/> class from the given <see cref="JNIObjRef"/>.
 			/// </summary>
-			/// <param name="javaObect"><see cref="JNIObjRef"/> object to build the instance from.</param>
-			protected internal State(JNIObjRef javaObect)
-                : base(javaObect)
+			/// <param name="javaObject"><see cref="JNIObjRef"/> object to build the instance from.</param>
+			protected internal State(JNIObjRef javaObject)
+                : base(javaObject)
             {
             }
 

@@ -421,8 +421,7 @@ namespace java.lang
             // The current method is passed so that the interface can derive the Java method name
             // and signature from it.
             MethodBase methodBase = System.Reflection.MethodBase.GetCurrentMethod();
-            StackTraceElement[] ret = jni.CallMethod<StackTraceElement[]>(javaClass, javaObject, methodBase);
-            return ret;
+            return jni.CallMethod<StackTraceElement[]>(javaClass, javaObject, methodBase);
         }
         /// <summary>
         /// Builds the trace from the Java frames, one per line. If the Java trace is null, empty or
@@ -434,13 +433,13 @@ namespace java.lang
 	        { 
 		        try
                 {
-                    StackTraceElement[] staceTrace = getStackTrace();
-                    if (staceTrace == null || staceTrace.Length == 0)
+                    StackTraceElement[] stackTrace = getStackTrace();
+                    if (stackTrace == null || stackTrace.Length == 0)
                     {
                         return base.StackTrace;
                     }
                     System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                    foreach (StackTraceElement ste in staceTrace)
+                    foreach (StackTraceElement ste in stackTrace)
                     {
                         // A frame that fails to format is skipped, so the rest of the trace is
                         // still returned.

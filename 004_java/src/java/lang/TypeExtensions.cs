@@ -173,52 +173,52 @@ namespace java.lang
                 if (javaClass == null)
                     return null;
 
-                string jclass = javaClass.getCanonicalName();
-                if (jclass.Equals("byte[]"))
+                string className = javaClass.getCanonicalName();
+                if (className.Equals("byte[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetByteArray(jo.JavaObject);
-                if (jclass.Equals("boolean[]"))
+                if (className.Equals("boolean[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetBooleanArray(jo.JavaObject);
-                if (jclass.Equals("char[]"))
+                if (className.Equals("char[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetCharArray(jo.JavaObject);
-                if (jclass.Equals("float[]"))
+                if (className.Equals("float[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetFloatArray(jo.JavaObject);
-                if (jclass.Equals("double[]"))
+                if (className.Equals("double[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetDoubleArray(jo.JavaObject);
-                if (jclass.Equals("short[]"))
+                if (className.Equals("short[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetShortArray(jo.JavaObject);
-                if (jclass.Equals("int[]"))
+                if (className.Equals("int[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetIntArray(jo.JavaObject);
-                if (jclass.Equals("long[]"))
+                if (className.Equals("long[]"))
                     return java.JNI.JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetLongArray(jo.JavaObject);
 
-                if (jclass.Equals("java.lang.String"))
-                    return (new String(jo.JavaObject) as String).ToString();
-                if (jclass.Equals("java.lang.Integer"))
-                    return (new Integer(jo.JavaObject) as Integer).intValue();
-                if (jclass.Equals("java.lang.Boolean"))
-                    return (new Boolean(jo.JavaObject) as Boolean).booleanValue();
-                if (jclass.Equals("java.lang.Byte"))
-                    return (new Byte(jo.JavaObject) as Byte).byteValue();
-                if (jclass.Equals("java.lang.Double"))
-                    return (new Double(jo.JavaObject) as Double).doubleValue();
-                if (jclass.Equals("java.lang.Float"))
-                    return (new Float(jo.JavaObject) as Float).floatValue();
-                if (jclass.Equals("java.lang.Long"))
-                    return (new Long(jo.JavaObject) as Long).longValue();
-                if (jclass.Equals("java.lang.Short"))
-                    return (new Short(jo.JavaObject) as Short).shortValue();
-                if (jclass.Equals("java.math.BigDecimal"))
-                    return (new java.math.BigDecimal(jo.JavaObject) as java.math.BigDecimal).doubleValue();
-                if (jclass.Equals("java.util.Date"))
-                    return (new java.util.Date(jo.JavaObject) as java.util.Date).ToDateTime();
+                if (className.Equals("java.lang.String"))
+                    return new String(jo.JavaObject).ToString();
+                if (className.Equals("java.lang.Integer"))
+                    return new Integer(jo.JavaObject).intValue();
+                if (className.Equals("java.lang.Boolean"))
+                    return new Boolean(jo.JavaObject).booleanValue();
+                if (className.Equals("java.lang.Byte"))
+                    return new Byte(jo.JavaObject).byteValue();
+                if (className.Equals("java.lang.Double"))
+                    return new Double(jo.JavaObject).doubleValue();
+                if (className.Equals("java.lang.Float"))
+                    return new Float(jo.JavaObject).floatValue();
+                if (className.Equals("java.lang.Long"))
+                    return new Long(jo.JavaObject).longValue();
+                if (className.Equals("java.lang.Short"))
+                    return new Short(jo.JavaObject).shortValue();
+                if (className.Equals("java.math.BigDecimal"))
+                    return new java.math.BigDecimal(jo.JavaObject).doubleValue();
+                if (className.Equals("java.util.Date"))
+                    return new java.util.Date(jo.JavaObject).ToDateTime();
 
-                if (jclass.Equals("oracle.sql.BLOB"))
+                if (className.Equals("oracle.sql.BLOB"))
                 {
                     java.sql.JniBlob blob = new java.sql.JniBlob(jo.JavaObject);
                     return blob.getBytes(1, (int)blob.length());
                 }
-                if (jclass.Equals("oracle.sql.CLOB"))
-                    return (new java.sql.JniClob(jo.JavaObject) as java.sql.JniClob).ClobToString();
+                if (className.Equals("oracle.sql.CLOB"))
+                    return new java.sql.JniClob(jo.JavaObject).ClobToString();
                 
                 // Any unmatched Java class is returned as its toString() text, or as a double when
                 // that text parses as one.

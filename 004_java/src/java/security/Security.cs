@@ -23,11 +23,9 @@ namespace java.security
         {
             // The result comes back as a plain Java object and is wrapped as a set over the same
             // Java reference in the next step.
-            object js = JavaNativeInterface.CallStaticMethod<java.lang.Object>(MethodBase.GetCurrentMethod(), serviceName);
-            // The cast assumes a non-null result; a null from Java would throw here before the set
-            // is built.
-            Set<string> set = new util.JniSet<string>(((java.lang.Object)js).JavaObject);
-            return set;
+            java.lang.Object algorithms = JavaNativeInterface.CallStaticMethod<java.lang.Object>(MethodBase.GetCurrentMethod(), serviceName);
+            // A null from Java would throw here before the set is built.
+            return new util.JniSet<string>(algorithms.JavaObject);
         }
 
         public static string getProperty(string key)

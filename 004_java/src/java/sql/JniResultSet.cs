@@ -104,9 +104,7 @@ namespace java.sql{
 
 		public virtual bool first()
 		{
-			// The method reflection data is cast to MethodInfo here. This overload of the call is
-			// the only one that receives the cast form.
-			return CallMethod<Boolean>(MethodInfo.GetCurrentMethod() as MethodInfo, new Object[] { });
+			return CallMethod<Boolean>(MethodInfo.GetCurrentMethod(), new Object[] { });
 		}
 
 		public virtual Blob getBlob(int columnIndex)
@@ -448,10 +446,7 @@ namespace java.sql{
 		/// </summary>
 		public virtual object getObject(int columnIndex, Map<string, java.lang.Class> map)
 		{			
-            // The result is stored before it is returned. Behaviour is the same as a direct
-            // return.
-            var x1 = CallMethod<object>(MethodInfo.GetCurrentMethod(), columnIndex, map);
-			return x1;
+            return CallMethod<object>(MethodInfo.GetCurrentMethod(), columnIndex, map);
 		}
 
 		public virtual object getObject(string columnLabel, java.lang.Class type)

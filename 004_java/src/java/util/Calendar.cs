@@ -60,17 +60,15 @@ namespace java.util {
 
 
         public virtual Date getTime() {
-            // This holds the Java method name, not a class name.
-            string className = "getTime";
+            string methodName = "getTime";
             string signature = "()Ljava/util/Date;";
 
             // The method ID is looked up again on every call.
-            JNIMethodIdRef methodId = JNIEnv.GetMethodId(JavaClass, className, signature);
+            JNIMethodIdRef methodId = JNIEnv.GetMethodId(JavaClass, methodName, signature);
             JNIObjRef result = JNIEnv.CallObjectMethod(JavaObject, methodId);
 
             // Wraps the returned reference in a Date.
-            Date date = new Date(result);
-            return date;
+            return new Date(result);
         }
 
         public virtual void setTime(Date date) {

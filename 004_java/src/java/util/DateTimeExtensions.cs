@@ -56,8 +56,7 @@ namespace java.util {
         public static Date ToJavaUtilDate(this System.DateTime date) {
             // Java months start at 0, so 1 is taken away; for example, March (3) becomes 2.
             GregorianCalendar calendar = new GregorianCalendar(date.Year, date.Month - 1, date.Day, date.Hour, date.Minute, date.Second);
-            Date utilDate = calendar.getTime();
-            return utilDate;
+            return calendar.getTime();
         }
         #endregion
     }

@@ -28,7 +28,7 @@ namespace java.util {
             #region Constructors
             protected internal Category() : base() { }
 
-            protected internal Category(JNIObjRef javaObect) : base(javaObect) { }
+            protected internal Category(JNIObjRef javaObject) : base(javaObject) { }
             #endregion
 
 

@@ -80,7 +80,7 @@ namespace javax.swing {
         /// </summary>
         public static Icon getIcon(object key, java.util.Locale l) => wrapIcon(java.JNI.JavaNativeInterface.CallStaticMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), key, l));
 
-        private static Icon wrapIcon(java.lang.Object o) => o == null ? null : new JniIcon(o.JavaObject);
+        private static Icon wrapIcon(java.lang.Object icon) => icon == null ? null : new JniIcon(icon.JavaObject);
 
         public static java.awt.Insets getInsets(object key) => java.JNI.JavaNativeInterface.CallStaticMethod<java.awt.Insets>(System.Reflection.MethodBase.GetCurrentMethod(), key);
 

@@ -41,7 +41,7 @@ namespace java.awt.Adaptation
         /// </summary>
         public virtual System.Drawing.Point GetLocation(System.Windows.Forms.Control control, java.awt.Component target)
         {
-            return this.CallMethod<System.Drawing.Point>(((MethodBase)(MethodInfo.GetCurrentMethod())), control, target);
+            return this.CallMethod<System.Drawing.Point>(MethodInfo.GetCurrentMethod(), control, target);
         }
     }
 }

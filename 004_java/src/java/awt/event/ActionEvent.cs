@@ -42,7 +42,7 @@ namespace java.awt.@event
         public virtual string getActionCommand()
         {
             // Returns the Java command string as a .NET string.
-            return this.CallMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<string>(MethodInfo.GetCurrentMethod());
         }
     }
 }

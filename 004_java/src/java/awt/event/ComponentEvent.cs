@@ -81,7 +81,7 @@ namespace java.awt.@event
         /// Constructor for ComponentEvent
         /// </summary>
         public ComponentEvent(global::java.awt.Component source, int id) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id})
         {
@@ -104,7 +104,7 @@ namespace java.awt.@event
             // The source component comes back as a Component wrapper. Component event ids lie in
             // 100 to 103, from COMPONENT_FIRST to COMPONENT_LAST: moved 100, resized 101, shown
             // 102, hidden 103.
-            return this.CallMethod<global::java.awt.Component>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<global::java.awt.Component>(MethodInfo.GetCurrentMethod());
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace java.awt.@event
         public override string paramString()
         {
             // Returns Java's description of the event parameters. KeyEvent overrides this again.
-            return this.CallMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<string>(MethodInfo.GetCurrentMethod());
         }
     }
 }

@@ -66,7 +66,7 @@ namespace java.awt.@event
         /// Constructor for FocusEvent
         /// </summary>
         public FocusEvent(global::java.awt.Component source, int id) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id})
         {
@@ -76,7 +76,7 @@ namespace java.awt.@event
         /// Constructor for FocusEvent
         /// </summary>
         public FocusEvent(global::java.awt.Component source, int id, bool temporary) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         temporary})
@@ -87,7 +87,7 @@ namespace java.awt.@event
         /// Constructor for FocusEvent
         /// </summary>
         public FocusEvent(global::java.awt.Component source, int id, bool temporary, global::java.awt.Component opposite) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         temporary,

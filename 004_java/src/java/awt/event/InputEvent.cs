@@ -154,7 +154,7 @@ namespace java.awt.@event
         public override void consume()
         {
             // Marks the Java event as consumed. isConsumed reads that state back.
-            this.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0]);
+            this.CallVoidMethod(MethodInfo.GetCurrentMethod(), new object[0]);
         }
         
         /// <summary>
@@ -165,7 +165,7 @@ namespace java.awt.@event
         {
             // Static, so no event instance is needed. Maps a button number to its extended mask;
             // for example button 1 gives BUTTON1_DOWN_MASK, 1024.
-            return JavaNativeInterface.CallStaticMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())), button);
+            return JavaNativeInterface.CallStaticMethod<int>(MethodInfo.GetCurrentMethod(), button);
         }
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace java.awt.@event
             // Returns the old-style masks, which overlap: ALT_MASK and BUTTON2_MASK are both 8,
             // and META_MASK and BUTTON3_MASK are both 4. A value of 8 cannot tell Alt from button
             // 2.
-            return this.CallMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<int>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -188,7 +188,7 @@ namespace java.awt.@event
         {
             // Returns the extended *_DOWN_MASK bits, which do not overlap. For example, Ctrl and
             // Shift held give 128 | 64 = 192, while the old form is 2 | 1 = 3.
-            return this.CallMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<int>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -198,7 +198,7 @@ namespace java.awt.@event
         public static string getModifiersExText(int modifiers)
         {
             // Expects extended masks, such as 192 from getModifiersEx, not the old-style values.
-            return JavaNativeInterface.CallStaticMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())), modifiers);
+            return JavaNativeInterface.CallStaticMethod<string>(MethodInfo.GetCurrentMethod(), modifiers);
         }
         
         /// <summary>
@@ -208,7 +208,7 @@ namespace java.awt.@event
         public virtual long getWhen()
         {
             // Returns a long and must not be narrowed to int.
-            return this.CallMethod<long>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<long>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -217,7 +217,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isAltDown()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -226,7 +226,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isAltGraphDown()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -235,7 +235,7 @@ namespace java.awt.@event
         /// </summary>
         public override bool isConsumed()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -244,7 +244,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isControlDown()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -253,7 +253,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isMetaDown()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -262,7 +262,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isShiftDown()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
     }
 }

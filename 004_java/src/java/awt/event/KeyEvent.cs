@@ -48,7 +48,7 @@ namespace java.awt.@event
         /// Constructor for KeyEvent
         /// </summary>
         public KeyEvent(global::java.awt.Component source, int id, long when, int modifiers, int keyCode, char keyChar) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         when,
@@ -62,7 +62,7 @@ namespace java.awt.@event
         /// Constructor for KeyEvent
         /// </summary>
         public KeyEvent(global::java.awt.Component source, int id, long when, int modifiers, int keyCode, char keyChar, int keyLocation) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         when,
@@ -79,7 +79,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual int getExtendedKeyCode()
         {
-            return this.CallMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<int>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace java.awt.@event
         public static int getExtendedKeyCodeForChar(int c)
         {
             // Takes an int, so a char argument widens implicitly.
-            return JavaNativeInterface.CallStaticMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())), c);
+            return JavaNativeInterface.CallStaticMethod<int>(MethodInfo.GetCurrentMethod(), c);
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual char getKeyChar()
         {
-            return this.CallMethod<char>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<char>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -107,7 +107,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual int getKeyCode()
         {
-            return this.CallMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<int>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -116,7 +116,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual int getKeyLocation()
         {
-            return this.CallMethod<int>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<int>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -126,7 +126,7 @@ namespace java.awt.@event
         public static string getKeyModifiersText(int modifiers)
         {
             // Takes old-style modifiers, such as 3 for Ctrl and Shift, not the extended masks.
-            return JavaNativeInterface.CallStaticMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())), modifiers);
+            return JavaNativeInterface.CallStaticMethod<string>(MethodInfo.GetCurrentMethod(), modifiers);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace java.awt.@event
         /// </summary>
         public static string getKeyText(int keyCode)
         {
-            return JavaNativeInterface.CallStaticMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())), keyCode);
+            return JavaNativeInterface.CallStaticMethod<string>(MethodInfo.GetCurrentMethod(), keyCode);
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace java.awt.@event
         /// </summary>
         public virtual bool isActionKey()
         {
-            return this.CallMethod<bool>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<bool>(MethodInfo.GetCurrentMethod());
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace java.awt.@event
         /// </summary>
         public override string paramString()
         {
-            return this.CallMethod<string>(((MethodBase)(MethodInfo.GetCurrentMethod())));
+            return this.CallMethod<string>(MethodInfo.GetCurrentMethod());
         }
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace java.awt.@event
         public virtual void setKeyChar(char keyChar)
         {
             // Changes the Java event itself. Later reads of getKeyChar see the new value.
-            this.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), keyChar);
+            this.CallVoidMethod(MethodInfo.GetCurrentMethod(), keyChar);
         }
         
         /// <summary>
@@ -173,7 +173,7 @@ namespace java.awt.@event
         public virtual void setKeyCode(int keyCode)
         {
             // Changes the Java event itself, like setKeyChar.
-            this.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), keyCode);
+            this.CallVoidMethod(MethodInfo.GetCurrentMethod(), keyCode);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace java.awt.@event
         /// Constructor for MouseEvent
         /// </summary>
         public MouseEvent(global::java.awt.Component source, int id, long when, int modifiers, int x, int y, int clickCount, bool popupTrigger) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         when,
@@ -32,7 +32,7 @@ namespace java.awt.@event
         /// Constructor for MouseEvent
         /// </summary>
         public MouseEvent(global::java.awt.Component source, int id, long when, int modifiers, int x, int y, int clickCount, bool popupTrigger, int button) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         when,
@@ -49,7 +49,7 @@ namespace java.awt.@event
         /// Constructor for MouseEvent
         /// </summary>
         public MouseEvent(global::java.awt.Component source, int id, long when, int modifiers, int x, int y, int xAbs, int yAbs, int clickCount, bool popupTrigger, int button) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         source,
                         id,
                         when,

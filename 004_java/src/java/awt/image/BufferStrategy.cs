@@ -46,7 +46,7 @@ namespace java.awt.image
         /// Constructor for BufferStrategy
         /// </summary>
         protected internal BufferStrategy() : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0])
+                base(MethodInfo.GetCurrentMethod(), new object[0])
         {
         }
 
@@ -73,7 +73,7 @@ namespace java.awt.image
         public virtual void dispose()
         {
             // The empty argument array calls the no-argument Java dispose.
-            this.CallVoidMethod(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[0]);
+            this.CallVoidMethod(MethodInfo.GetCurrentMethod(), new object[0]);
         }
     }
 }

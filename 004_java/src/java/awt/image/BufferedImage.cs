@@ -146,7 +146,7 @@ namespace java.awt.image
         /// Constructor for BufferedImage
         /// </summary>
         public BufferedImage(int width, int height, int imageType) : 
-                base(((MethodBase)(MethodInfo.GetCurrentMethod())), new object[] {
+                base(MethodInfo.GetCurrentMethod(), new object[] {
                         width,
                         height,
                         imageType})

@@ -25,8 +25,7 @@ namespace com.microsoft.sqlserver.jdbc {
         /// </summary>
         public virtual java.sql.Connection connect(string url, java.util.Properties info)
         {
-           var ret = CallMethod<java.sql.JniConnection>(System.Reflection.MethodBase.GetCurrentMethod(), url, info);
-           return ret ;
+           return CallMethod<java.sql.JniConnection>(System.Reflection.MethodBase.GetCurrentMethod(), url, info);
         }
 
         /// <summary>

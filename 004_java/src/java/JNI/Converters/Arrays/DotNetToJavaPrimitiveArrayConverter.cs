@@ -14,7 +14,7 @@ namespace java.JNI.Converters.Arrays
         private static IDictionary<string, Func<JNIEnv, Array, JNIObjRef>> javaArrayProcessActions = CreateJavaArrayProcessActions();
         
         /// <summary>
-        /// Instantiates a new DotNetPrimitiveArrayToJavaArrayConverter object.
+        /// Instantiates a new DotNetToJavaPrimitiveArrayConverter object.
         /// </summary>
         public DotNetToJavaPrimitiveArrayConverter()
         {

@@ -114,8 +114,7 @@ namespace java.JNI.Converters.Arrays
         private static Array ConvertByType(JNIEnv jniEnv, Type dotNetArrayType, JNIObjRef javaArrayPtr)
         {
             var key = dotNetArrayType.FullName;
-            // The parameters object is built before the lookup, so a null type throws here even
-            // when no mapping would match.
+            // The parameters object is built before the lookup, even for a type with no mapping.
             var parameters = new ArrayCoversionParameters(jniEnv, dotNetArrayType, javaArrayPtr);
 
             // No mapping for this type: null tells the caller to try another conversion.

@@ -103,7 +103,7 @@ namespace java.JNI.Converters.JaggedArray
         }
 
         /// <summary>
-        /// Checks that a dotnet type is a primitive supported by dotnet.
+        /// Checks that a dotnet type is a primitive supported by Java.
         /// </summary>
         /// <param name="type">A dotnet type.</param>
         /// <returns>Whether the type is supported by Java.</returns>

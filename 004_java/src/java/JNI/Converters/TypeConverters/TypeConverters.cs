@@ -74,8 +74,8 @@ namespace java.JNI.Converters.TypeConverters
         /// <param name="javaArrayPtr">A refererence to an array.</param>
         /// <typeparam name="TDotNetArrayType">A dotnet type.</typeparam>
         /// <returns>A dotnet type.</returns>
-        /// <exception cref="ArgumentNullException">Raised when jniEnv or is null.</exception>
-        /// <exception cref="ArgumentException">Raised when javaArrayPtr is not a reference to an array.</exception>
+        /// <exception cref="ArgumentNullException">Raised when jniEnv is null.</exception>
+        /// <exception cref="ArgumentException">Raised when TDotNetArrayType is not a one-level array.</exception>
         public virtual TDotNetArrayType ConvertJavaArrayToDotNetArray<TDotNetArrayType>(JNIEnv jniEnv, JNIObjRef javaArrayPtr)
         {
             // Only jniEnv is checked here; a null javaArrayPtr is passed on to the converter as it
@@ -101,7 +101,7 @@ namespace java.JNI.Converters.TypeConverters
         /// <typeparam name="TDotNetArrayType">A dotnet type.</typeparam>
         /// <returns>A dotnet type.</returns>
         /// <exception cref="ArgumentNullException">Raised when jniEnv is null.</exception>
-        /// <exception cref="ArgumentException">Raised when javaArrayPtr is not a reference to an array.</exception>
+        /// <exception cref="ArgumentException">Raised when TDotNetArrayType is not a two-level jagged array.</exception>
         public virtual TDotNetArrayType ConvertJavaJaggedArrayToDotNetArray<TDotNetArrayType>(JNIEnv jniEnv, JNIObjRef javaArrayPtr)
         {
             if (jniEnv == null)
@@ -122,7 +122,7 @@ namespace java.JNI.Converters.TypeConverters
         /// <param name="dotNetArray">A dotnet array.</param>
         /// <returns>A reference to an array pointer.</returns>
         /// <exception cref="ArgumentNullException">Raised when jniEnv or dotNetArray is null.</exception>
-        /// <exception cref="ArgumentException">Raised when dotNetArray is a jagged array.</exception>
+        /// <exception cref="ArgumentException">Raised when dotNetArray is not a two-level jagged array.</exception>
         public virtual JNIObjRef ConvertDotNetJaggedArrayToJavaArray(JNIEnv jniEnv, Array dotNetArray)
         {
             if (jniEnv == null)
