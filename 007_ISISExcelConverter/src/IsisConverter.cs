@@ -44,7 +44,7 @@ namespace ISISExcelConverter
 
         /// <summary>
         /// Fills the allowed extensions based on the standard and OpenXml file extension enum. 
-        /// If there is a new extension type you should add it to the enum and it will be alos in the AvailableExtensions list.
+        /// If there is a new extension type you should add it to the enum and it will be also in the AvailableFileFormats list.
         /// </summary>
         private void FillAvailableFileFormats()
         {
@@ -178,7 +178,7 @@ namespace ISISExcelConverter
         }
 
         /// <summary>
-        /// Converts an excel file to an xls/xlsx file for the ISIS format
+        /// Converts an ISIS workbook (.xls/.xlsx) into NAME_JC4XL.xlsx in OutputPath
         /// </summary>
         /// <param name="fileName"></param>
         private void ConvertFile(string fileName)
@@ -205,10 +205,10 @@ namespace ISISExcelConverter
                 outputFileExtension += "x";
 
             // For example, "data.xls" is written as "data_JC4XL.xlsx" inside OutputPath.
-            string outputFileNameSuffix = Path.GetFileNameWithoutExtension(inputFileName) +  "_JC4XL" + outputFileExtension;
-            string outputFileName = Path.Combine(OutputPath, outputFileNameSuffix);
+            string outputFileName = Path.GetFileNameWithoutExtension(inputFileName) +  "_JC4XL" + outputFileExtension;
+            string outputFilePath = Path.Combine(OutputPath, outputFileName);
 
-            IsisWorkbook.ConvertToJc4xl(inputFileName, outputFileName, true);
+            IsisWorkbook.ConvertToJc4xl(inputFileName, outputFilePath, true);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace ISISExcelConverter
             openFileDialog.Filter = string.Format("Microsoft Excel Workbooks|{0}", filters.ToString());
         }
 
-        #region IIsisConvertView implementation
+        #region IIsisConverterView implementation
 
         /// <summary>
         /// The list box follows the BindingList directly. The read-only text box and the Convert
@@ -116,7 +116,6 @@ namespace ISISExcelConverter
         {
             if (iItemIdx >= 0 && iItemIdx < lbFiles.Items.Count)
             {
-                string tmp = lbFiles.Items[iItemIdx].ToString();
                 // MouseMove fires continuously, so the tooltip is set only when the item under the
                 // pointer changes.
                 if (_toolTip.GetToolTip(lbFiles) != lbFiles.Items[iItemIdx].ToString())
@@ -212,14 +211,14 @@ namespace ISISExcelConverter
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 //get the file path
-                Array a = (Array)e.Data.GetData(DataFormats.FileDrop);
+                Array files = (Array)e.Data.GetData(DataFormats.FileDrop);
                 // The drop is accepted only if every dragged path has an allowed extension. A
                 // single path that fails the check rejects the whole set.
                 e.Effect = DragDropEffects.Move;
 
                 //check the filename - every given extension is different than '' (empty/unknown extension)
                 string extension;
-                foreach (string path in a)
+                foreach (string path in files)
                 {
                     extension = string.Empty;
                     try

@@ -15,7 +15,7 @@ namespace evtarix.calculations.nmr {
 		public NMRSpectrum():base(MethodBase.GetCurrentMethod()) {
 		}
 		
-		protected internal NMRSpectrum(JNIObjRef intPtr):base(intPtr) {
+		protected internal NMRSpectrum(JNIObjRef objRef):base(objRef) {
 		}
 
 
@@ -29,7 +29,7 @@ namespace evtarix.calculations.nmr {
 			protected internal Nucleus():base(MethodBase.GetCurrentMethod()) {
 			}
 			
-			protected internal Nucleus(JNIObjRef intPtr) : base(intPtr) {
+			protected internal Nucleus(JNIObjRef objRef) : base(objRef) {
 			}
 
 			
@@ -81,7 +81,7 @@ namespace evtarix.calculations.nmr {
 			protected internal Unit():base(MethodBase.GetCurrentMethod()) {
 			}
 			
-			protected internal Unit(JNIObjRef intPtr) : base(intPtr) {
+			protected internal Unit(JNIObjRef objRef) : base(objRef) {
 			}
 
 			

@@ -10,7 +10,7 @@ namespace evtarix.marvin.calculations {
 		protected internal LogPMethod():base(MethodBase.GetCurrentMethod()) {
 		}
 		
-		protected internal LogPMethod(JNIObjRef intPtr) : base(intPtr) {
+		protected internal LogPMethod(JNIObjRef objRef) : base(objRef) {
 		}
 
 		

@@ -22,8 +22,8 @@ namespace com.evtarix.marvin.service
     public interface ChemicalService
     {
         /// <summary>
-        /// Each operation has a single-request and a batch overload, and every result comes back as
-        /// a ChemicalServiceResponse.
+        /// cleanMolecule and fix2DAlignment also take a batch, and molConvert a selection; every
+        /// result comes back as a ChemicalServiceResponse.
         /// </summary>
         ChemicalServiceResponse cleanMolecule(CleanRequest request);
 

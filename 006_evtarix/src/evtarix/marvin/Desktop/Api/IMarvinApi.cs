@@ -20,8 +20,8 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// </summary>
         /// <param name="documentType">The type of the exported content.</param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.DocumentExportException">If the export was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Exceptions.DocumentExportException">If the export was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -34,8 +34,8 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="imageType">The type of the exported image.</param>
         /// <param name="exportOptions">The export settings, could be null, all settings is optional, in this case the original settings will be applied.</param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.ImageExportException">If the export was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Exceptions.ImageExportException">If the export was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -49,9 +49,9 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="documentSource"></param>
         /// <param name="importOptions">The import settings, could be null, all settings is optional, in this case the original settings will be applied.</param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="ArgumentNullException">If the documentSource is null, empty or white-space only array.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.DocumentImportException">If the import was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="ArgumentException">If the documentSource is null, empty or white space.</exception>
+        /// <exception cref="Exceptions.DocumentImportException">If the import was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -66,7 +66,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Checks if the Marvin Sketch canvas is empty.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -80,7 +80,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Returns a <see cref="BuildInfo"/> object that contains details about the build of the current instance.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -91,7 +91,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Hides the Marvin Sketch.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -102,7 +102,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Clears the structure.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -113,7 +113,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Clears the undo and redo stack.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -124,7 +124,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Brings the structure back to the center, in case if it left the visible display area.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -139,7 +139,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="eventHandler"></param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
         /// <exception cref="MarshalDirectiveException">If the internal scriptExecutor cannot convert object to type</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -152,7 +152,7 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="eventType"></param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
         /// <exception cref="MarshalDirectiveException">If the internal scriptExecutor cannot convert object to type</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -168,8 +168,8 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="template"></param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
         /// <exception cref="ArgumentNullException">If some of the template's values (Structure, Name, Icon) is null, empty or white-space only array.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.MarvinTemplateException">If the template could not be fulfilled or the execution was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Exceptions.MarvinTemplateException">If the template could not be fulfilled or the execution was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -182,8 +182,8 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// <param name="template"></param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
         /// <exception cref="ArgumentNullException">If some of the template's values (Structure, Name, Icon) is null, empty or white-space only array.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.MarvinTemplateException">If the template could not be fulfilled or the execution was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Exceptions.MarvinTemplateException">If the template could not be fulfilled or the execution was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -198,9 +198,9 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// </summary>
         /// <param name="settings"></param>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="ArgumentNullException">If settings is null.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.MarvinSettingsException">If the execution was not successful.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="ArgumentException">If settings is null.</exception>
+        /// <exception cref="Exceptions.MarvinSettingsException">If the execution was not successful.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]
@@ -213,9 +213,9 @@ namespace EvtaRix.Marvin.Desktop.Api
         /// Not available settings simply won't be part of the result.
         /// </summary>
         /// <exception cref="Assertions.DisposeAssertion.ObjectDisposedException">If the internal scriptExecutor object already disposed.</exception>
-        /// <exception cref="Marvin.Api.Exceptions.MarvinSettingsException">If the execution was not successful.</exception>
+        /// <exception cref="Exceptions.MarvinSettingsException">If the execution was not successful.</exception>
         /// <exception cref="JsonReaderException">If some error occurred during the parsing of a JSON string.</exception>
-        /// <exception cref="WebView2ScriptExecutionException">If some error occurred during the script execution.</exception>
+        /// <exception cref="Core.ScriptExecutingException">If some error occurred during the script execution.</exception>
         /// <exception cref="InvalidOperationException">If some error happened in Marvin Sketch.</exception>
         /// <returns></returns>
         [DebuggerStepThrough]

@@ -64,8 +64,8 @@ namespace EvtaRix.Marvin.Desktop.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public event EventHandler EditorLoaded
         {
-            // Forwards to whichever MarvinWebView is current; a handler added before Initialize
-            // goes to the no-op view and is not carried over once the view is replaced.
+            // Forwards to whichever MarvinWebView is current; before Initialize that is the no-op
+            // view, whose add and remove throw InvalidOperationException.
             add => MarvinWebView.EditorLoaded += value;
             remove => MarvinWebView.EditorLoaded -= value;
         }
@@ -78,8 +78,7 @@ namespace EvtaRix.Marvin.Desktop.Controls
         [EditorBrowsable(EditorBrowsableState.Never)]
         public event EventHandler OnError
         {
-            // Same forwarding as EditorLoaded: subscribe after Initialize, or the handler stays on
-            // the no-op view.
+            // Same forwarding as EditorLoaded: subscribing before Initialize throws.
             add => MarvinWebView.OnError += value;
             remove => MarvinWebView.OnError -= value;
         }

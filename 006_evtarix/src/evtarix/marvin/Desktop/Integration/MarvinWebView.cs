@@ -131,8 +131,7 @@ namespace EvtaRix.Marvin.Desktop.Integration
         {
             if (e.IsSuccess)
             {
-                string logMessage = "WebView2 initialized";
-                log.Debug(logMessage);
+                log.Debug("WebView2 initialized");
             }
         }
 

@@ -69,8 +69,7 @@ namespace EvtaRix.Marvin.Desktop.Integration {
             log.Debug("Calling getMarvinBuildInfo()");
             var script = "getMarvinBuildInfo();";
             IScriptResult result = await ExecuteScript(script);
-            var buildInfo = scriptResultConverter.ConvertToObject<BuildInfo>(result);
-            return buildInfo;
+            return scriptResultConverter.ConvertToObject<BuildInfo>(result);
         }
 
         public async Task<DocumentExportResult> ExportDocument(DocumentType documentType) {

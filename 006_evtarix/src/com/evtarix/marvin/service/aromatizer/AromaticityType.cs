@@ -11,7 +11,7 @@ namespace com.evtarix.marvin.service.aromatizer
     {
         public AromaticityType(int typeId) : base(MethodBase.GetCurrentMethod(), new object[] { typeId }) { }
 
-        protected internal AromaticityType(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal AromaticityType(JNIObjRef objRef) : base(objRef) { }
 
         /// <summary>
         /// Returns the Java constants in Java declaration order.

@@ -11,7 +11,7 @@ namespace com.evtarix.marvin.service.aromatizer
     {
         public AromatizerMethod() : base(MethodBase.GetCurrentMethod()) { }
 
-        protected internal AromatizerMethod(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal AromatizerMethod(JNIObjRef objRef) : base(objRef) { }
 
         public static AromatizerMethod[] values()
         {

@@ -12,7 +12,7 @@ namespace com.evtarix.marvin.service.aromatizer
     {
         public AromatizerRequest() : base(MethodBase.GetCurrentMethod()) { }
 
-        protected internal AromatizerRequest(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal AromatizerRequest(JNIObjRef objRef) : base(objRef) { }
 
         /// <summary>
         /// Returns the Java enum instance currently set, wrapped.

@@ -149,9 +149,9 @@ namespace com.evtarix.marvin.service.calculation
 			/// Each setter swaps in the sub-request for one calculation; calculations whose
 			/// requests stay unset are passed to Java unset.
 			/// </summary>
-			public void setSolubilityRequest(SolubilityRequest solubilityPRequest)
+			public void setSolubilityRequest(SolubilityRequest solubilityRequest)
 			{
-				CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), solubilityPRequest);
+				CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), solubilityRequest);
 			}
 
 			public SolubilityRequest getSolubilityRequest()

@@ -12,7 +12,7 @@ namespace com.evtarix.marvin.service.calculation
         protected AtomId(String atomId) : base(System.Reflection.MethodBase.GetCurrentMethod(), atomId)
         {}
 
-        protected internal AtomId(JNIObjRef intPtr) : base(intPtr)
+        protected internal AtomId(JNIObjRef objRef) : base(objRef)
         {}
 
         protected AtomId(MethodBase methodBase, params object[] param) : base(methodBase, param)

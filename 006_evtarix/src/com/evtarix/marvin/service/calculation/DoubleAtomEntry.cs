@@ -11,7 +11,7 @@ namespace com.evtarix.marvin.service.calculation
         public DoubleAtomEntry(String atomId, Double value): base(System.Reflection.MethodBase.GetCurrentMethod(), atomId, value)
         {}
     
-        protected internal DoubleAtomEntry(JNIObjRef intPtr) : base(intPtr)
+        protected internal DoubleAtomEntry(JNIObjRef objRef) : base(objRef)
         {}
         
         public void setValue(Double value)

@@ -14,7 +14,7 @@ namespace com.evtarix.marvin.service.cipstereo
         /// <summary>
         /// Wraps an existing Java reference.
         /// </summary>
-        protected internal CipStereoRequest(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal CipStereoRequest(JNIObjRef objRef) : base(objRef) { }
 
         public java.lang.String getStructure()
         {
@@ -31,13 +31,9 @@ namespace com.evtarix.marvin.service.cipstereo
             return CallMethod<java.lang.String>(MethodBase.GetCurrentMethod());
         }
 
-        /// <summary>
-        /// Despite the parameter name, this value is stored as the input params, not as the
-        /// structure.
-        /// </summary>
-        public void setInputParams(java.lang.String structure)
+        public void setInputParams(java.lang.String inputParams)
         {
-            base.CallVoidMethod(MethodBase.GetCurrentMethod(), structure);
+            base.CallVoidMethod(MethodBase.GetCurrentMethod(), inputParams);
         }
     }
 }

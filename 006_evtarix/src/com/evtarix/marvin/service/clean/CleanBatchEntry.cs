@@ -11,7 +11,7 @@ namespace com.evtarix.marvin.service.clean
     {
         public CleanBatchEntry() : base(MethodBase.GetCurrentMethod()) { }
 
-        protected internal CleanBatchEntry(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal CleanBatchEntry(JNIObjRef objRef) : base(objRef) { }
 
         public java.lang.String getStructure()
         {

@@ -16,11 +16,11 @@ namespace com.evtarix.marvin.service.clean
         }
 
         /// <summary>
-        /// Creates an instance whose Java counterpart refers to the same incarnation as <tt>intPtr</tt>.
+        /// Creates an instance whose Java counterpart refers to the same incarnation as <tt>objRef</tt>.
         /// </summary>
-        /// <param name="intPtr"> Points to another Java object whose parameters will be used to construct the
+        /// <param name="objRef"> Points to another Java object whose parameters will be used to construct the
         ///                         underlying Java instance. </param>
-        protected internal CleanBatchRequest(JNIObjRef intPtr) : base(intPtr)
+        protected internal CleanBatchRequest(JNIObjRef objRef) : base(objRef)
 		{
         }
 
@@ -36,9 +36,9 @@ namespace com.evtarix.marvin.service.clean
         /// <summary>
         /// The list is handed to Java as is; each entry supplies one structure of the batch.
         /// </summary>
-        public void setEntries(List<CleanBatchEntry> i)
+        public void setEntries(List<CleanBatchEntry> entries)
         {
-            CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), i);
+            CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), entries);
         }
 
         public int getDim()

@@ -15,11 +15,11 @@ namespace com.evtarix.marvin.service.clean
 	    {}
 	    
 	    /// <summary>
-	    ///  Creates an instance whose Java counterpart refers to the same incarnation as <tt>intPtr</tt>.
+	    ///  Creates an instance whose Java counterpart refers to the same incarnation as <tt>objRef</tt>.
 	    /// </summary>
-	    /// <param name="intPtr"> Points to another Java object whose parameters will be used to construct the
+	    /// <param name="objRef"> Points to another Java object whose parameters will be used to construct the
 	    ///                         underlying Java instance. </param>
-	    protected internal CleanRequest(JNIObjRef intPtr) : base(intPtr)
+	    protected internal CleanRequest(JNIObjRef objRef) : base(objRef)
 	    {
 	    }
 

@@ -5,7 +5,7 @@ namespace com.evtarix.marvin.service.cleantocore {
 	public class AlignmentMethod: java.lang.Enum {
 		public AlignmentMethod() : base(System.Reflection.MethodBase.GetCurrentMethod(), Array.Empty<object>()) {
 		}
-		protected internal AlignmentMethod (JNIObjRef intPtr) : base(intPtr) {
+		protected internal AlignmentMethod (JNIObjRef objRef) : base(objRef) {
 		}
 
 		/// <summary>

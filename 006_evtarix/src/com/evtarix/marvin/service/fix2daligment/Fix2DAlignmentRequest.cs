@@ -13,7 +13,7 @@ namespace com.evtarix.marvin.service.fix2daligment
     {
         public Fix2DAlignmentBatchRequest() : base(MethodBase.GetCurrentMethod()) { }
 
-        protected internal Fix2DAlignmentBatchRequest(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal Fix2DAlignmentBatchRequest(JNIObjRef objRef) : base(objRef) { }
 
         /// <summary>
         /// String and List here are the Java types brought in by the using directives, not
@@ -73,7 +73,7 @@ namespace com.evtarix.marvin.service.fix2daligment
     {
         public Fix2DAlignmentRequest() : base(MethodBase.GetCurrentMethod()) { }
 
-        protected internal Fix2DAlignmentRequest(JNIObjRef intPtr) : base(intPtr) { }
+        protected internal Fix2DAlignmentRequest(JNIObjRef objRef) : base(objRef) { }
 
         /// <summary>
         /// The parameter name differs, but the value set is the structure.

@@ -25,7 +25,7 @@ namespace com.evtarix.marvin.service.hydrogenizer {
         /// Wraps an existing Java constant. Get constants from the static properties, not from new
         /// instances.
         /// </summary>
-        protected internal HydrogenizerMethod(JNIObjRef intPtr) : base(intPtr)
+        protected internal HydrogenizerMethod(JNIObjRef objRef) : base(objRef)
         {
         }
 
@@ -48,8 +48,7 @@ namespace com.evtarix.marvin.service.hydrogenizer {
             get
             {
                 // The constant is resolved by this property's name through
-                // HydrogenizerMethodValues, which is declared in the other part of the partial
-                // class.
+                // HydrogenizerMethodValues, the enum in HydrogenizerMethodValues.cs.
                 return java.lang.Enum.GetEnumValue<HydrogenizerMethod,HydrogenizerMethodValues>(MethodBase.GetCurrentMethod());
             }
         }

@@ -25,7 +25,7 @@ namespace com.evtarix.marvin.service.hydrogenizer {
         /// <summary>
         /// Wraps an existing Java request object.
         /// </summary>
-        protected internal HydrogenizerRequest(JNIObjRef intPtr) : base(intPtr)
+        protected internal HydrogenizerRequest(JNIObjRef objRef) : base(objRef)
         {
         }
 
@@ -40,11 +40,11 @@ namespace com.evtarix.marvin.service.hydrogenizer {
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.setInputFormat
         /// </summary>
-        /// <param name="type">java.lang.String</param>
+        /// <param name="format">java.lang.String</param>
         /// <returns>
         /// void
         /// </returns>
-        public void setInputFormat(string type) => CallVoidMethod(MethodBase.GetCurrentMethod(), type);
+        public void setInputFormat(string format) => CallVoidMethod(MethodBase.GetCurrentMethod(), format);
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.getOutputFormat
         /// </summary>
@@ -55,11 +55,11 @@ namespace com.evtarix.marvin.service.hydrogenizer {
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.setOutputFormat
         /// </summary>
-        /// <param name="type">java.lang.String</param>
+        /// <param name="format">java.lang.String</param>
         /// <returns>
         /// void
         /// </returns>
-        public void setOutputFormat(string type) => CallVoidMethod(MethodBase.GetCurrentMethod(), type);
+        public void setOutputFormat(string format) => CallVoidMethod(MethodBase.GetCurrentMethod(), format);
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.getAtoms
         /// </summary>
@@ -70,11 +70,11 @@ namespace com.evtarix.marvin.service.hydrogenizer {
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.setAtoms
         /// </summary>
-        /// <param name="fixed">int[]</param>
+        /// <param name="atoms">int[]</param>
         /// <returns>
         /// void
         /// </returns>
-        public void setAtoms(int[] @fixed) => CallVoidMethod(MethodBase.GetCurrentMethod(), @fixed);
+        public void setAtoms(int[] atoms) => CallVoidMethod(MethodBase.GetCurrentMethod(), atoms);
         /// <summary>
         /// Calls the Java method: com.evtarix.marvin.service.hydrogenizer.HydrogenizerRequest.getUids
         /// </summary>

@@ -13,7 +13,7 @@ namespace com.evtarix.marvin.service.markush
 
         public MarkushEnumerationRequest() : base(global::System.Reflection.MethodBase.GetCurrentMethod()) {}
 
-        protected internal MarkushEnumerationRequest(global::java.JNI.JNIObjRef intPtr) : base(intPtr) {}
+        protected internal MarkushEnumerationRequest(global::java.JNI.JNIObjRef objRef) : base(objRef) {}
 
         /// <summary>
         /// Structure input, forwarded unchanged as a Java string.

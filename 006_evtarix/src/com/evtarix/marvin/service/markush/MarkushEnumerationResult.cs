@@ -12,7 +12,7 @@ namespace com.evtarix.marvin.service.markush
     {
         public MarkushEnumerationResult() : base(MethodBase.GetCurrentMethod()){}
 
-        protected internal MarkushEnumerationResult(JNIObjRef intPtr):base(intPtr){}
+        protected internal MarkushEnumerationResult(JNIObjRef objRef):base(objRef){}
 
         /// <summary>
         /// The Java list is passed as one argument. Its elements are molecule strings in the
@@ -85,7 +85,7 @@ namespace com.evtarix.marvin.service.markush
         {
             public Status() : base(MethodBase.GetCurrentMethod()){}
 
-            protected internal Status(JNIObjRef intPtr) : base(intPtr){}
+            protected internal Status(JNIObjRef objRef) : base(objRef){}
 
             /// <summary>
             /// Returns the Java enum constants in Java declaration order.

@@ -15,7 +15,7 @@ namespace com.evtarix.marvin.service.molconverter
         /// </summary>
         public MolConverterSelectionRequest() {}
 
-        protected internal MolConverterSelectionRequest(JNIObjRef intPtr) : base(intPtr) {}
+        protected internal MolConverterSelectionRequest(JNIObjRef objRef) : base(objRef) {}
 
         public java.lang.String[] getSelectedUIds()
         {

@@ -21,7 +21,7 @@ namespace com.evtarix.marvin.service.nmrpredictor
         /// Wraps a Java object that already exists, for example one returned from a Java call. It
         /// does not create a new one.
         /// </summary>
-        protected internal NMRPredictorRequest(global::java.JNI.JNIObjRef intPtr) : base(intPtr) {}
+        protected internal NMRPredictorRequest(global::java.JNI.JNIObjRef objRef) : base(objRef) {}
 
         public void setStructure(global::java.lang.String structure)
         {

@@ -26,7 +26,7 @@ namespace com.evtarix.marvin.service.response {
         /// <summary>
         /// This wrapping constructor is used for every response the service methods return.
         /// </summary>
-        protected internal ChemicalServiceResponse(JNIObjRef intPtr) : base(intPtr)
+        protected internal ChemicalServiceResponse(JNIObjRef objRef) : base(objRef)
         {
         }
 

@@ -27,7 +27,7 @@ namespace com.evtarix.marvin.service.response {
         /// Wraps an existing Java constant. The constructor that takes a code and a description
         /// belongs to the Java enum's own declaration.
         /// </summary>
-        protected internal ChemicalServiceResponseStatus(JNIObjRef intPtr) : base(intPtr)
+        protected internal ChemicalServiceResponseStatus(JNIObjRef objRef) : base(objRef)
         {
         }
 
@@ -71,8 +71,7 @@ namespace com.evtarix.marvin.service.response {
             get
             {
                 // The constant is looked up from the getter's name through
-                // ChemicalServiceResponseStatusValues, which is declared in another part of this
-                // partial class.
+                // ChemicalServiceResponseStatusValues, the enum in ChemicalServiceResponseStatusValues.cs.
                 return java.lang.Enum.GetEnumValue<ChemicalServiceResponseStatus, ChemicalServiceResponseStatusValues>(MethodBase.GetCurrentMethod());
             }
         }

@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.search {
         /// <summary>
         /// Unlike the other requests, this one uses .NET strings, and the bridge converts them.
         /// </summary>
-        protected internal SearchRequest(JNIObjRef intPtr) : base(intPtr)
+        protected internal SearchRequest(JNIObjRef objRef) : base(objRef)
         {
         }
 

@@ -6,10 +6,10 @@ namespace EvtaRix.Marvin.Desktop.Integration.Helpers {
     /// WebView2JavaScriptHelper provides helper methods for passing library defined object parameters of type T from C# code into JavaScript statements.
     /// </summary>
     internal class WebView2JavaScriptHelper : IJavaScriptHelper {
-        private readonly IJsonConverter jsonConveter;
+        private readonly IJsonConverter jsonConverter;
 
-        public WebView2JavaScriptHelper(IJsonConverter jsonConveter) {
-            this.jsonConveter = jsonConveter ?? throw new ArgumentNullException(nameof(jsonConveter));
+        public WebView2JavaScriptHelper(IJsonConverter jsonConverter) {
+            this.jsonConverter = jsonConverter ?? throw new ArgumentNullException(nameof(jsonConverter));
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace EvtaRix.Marvin.Desktop.Integration.Helpers {
         private string CreateJavaScriptObject<T>(T @object) {
             // The JSON is encoded a second time into a string literal and parsed in the page, so
             // property names and escaping follow the converter's settings, not JavaScript syntax.
-            var inputJson = jsonConveter.Serialize(@object);
+            var inputJson = jsonConverter.Serialize(@object);
             // For example, {"a":1} becomes JSON.parse("{\"a\":1}").
             return "JSON.parse(" + Newtonsoft.Json.JsonConvert.SerializeObject(inputJson) + ")";
         }

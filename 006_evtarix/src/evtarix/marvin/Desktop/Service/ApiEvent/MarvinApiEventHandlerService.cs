@@ -38,7 +38,7 @@ namespace EvtaRix.Marvin.Desktop.Service.ApiEvent
             try
             {
                 ApiEventDto apiEventDto = requestConverter.Convert<ApiEventDto>(request);
-                RasieEvent(apiEventDto.EventType, apiEventDto.Changes);
+                RaiseEvent(apiEventDto.EventType, apiEventDto.Changes);
             }
             catch (Exception e)
             {
@@ -47,7 +47,7 @@ namespace EvtaRix.Marvin.Desktop.Service.ApiEvent
             }
         }
 
-        private void RasieEvent(EventType eventType, Change[] changes)
+        private void RaiseEvent(EventType eventType, Change[] changes)
         {
             log.Debug($"Raising event with type {eventType}, passing arguments: " + 
                       (changes != null ? string.Join(",", changes.Select(c => c.ToString())) : "none"));

@@ -28,8 +28,8 @@ namespace EvtaRix.Marvin.Desktop.Service.Aromatize
         /// </summary>
         public string Handle(string request)
         {
-            var structure = requestConverter.Convert<AromatizerDto>(request);
-            var aromatizerResponse = GetServiceResponseFor(structure);
+            var dto = requestConverter.Convert<AromatizerDto>(request);
+            var aromatizerResponse = GetServiceResponseFor(dto);
             return responseConverter.Convert(aromatizerResponse);
         }
 

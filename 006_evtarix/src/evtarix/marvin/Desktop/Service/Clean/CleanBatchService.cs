@@ -38,15 +38,15 @@ namespace EvtaRix.Marvin.Desktop.Service.Clean
         {
             // CleanBatchRequest needs a setter for every CleanBatchDto property. The entries are
             // mapped one by one onto Java entries below.
-            var cipStereoRequest = propertyMapper.Map<CleanBatchDto, com.evtarix.marvin.service.clean.CleanBatchRequest>(dto, nameof(dto.entries));
+            var cleanBatchRequest = propertyMapper.Map<CleanBatchDto, com.evtarix.marvin.service.clean.CleanBatchRequest>(dto, nameof(dto.entries));
             var entries = new java.util.ArrayList<com.evtarix.marvin.service.clean.CleanBatchEntry>();
             foreach (var entry in dto.entries)
             {
                 entries.add(propertyMapper.Map<CleanBatchDto.CleanBatchEntryDto, com.evtarix.marvin.service.clean.CleanBatchEntry>(entry));
             }
-            cipStereoRequest.setEntries(entries);
+            cleanBatchRequest.setEntries(entries);
             var defaultChemicalService = new com.evtarix.marvin.service.DefaultChemicalService();
-            return defaultChemicalService.cleanMolecule(cipStereoRequest);
+            return defaultChemicalService.cleanMolecule(cleanBatchRequest);
         }
     }
 }

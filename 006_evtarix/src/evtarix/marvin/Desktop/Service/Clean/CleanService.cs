@@ -50,9 +50,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Clean
             // A new DefaultChemicalService is created for every request, so no state is kept
             // between calls.
             DefaultChemicalService defaultChemicalService = new DefaultChemicalService();
-            ChemicalServiceResponse response = defaultChemicalService.cleanMolecule(cleanRequest);
-
-            return response;
+            return defaultChemicalService.cleanMolecule(cleanRequest);
         }
     }
 }

@@ -47,9 +47,7 @@ namespace EvtaRix.Marvin.Desktop.Service.CleanToCore
 
             // A fresh chemical service is created per call, as in CleanService.
             DefaultChemicalService defaultChemicalService = new DefaultChemicalService();
-            ChemicalServiceResponse response = defaultChemicalService.cleanToCore(cleanToCoreRequest);
-
-            return response;
+            return defaultChemicalService.cleanToCore(cleanToCoreRequest);
         }
     }
 }

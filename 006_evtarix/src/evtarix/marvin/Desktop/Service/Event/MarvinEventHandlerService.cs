@@ -51,8 +51,8 @@ namespace EvtaRix.Marvin.Desktop.Service.Event
         {
             try
             {
-                var eventArgs = requestConverter.Convert<EventDto>(request);
-                RasieEvent(eventArgs.EventType, eventArgs.EventArgs);
+                var eventDto = requestConverter.Convert<EventDto>(request);
+                RaiseEvent(eventDto.EventType, eventDto.EventArgs);
             }
             catch (System.Exception e)
             {
@@ -62,7 +62,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Event
             }
         }
 
-        private void RasieEvent(string eventType, object[] args)
+        private void RaiseEvent(string eventType, object[] args)
         {
             log.Debug($"Raising event with type {eventType}, passing arguments: {ConvertArgumentsToString(args)}");
             namedEventHandler.RaiseEvent(eventType, new MarvinEditorEventArgs(args));

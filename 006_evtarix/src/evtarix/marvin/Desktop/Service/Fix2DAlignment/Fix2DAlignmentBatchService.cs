@@ -29,8 +29,8 @@ namespace EvtaRix.Marvin.Desktop.Service.Fix2DAlignment
         public string Handle(string request)
         {
             var fix2DAlignmentRequest = requestConverter.Convert<Fix2DAlignmentBatchDto>(request);
-            var cipStereoResponse = GetServiceResponseFor(fix2DAlignmentRequest);
-            return responseConverter.Convert(cipStereoResponse);
+            var fix2DAlignmentResponse = GetServiceResponseFor(fix2DAlignmentRequest);
+            return responseConverter.Convert(fix2DAlignmentResponse);
         }
 
         private com.evtarix.marvin.service.response.ChemicalServiceResponse GetServiceResponseFor(Fix2DAlignmentBatchDto dto)

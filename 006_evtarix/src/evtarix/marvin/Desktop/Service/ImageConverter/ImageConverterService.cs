@@ -43,9 +43,9 @@ namespace EvtaRix.Marvin.Desktop.Service.ImageConverter
             imageConverterRequest.setImageBase64((java.lang.String)dto.ImageBase64);
 
             // This uses the image converter service, not DefaultChemicalService.
-            var chemicalService = new DefaultImageConverterService();
+            var imageConverterService = new DefaultImageConverterService();
 
-            return chemicalService.convertToTiff(imageConverterRequest);
+            return imageConverterService.convertToTiff(imageConverterRequest);
         }
     }
 }

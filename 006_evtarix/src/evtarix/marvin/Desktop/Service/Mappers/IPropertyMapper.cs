@@ -12,7 +12,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Mappers
         /// <typeparam name="TDestination">Type of the destination object</typeparam>
         /// <param name="source">Source instance to map from</param>
         /// <returns>New instance of the destination object with mapped properties</returns>
-        /// <exception cref="System.ArgumentNullException">Thrown when source serializationResult <c>null</c></exception>
+        /// <exception cref="System.ArgumentNullException">Thrown when source is <c>null</c></exception>
         TDestination Map<TSource, TDestination>(TSource source)
             where TDestination : class, new();
 
@@ -25,7 +25,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Mappers
         /// <param name="source">Source instance to map from</param>
         /// <param name="excludedProperties">List of property names wich should not be mapped</param>
         /// <returns>New instance of the destination object with mapped properties</returns>
-        /// <exception cref="System.ArgumentNullException">Thrown when source serializationResult <c>null</c></exception>
+        /// <exception cref="System.ArgumentNullException">Thrown when source is <c>null</c></exception>
         TDestination Map<TSource, TDestination>(TSource source,
                                                 params string[] excludedProperties)
             where TDestination : class, new();

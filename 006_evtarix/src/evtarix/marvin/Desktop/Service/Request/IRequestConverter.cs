@@ -11,7 +11,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Request
         /// <typeparam name="T">The type of the request.</typeparam>
         /// <param name="json">The json string that contains the request informations.</param>
         /// <returns>The strongly typed request object.</returns>
-        /// <exception cref="System.ArgumentNullException">Thrown when json is <c>null</c></exception>
+        /// <exception cref="System.ArgumentException">Thrown when json is <c>null</c>, empty or white space</exception>
         /// <exception cref="Newtonsoft.Json.JsonSerializationException">Thrown when json could not be deserialized</exception>
         T Convert<T>(string json);
     }

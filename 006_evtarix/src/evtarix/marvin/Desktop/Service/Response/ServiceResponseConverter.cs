@@ -29,9 +29,7 @@ namespace EvtaRix.Marvin.Desktop.Service.Response
                 throw new ArgumentNullException(nameof(sourceObject));
             }
 
-            var resultJson = jsonConverter.Serialize(sourceObject);
-
-            return resultJson;
+            return jsonConverter.Serialize(sourceObject);
         }
     }
 }

@@ -25,9 +25,9 @@ namespace com.evtarix.marvin.service.calculation.ph
 		/// <summary>
 		/// Lower, upper and step set out the pH grid; for example 2, 4 and 1 give pH 2, 3 and 4.
 		/// </summary>
-		public void setPHLower(Double phSequence)
+		public void setPHLower(Double phLower)
 		{
-			CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), phSequence);
+			CallVoidMethod(System.Reflection.MethodBase.GetCurrentMethod(), phLower);
 		}
 
 		public Double getPHLower()

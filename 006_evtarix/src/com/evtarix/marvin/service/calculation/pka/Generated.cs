@@ -16,7 +16,7 @@ namespace com.evtarix.marvin.service.calculation.pka
         /// JNIObjRef constructor below wraps an existing reference instead of creating one.
         /// </summary>
         public PKAResult() : base(System.Reflection.MethodBase.GetCurrentMethod(), Array.Empty<object>()) { }
-        protected internal PKAResult(java.JNI.JNIObjRef intPtr) : base(intPtr) { }
+        protected internal PKAResult(java.JNI.JNIObjRef objRef) : base(objRef) { }
 
         public void setPkaValuesByAtom(java.util.List<DoubleAtomEntry> doubleAtomEntry)
         {
@@ -135,7 +135,7 @@ namespace com.evtarix.marvin.service.calculation.pka
         public class Prefix : java.lang.Enum
         {
             protected internal Prefix() : base(System.Reflection.MethodBase.GetCurrentMethod(), Array.Empty<object>()) { }
-            protected internal Prefix(java.JNI.JNIObjRef intPtr) : base(intPtr) { }
+            protected internal Prefix(java.JNI.JNIObjRef objRef) : base(objRef) { }
 
             /// <summary>
             /// Static call into Java that returns every constant of the enum as an array.
@@ -270,7 +270,7 @@ namespace com.evtarix.marvin.service.calculation.logp
     public class LogPRequest : java.lang.Object
     {
         public LogPRequest() : base(System.Reflection.MethodBase.GetCurrentMethod(), Array.Empty<object>()) { }
-        protected internal LogPRequest(java.JNI.JNIObjRef intPtr) : base(intPtr) { }
+        protected internal LogPRequest(java.JNI.JNIObjRef objRef) : base(objRef) { }
 
         public global::evtarix.marvin.calculations.LogPMethod getMethod()
         {
@@ -296,7 +296,7 @@ namespace com.evtarix.marvin.service.calculation.logp
     public class LogPResult : java.lang.Object
     {
         public LogPResult() : base(System.Reflection.MethodBase.GetCurrentMethod(), Array.Empty<object>()) { }
-        protected internal LogPResult(java.JNI.JNIObjRef intPtr) : base(intPtr) { }
+        protected internal LogPResult(java.JNI.JNIObjRef objRef) : base(objRef) { }
 
         public void setLogP(java.lang.Double value)
         {
@@ -740,8 +740,8 @@ namespace EvtaRix.Marvin.Desktop.Service.StructureChecker
         {
             // The JSON request is deserialized before anything touches Java. A conversion failure
             // therefore surfaces before any Java object is created.
-            var request2 = requestConverter.Convert<EvtaRix.Marvin.Desktop.Service.StructureChecker.Dto.StructureCheckerFixerDto>(request);
-            var execResponse = GetServiceResponseFor(request2);
+            var dto = requestConverter.Convert<EvtaRix.Marvin.Desktop.Service.StructureChecker.Dto.StructureCheckerFixerDto>(request);
+            var execResponse = GetServiceResponseFor(dto);
             return responseConverter.Convert(execResponse);
         }
 
@@ -769,14 +769,14 @@ namespace EvtaRix.Marvin.Desktop.Service.StructureChecker
         private java.util.List<com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting> MapStructureCheckerFixerSettings(System.Collections.Generic.List<EvtaRix.Marvin.Desktop.Service.StructureChecker.Dto.StructureCheckerFixerDto.StructureCheckerFixerSetting> settingsDto)
         {
             var settings = new java.util.ArrayList<com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting>();
-            foreach (var stngs in settingsDto)
+            foreach (var settingDto in settingsDto)
             {
                 var checkerFixerSettings = new com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting();
                 MapWithSetter<EvtaRix.Marvin.Desktop.Service.StructureChecker.Dto.StructureCheckerFixerDto.StructureCheckerSetting, com.evtarix.marvin.service.structurechecker.dto.StructureCheckerSetting>(
-                    stngs.CheckerSettings,
+                    settingDto.CheckerSettings,
                     s => checkerFixerSettings.setCheckerSettings(s));
                 MapWithSetter<EvtaRix.Marvin.Desktop.Service.StructureChecker.Dto.StructureCheckerFixerDto.StructureFixerSetting, com.evtarix.marvin.service.structurechecker.dto.StructureFixerSetting>(
-                    stngs.FixerSettings,
+                    settingDto.FixerSettings,
                     s => checkerFixerSettings.setFixerSettings(s));
                 settings.add(checkerFixerSettings);
             }
@@ -792,8 +792,8 @@ namespace EvtaRix.Marvin.Desktop.Service.StructureChecker
         {
             if (dto != null)
             {
-                var ps = propertyMapper.Map<TSource, TTarget>(dto);
-                setter(ps);
+                var mapped = propertyMapper.Map<TSource, TTarget>(dto);
+                setter(mapped);
             }
         }
     }

@@ -66,7 +66,7 @@ namespace com.evtarix.marvin.service.calculation.solubility
 		private List<DoublePhEntry> CallMethodWithListResult(System.Reflection.MethodBase methodBase)
 		{
 			ArrayList<DoublePhEntry> entries = JNI.CallMethod<ArrayList<DoublePhEntry>>(JavaClass, JavaObject, methodBase, new object[] { JVMSignature.MethodReturningList });
-			return new ArrayListWrapper<DoublePhEntry>(((java.lang.Object) entries).JavaObject);
+			return new ArrayListWrapper<DoublePhEntry>(entries.JavaObject);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
         /// <summary>
         /// Wraps an existing Java reference. It is used when getFilter returns this type.
         /// </summary>
-        protected internal StructureCheckerFixerFilter(JNIObjRef intPtr) : base(intPtr)
+        protected internal StructureCheckerFixerFilter(JNIObjRef objRef) : base(objRef)
         {
         }
 
@@ -62,14 +62,12 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
     /// <summary>
     /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerFilter.setFixed
     /// </summary>
-    /// <param name="filter">boolean</param>
+    /// <param name="fixed">boolean</param>
     /// <returns>
     /// void
     /// </returns>
-    public void setFixed(bool filter) {
-        // The parameter name does not matter to the call. The method is found by name and
-        // parameter type only.
-        CallVoidMethod(MethodBase.GetCurrentMethod(), filter);
+    public void setFixed(bool @fixed) {
+        CallVoidMethod(MethodBase.GetCurrentMethod(), @fixed);
     }
     }
 }

@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
         /// <summary>
         /// Wraps an existing Java reference. It is used when settings lists hand back elements.
         /// </summary>
-        protected internal StructureCheckerFixerSetting(JNIObjRef intPtr) : base(intPtr)
+        protected internal StructureCheckerFixerSetting(JNIObjRef objRef) : base(objRef)
         {
         }
 
@@ -41,14 +41,12 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
     /// <summary>
     /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.setCheckerSettings
     /// </summary>
-    /// <param name="displayName">com.evtarix.marvin.service.structurechecker.dto.StructureCheckerSetting</param>
+    /// <param name="checkerSettings">com.evtarix.marvin.service.structurechecker.dto.StructureCheckerSetting</param>
     /// <returns>
     /// void
     /// </returns>
-    public void setCheckerSettings(StructureCheckerSetting displayName) {
-        // The parameter name does not match its type. Only the type affects which Java method is
-        // bound.
-        CallVoidMethod(MethodBase.GetCurrentMethod(), displayName);
+    public void setCheckerSettings(StructureCheckerSetting checkerSettings) {
+        CallVoidMethod(MethodBase.GetCurrentMethod(), checkerSettings);
     }
     /// <summary>
     /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.getFixerSettings
@@ -62,14 +60,12 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
     /// <summary>
     /// Calls the Java method: com.evtarix.marvin.service.structurechecker.dto.StructureCheckerFixerSetting.setFixerSettings
     /// </summary>
-    /// <param name="displayName">com.evtarix.marvin.service.structurechecker.dto.StructureFixerSetting</param>
+    /// <param name="fixerSettings">com.evtarix.marvin.service.structurechecker.dto.StructureFixerSetting</param>
     /// <returns>
     /// void
     /// </returns>
-    public void setFixerSettings(StructureFixerSetting displayName) {
-        // The parameter name does not match its type. The bound Java method comes from the type
-        // StructureFixerSetting.
-        CallVoidMethod(MethodBase.GetCurrentMethod(), displayName);
+    public void setFixerSettings(StructureFixerSetting fixerSettings) {
+        CallVoidMethod(MethodBase.GetCurrentMethod(), fixerSettings);
     }
     }
 }

@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
         /// <summary>
         /// Wraps an existing Java reference. It is used when getCheckerSettings returns one.
         /// </summary>
-        protected internal StructureCheckerSetting(JNIObjRef intPtr) : base(intPtr)
+        protected internal StructureCheckerSetting(JNIObjRef objRef) : base(objRef)
         {
         }
 

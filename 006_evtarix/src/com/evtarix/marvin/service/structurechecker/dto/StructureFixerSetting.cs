@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.structurechecker.dto {
         /// <summary>
         /// Wraps an existing Java reference. It is used when getFixerSettings returns one.
         /// </summary>
-        protected internal StructureFixerSetting(JNIObjRef intPtr) : base(intPtr)
+        protected internal StructureFixerSetting(JNIObjRef objRef) : base(objRef)
         {
         }
 

@@ -24,7 +24,7 @@ namespace com.evtarix.marvin.service.structurechecker.request {
 		/// <summary>
 		/// Wraps an existing Java request. The public constructor creates an empty one in the JVM.
 		/// </summary>
-		protected internal StructureCheckerFixerRequest(JNIObjRef intPtr):base(intPtr) {
+		protected internal StructureCheckerFixerRequest(JNIObjRef objRef):base(objRef) {
 		}
 
         /// <summary>
