@@ -1,65 +1,37 @@
 using System;
-using System.Text;
 using EvtaRix.NET.Base.Exceptions;
-using EvtaRix.NET.Base;
-using EvtaRix.NET.Base.Resources;
-using EvtaRix.JChemExcel.Base.Resources;
+using ExceptionResources = EvtaRix.JChemExcel.Base.Resources.Exceptions;
 
 namespace EvtaRix.JChemExcel.Base.Exceptions
 {
+    /// <summary>
+    /// Must stay serializable so the exception can cross application domain boundaries.
+    /// </summary>
     [Serializable]
-	public class JChemExcelException : EvtaRixDotNetException
-	{
-		public JChemExcelException()
-		{
-			_Construct(null, new object[] {});
-		}
+    public class JChemExcelException : EvtaRixDotNetException
+    {
+        #region Constructors
 
-		public JChemExcelException(string message)
-			: base(message)
-		{
-			_Construct(message, new object[] {});
-		}
+        public JChemExcelException()
+            : base(ExceptionResources.JChemExcelException) { }
 
-		public JChemExcelException(string message, Exception inner)
-			: base(message, inner)
-		{
-			_Construct(message, new object[] {});
-		}
+        public JChemExcelException(Exception exception)
+            : base(ExceptionResources.JChemExcelException, exception) { }
 
-		public JChemExcelException(ResourceString resourceString, params object[] args)
-			: base(resourceString, args)
-		{
-			_Construct(resourceString.GetString(), new object[] { });
-		}
+        public JChemExcelException(string message)
+            : base(message) { }
 
-		/// <summary>
-		/// Initializes a new instance of the JChemExcelException class
-		/// with resourceKey and formats the message based on args object.
-		/// </summary>
-		/// <param name="message">The message what caused the exception.</param>
-		public JChemExcelException(ResourceString message, Exception inner, params object[] args)
-			: base(message, inner, args)
-		{
-			_Construct(String.Format(message.GetString(), args), new object[] {});
-		}
+        /// <summary>
+        /// string.Format throws FormatException when a placeholder index exceeds the argument
+        /// count. A single string argument binds to the message-only overload instead, so braces in
+        /// it stay unformatted.
+        /// </summary>
+        public JChemExcelException(string message, params object[] messageArguments)
+            : base(string.Format(message, messageArguments)) { }
 
-		public JChemExcelException(string message, params string[] args)
-			: base(message, args)
-		{
-			_Construct(message, new object[] {});
-		}
+        public JChemExcelException(string message, Exception exception, params object[] messageArguments)
+            : base(string.Format(message, messageArguments), exception) { }
 
-		public JChemExcelException(string message, Exception inner, params string[] args)
-			: base(message, inner, args)
-		{
-			_Construct(message, new object[] {});
-		}
-
-		public JChemExcelException(int type, Exception inner)
-			: base(JChemExcelResources.Instance.ResourceManager.GetString("UnknownException"))
-		{
-			_Construct(JChemExcelResources.Instance.ResourceManager.GetString("UnknownException"), new object[] {});
-		}
-	}
+        #endregion
+    }
 }

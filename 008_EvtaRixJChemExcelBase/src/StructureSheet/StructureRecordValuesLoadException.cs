@@ -1,11 +1,16 @@
-using EvtaRix.JChemExcel.Base.Exceptions;
+using EvtaRix.JChemExcel.Base.Exceptions; 
 
 namespace EvtaRix.JChemExcel.Base.StructureSheet
 {
-	public class StructureRecordValuesLoadException : JChemExcelException
+	public  class StructureRecordValuesLoadException : JChemExcelException
 	{
-		public StructureRecordValuesLoadException(string message) : base(Base.Resources.Exceptions.StructureMapperException + ": " + message) {
-			
+		/// <summary>
+		/// If workbookName is null, concatenation treats it as empty, so the message ends at the
+		/// colon and space.
+		/// </summary>
+		public StructureRecordValuesLoadException(string workbookName) : base("Records cannot be loaded from the specified wotkbook: " + workbookName)
+		{
+	    	
 		}
 	}
 }

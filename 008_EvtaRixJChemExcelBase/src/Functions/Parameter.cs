@@ -25,7 +25,7 @@ namespace EvtaRix.JChemExcel.Base.Functions
                 if (!(function.Parameters[iParameterIndex].IsFunction))
                 {
                     sParameter =
-                        (string)function.Parameters[iParameterIndex].ParameterValue;
+                        function.Parameters[iParameterIndex].ParameterValue;
                 }
             }
 #pragma warning restore 162
