@@ -40,7 +40,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 			structureSheet = GetOrCreateStructureSheet();
 			SharedStringTable sharedStringTable = GetOrCreateSharedStringTable();
 			sharedStrings = new SharedStrings(sharedStringTable);
-			WorksheetPart worksheetPart = (WorksheetPart)WorkbookWorksheet.GetWorksheet(workbookPart, (string)structureSheet.Id);
+			WorksheetPart worksheetPart = WorkbookWorksheet.GetWorksheet(workbookPart, (string)structureSheet.Id);
 			structureHashes = StructureWorksheet.BuildUpStructureSheetCache(worksheetPart, sharedStrings);
 			sheetData = worksheetPart.Worksheet.Elements<SheetData>().First();
 		}
@@ -58,7 +58,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 			}
 			catch
 			{
-				return (SharedStringTable)WorkbookStringTable.CreateSharedStringTable(workbookPart);
+				return WorkbookStringTable.CreateSharedStringTable(workbookPart);
 			}
 		}
 
@@ -66,11 +66,11 @@ namespace EvtaRix.JChemExcel.OpenXml
 		{
 			try
 			{
-				return (Sheet)StructureSheet.GetStructureSheet(workbookPart);
+				return StructureSheet.GetStructureSheet(workbookPart);
 			}
 			catch (InvalidSheetNameException)
 			{
-				return (Sheet)StructureSheet.CreateEmptyStructureSheet(workbookPart);
+				return StructureSheet.CreateEmptyStructureSheet(workbookPart);
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 				string hash = null;
 				if (string.IsNullOrEmpty(structure.MoleculeValueFormat.StringValue))
 				{
-					hash = EvtaRix.NET.Base.Cryptography.MD5HashHelper.ComputeHash((byte[])structure.MoleculeValueFormat.Value);
+					hash = EvtaRix.NET.Base.Cryptography.MD5HashHelper.ComputeHash(structure.MoleculeValueFormat.Value);
 				}
 				else
 				{
@@ -97,7 +97,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 			{
 				return structure.MoleculeStringMD5Hash;
 			}
-			string[] structureStrings = (string[])StructureWorksheet.ComputeStructureString(structure);
+			string[] structureStrings = StructureWorksheet.ComputeStructureString(structure);
 			if (structureStrings == null || structureStrings.Length <= 0)
 			{
 				return null;

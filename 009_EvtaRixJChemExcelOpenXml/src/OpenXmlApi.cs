@@ -35,7 +35,7 @@ namespace EvtaRix.JChemExcel.OpenXml
         /// The supported version specific Excel limitations (for 2007 and
         /// later versions).
         /// </summary>
-        private static IExcelVersionSpecificLimitations jChemExcelOpenXmlSupport;
+        private static IExcelVersionSpecificLimitations versionLimitations;
 
         #endregion
 
@@ -54,9 +54,9 @@ namespace EvtaRix.JChemExcel.OpenXml
         /// </summary>
         private static void Initialize()
         {
-            jChemExcelOpenXmlSupport = new Excel2007PlusVersionSpecificLimitations();
+            versionLimitations = new Excel2007PlusVersionSpecificLimitations();
             IServiceRegistry serviceRegistry = UnityContainerServiceRegistryLocator.Instance;
-            serviceRegistry.RegisterInstance<IExcelVersionSpecificLimitations>(jChemExcelOpenXmlSupport);
+            serviceRegistry.RegisterInstance<IExcelVersionSpecificLimitations>(versionLimitations);
             JCSYSStructureFunction.ListSeparator = "\n";
         }
 
@@ -71,7 +71,7 @@ namespace EvtaRix.JChemExcel.OpenXml
         {
             get
             {
-                return jChemExcelOpenXmlSupport;
+                return versionLimitations;
             }
         }
 
@@ -560,33 +560,33 @@ namespace EvtaRix.JChemExcel.OpenXml
                 {
                     if (string.IsNullOrEmpty(structure.MoleculeStringMD5Hash))
                     {
-                        string stringValue = null;
+                        string hash = null;
                         if (!string.IsNullOrEmpty(structure.MoleculeValueFormat.StringValue))
                         {
-                            stringValue = MD5HashHelper.ComputeHash(
+                            hash = MD5HashHelper.ComputeHash(
                                 structure.MoleculeValueFormat.StringValue);
                         }
                         else
                         {
-                            stringValue = MD5HashHelper.ComputeHash(
+                            hash = MD5HashHelper.ComputeHash(
                                 structure.MoleculeValueFormat.Value);
                         }
 
-                        if (stringValue == null)
+                        if (hash == null)
                         {
                             throw new Exception(string.Format(
                                     Resources.Messages.CheckFailed,
                                     structure));
                         }
 
-                        structure.MoleculeStringMD5Hash = stringValue;
+                        structure.MoleculeStringMD5Hash = hash;
                     }
 
                     if (!structureDataCache.Contains(structure.MoleculeStringMD5Hash))
                     {
-                        string[] absoluteFormula = 
+                        string[] structureStringParts = 
                             StructureWorksheet.ComputeStructureString(structure);
-                        if (absoluteFormula == null || absoluteFormula.Length <= 0)
+                        if (structureStringParts == null || structureStringParts.Length <= 0)
                         {
                             continue;
                         }
@@ -609,11 +609,11 @@ namespace EvtaRix.JChemExcel.OpenXml
                             List<string> structureRowList = new List<string>(
                                 new string[] {
                                     structure.MoleculeStringMD5Hash, 
-                                    absoluteFormula.Length.ToString(),
+                                    structureStringParts.Length.ToString(),
                                     structureSheetFormat});
-                            foreach (string formulaRow in absoluteFormula)
+                            foreach (string structureStringPart in structureStringParts)
                             {
-                                structureRowList.Add(formulaRow);
+                                structureRowList.Add(structureStringPart);
                             }
 
                             Row structureRow = WorkbookWorksheet.CreateRow(
@@ -629,19 +629,17 @@ namespace EvtaRix.JChemExcel.OpenXml
 
                     string absoluteFormulaAsString =
                         JCSYSStructureFunction.GetAbsoluteFormula(structure);
-                    Row row2 = WorkbookWorksheet.AddFormula(
+                    rows.Add(WorkbookWorksheet.AddFormula(
                         (uint)columnIndex,
                         (uint)startRowIndex,
                         worksheetData,
                         sharedStrings,
-                        absoluteFormulaAsString);
-                    rows.Add(row2);
+                        absoluteFormulaAsString));
                     ++startRowIndex;
                 }
 
                 //// Save changes!
-                Workbook workbook = wbp.Workbook;
-                workbook.Save();
+                wbp.Workbook.Save();
             }
             finally
             {
@@ -920,11 +918,11 @@ namespace EvtaRix.JChemExcel.OpenXml
                 Sheet worksheet = WorkbookSheet.GetSheet(wbp, worksheetName);
                 WorksheetPart structureWorksheetPart = 
                     WorkbookWorksheet.GetWorksheet(wbp, structureSheet.Id);
-                WorksheetPart wbw = WorkbookWorksheet.GetWorksheet(wbp, worksheet.Id);
+                WorksheetPart worksheetPart = WorkbookWorksheet.GetWorksheet(wbp, worksheet.Id);
                 SheetData structureWorksheetData = new List<SheetData>(
                     structureWorksheetPart.Worksheet.Elements<SheetData>())[0];
                 SheetData worksheetData = new List<SheetData>(
-                    wbw.Worksheet.Elements<SheetData>())[0];
+                    worksheetPart.Worksheet.Elements<SheetData>())[0];
                 int maxRowId = (int)WorkbookWorksheet.GetMaxRowIndex(worksheetData);
                 if (endRowIndex == GetVersionLimitations.MaximumRows)
                 {

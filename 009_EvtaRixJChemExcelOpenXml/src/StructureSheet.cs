@@ -35,7 +35,7 @@ namespace EvtaRix.JChemExcel.OpenXml
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static Sheet CreateEmptyStructureSheet(WorkbookPart workbookPart)
         {
-            Sheets sheets = (Sheets)WorkbookSheet.GetSheetsPart(workbookPart);
+            Sheets sheets = WorkbookSheet.GetSheetsPart(workbookPart);
             WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>(OpenXmlApi.CreateNewPartId(workbookPart));
 
             worksheetPart.Worksheet = new StructureWorksheet(

@@ -24,17 +24,17 @@ namespace EvtaRix.JChemExcel.OpenXml
             StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME
         };
 
-        private readonly string type;
-        private readonly string notation;
+        private readonly string hash;
+        private readonly string formatShortName;
         private readonly List<string> stringParts;
 
-        /// <param name="type">The hash of the structure.</param>
-        /// <param name="notation">The short name of the structure's format.</param>
+        /// <param name="hash">The hash of the structure.</param>
+        /// <param name="formatShortName">The short name of the structure's format.</param>
         /// <param name="stringParts">The compressed structure string in parts, each with the cell prefix.</param>
-        internal StructureSheetRecord(string type, string notation, List<string> stringParts)
+        internal StructureSheetRecord(string hash, string formatShortName, List<string> stringParts)
         {
-            this.type = type;
-            this.notation = notation;
+            this.hash = hash;
+            this.formatShortName = formatShortName;
             this.stringParts = stringParts;
         }
 
@@ -53,11 +53,11 @@ namespace EvtaRix.JChemExcel.OpenXml
         /// </summary>
         internal Structure GetStructure()
         {
-            IMoleculeStringFormat format = new MoleculeStringFormats().GetByShortName(notation);
+            IMoleculeStringFormat format = new MoleculeStringFormats().GetByShortName(formatShortName);
             Structure structure = format != null && format.IsBinary
-                ? Structure.Create(StructureWorksheet.RestoreStructureBinaryData(stringParts), notation)
-                : Structure.Create(StructureWorksheet.RestoreStructureString(stringParts), notation);
-            structure.MoleculeStringMD5Hash = type;
+                ? Structure.Create(StructureWorksheet.RestoreStructureBinaryData(stringParts), formatShortName)
+                : Structure.Create(StructureWorksheet.RestoreStructureString(stringParts), formatShortName);
+            structure.MoleculeStringMD5Hash = hash;
             structure.CompressedMoleculeString = ConcatenateStructureStringParts(stringParts);
             return structure;
         }

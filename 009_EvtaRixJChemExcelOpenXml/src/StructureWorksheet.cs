@@ -31,15 +31,15 @@ namespace EvtaRix.JChemExcel.OpenXml
 
 		internal static HashSet<string> BuildUpStructureSheetCache(WorksheetPart structureWorksheet, SharedStrings sharedStrings)
 		{
-		    var types = new HashSet<string>();
+		    var hashes = new HashSet<string>();
             var rows = new List<Row>(structureWorksheet.Worksheet.GetFirstChild<SheetData>().Elements<Row>());
 			for (int i = 1; i < rows.Count(); i++)
 			{
-				Cell typeCell = rows[i].Elements<Cell>().ElementAt(0);
-				types.Add(sharedStrings[int.Parse(typeCell.GetFirstChild<CellValue>().Text)]);
+				Cell hashCell = rows[i].Elements<Cell>().ElementAt(0);
+				hashes.Add(sharedStrings[int.Parse(hashCell.GetFirstChild<CellValue>().Text)]);
 			}
 
-            return types;
+            return hashes;
 		}
 
 		internal static StructureSheetRecord GetStructureSheetRecord(SheetData sheetData, uint rowIndex,
@@ -62,9 +62,9 @@ namespace EvtaRix.JChemExcel.OpenXml
 
 			List<Cell> cells = new List<Cell>(row.Elements<Cell>());
 
-			string type = sharedStrings[int.Parse(cells[0].GetFirstChild<CellValue>().Text)];
+			string hash = sharedStrings[int.Parse(cells[0].GetFirstChild<CellValue>().Text)];
 
-			string notation = sharedStrings[int.Parse(cells[2].GetFirstChild<CellValue>().Text)];
+			string formatShortName = sharedStrings[int.Parse(cells[2].GetFirstChild<CellValue>().Text)];
 
 			List<string> additionalStringParts = new List<string>();
 			for (int i = 3; i < cells.Count; i++)
@@ -72,7 +72,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 				additionalStringParts.Add(sharedStrings[int.Parse(cells[i].GetFirstChild<CellValue>().Text)]);
 			}
 
-			return new StructureSheetRecord(type, notation, additionalStringParts);
+			return new StructureSheetRecord(hash, formatShortName, additionalStringParts);
 		}
 
 		internal static string[] ComputeStructureString(Structure structure)
@@ -88,7 +88,7 @@ namespace EvtaRix.JChemExcel.OpenXml
 				else if (structure.MoleculeValueFormat.Value != null)
 				{
 					structure.CompressedMoleculeString =
-						GzipCompressor.CompressBase64((byte[])structure.MoleculeValueFormat.Value);
+						GzipCompressor.CompressBase64(structure.MoleculeValueFormat.Value);
 				}
 				else
 				{

@@ -95,7 +95,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             if (String.IsNullOrEmpty(name))
                 throw new ArgumentNullException("name");
 
-            global::DocumentFormat.OpenXml.Spreadsheet.Sheet sheet = (global::DocumentFormat.OpenXml.Spreadsheet.Sheet)GetSheet(workbookPart, name);
+            global::DocumentFormat.OpenXml.Spreadsheet.Sheet sheet = GetSheet(workbookPart, name);
             // sheet identifier from workbook part is required only, no need references to part...
             string id = sheet.Id;
             // get a worksheet part instance containing the sheet...
@@ -227,7 +227,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             {
                 // remove calculation cells for a sheet...
                 IEnumerable<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell> calculationCells = calculationChainPart.CalculationChain.Descendants<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>()
-                    .Where<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>( c => (string)(OpenXmlSimpleType)c.SheetId == (string)sheet.Id );
+                    .Where<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>( c => (string)c.SheetId == (string)sheet.Id );
                 using (IEnumerator<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell> enumerator = calculationCells.GetEnumerator())
                     while (enumerator.MoveNext())
                         enumerator.Current.Remove();
@@ -263,7 +263,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             // clean worksheet data before deleting sheet...
             CleanWorksheet( workbookPart, sheet );
 
-            global::DocumentFormat.OpenXml.Packaging.WorksheetPart worksheetPart = (global::DocumentFormat.OpenXml.Packaging.WorksheetPart)GetWorksheetPart( workbookPart, sheet.Name );
+            global::DocumentFormat.OpenXml.Packaging.WorksheetPart worksheetPart = GetWorksheetPart( workbookPart, sheet.Name );
 
             sheet.Remove();
             workbookPart.DeletePart( worksheetPart );

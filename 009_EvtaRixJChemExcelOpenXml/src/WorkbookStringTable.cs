@@ -19,13 +19,13 @@ internal class WorkbookStringTable
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    internal static object GetNewPartId(object c){
-        return OpenXmlApi.CreateNewPartId((DocumentFormat.OpenXml.Packaging.WorkbookPart)c);
+    internal static object GetNewPartId(object workbookPart){
+        return OpenXmlApi.CreateNewPartId((DocumentFormat.OpenXml.Packaging.WorkbookPart)workbookPart);
     }
     
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    internal static void SetSharedStringTable(object c, object o){
-        ((DocumentFormat.OpenXml.Packaging.SharedStringTablePart)c).SharedStringTable = (SharedStringTable)o;
+    internal static void SetSharedStringTable(object sharedStringTablePart, object sharedStringTable){
+        ((DocumentFormat.OpenXml.Packaging.SharedStringTablePart)sharedStringTablePart).SharedStringTable = (SharedStringTable)sharedStringTable;
     }
 }
 }

@@ -91,12 +91,12 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
         {
             WorkbookConverter.ConvertFile(inputFilePath, outputFilePath, overwrite);
             StructureMap[] structures = GetStructures(outputFilePath);
-            using (SpreadsheetDocument freeForm = SpreadsheetDocument.Open(outputFilePath, true))
+            using (SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Open(outputFilePath, true))
             {
                 // Maps each old cell formula to its structure. Add throws if two cells hold
                 // identical formula text.
                 Dictionary<string, StructureMap> skIDs = new Dictionary<string, StructureMap>(structures.Length);
-                WorkbookPart wbPart = freeForm.WorkbookPart;
+                WorkbookPart wbPart = spreadsheetDocument.WorkbookPart;
                 foreach (StructureMap currentStructure in structures)
                 {
                     Sheet currentSheet = WorkbookSheet.GetSheet(wbPart, currentStructure.WorksheetName);
@@ -114,7 +114,7 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
 
                 #region phase1: correct chemprop and molprop functions
 
-                using (JChemExcelDocument jce = JChemExcelDocument.Attach(freeForm))
+                using (JChemExcelDocument jce = JChemExcelDocument.Attach(spreadsheetDocument))
                 {
                     foreach (Sheets currentWorkbookSheets in wbPart.Workbook.Elements<Sheets>())
                     {
@@ -167,10 +167,10 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
 
                 // Cleanup runs on the same open document after the formulas are rewritten, so all
                 // changes are saved together.
-                ClearIsisExcelFile(freeForm);
+                ClearIsisExcelFile(spreadsheetDocument);
 
                 #endregion
-                freeForm.Close();
+                spreadsheetDocument.Close();
             }
         }
 
@@ -210,33 +210,33 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
 
                 using (Stream ctrlPersistenceStream = ctrlPersistencePart.GetStream())
                 {
-                    byte[] referredFileID = new byte[4];
+                    byte[] int32Bytes = new byte[4];
                     // The structure records start after a 32-byte header. Each record is sheet
-                    // index, column and row as 4-byte integers, then 56 skipped bytes, three
+                    // index, row and column as 4-byte integers, then 56 skipped bytes, three
                     // length-prefixed blocks, and a length-prefixed structure.
                     ctrlPersistenceStream.Seek(32, SeekOrigin.Begin);
                     while (true)
                     {
-                        if (ctrlPersistenceStream.Read(referredFileID, 0, 4) < 4)
+                        if (ctrlPersistenceStream.Read(int32Bytes, 0, 4) < 4)
                             throw new InvalidISISWorkbook(filePath, new EndOfStreamException("Unexpected end of the structure data."));
-                        int colSheetId = BitConverter.ToInt32(referredFileID, 0);
+                        int sheetIndex = BitConverter.ToInt32(int32Bytes, 0);
                         // A sheet index of -1 ends the record list; running out of data before
                         // this marker is treated as a malformed workbook.
-                        if (colSheetId == -1)   //ha a táblázat végére értünk...
+                        if (sheetIndex == -1)   //ha a táblázat végére értünk...
                             break;
 
                         // The sheet index is 1-based into the workbook's sheet dictionary, so
                         // index 1 maps to ElementAt(0).
-                        if (colSheetId < 1 || colSheetId > sheets.Count)
-                            throw new InvalidISISWorkbook(filePath, new InvalidDataException(string.Format("Sheet index {0} in the structure data is out of range.", colSheetId)));
+                        if (sheetIndex < 1 || sheetIndex > sheets.Count)
+                            throw new InvalidISISWorkbook(filePath, new InvalidDataException(string.Format("Sheet index {0} in the structure data is out of range.", sheetIndex)));
 
-                        string sheetName = (string)sheets.Values.ElementAt(colSheetId - 1).Name;
+                        string sheetName = (string)sheets.Values.ElementAt(sheetIndex - 1).Name;
 
-                        ctrlPersistenceStream.Read(referredFileID, 0, 4);
-                        int colId = BitConverter.ToInt32(referredFileID, 0);
+                        ctrlPersistenceStream.Read(int32Bytes, 0, 4);
+                        int rowIndex = BitConverter.ToInt32(int32Bytes, 0);
 
-                        ctrlPersistenceStream.Read(referredFileID, 0, 4);
-                        int rowId = BitConverter.ToInt32(referredFileID, 0);
+                        ctrlPersistenceStream.Read(int32Bytes, 0, 4);
+                        int columnIndex = BitConverter.ToInt32(int32Bytes, 0);
 
                         ctrlPersistenceStream.Seek(56, SeekOrigin.Current);
 
@@ -244,15 +244,15 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
                         // length skips nothing.
                         for (var j = 0; j < 3; j++)
                         {
-                            ctrlPersistenceStream.Read(referredFileID, 0, 4);
+                            ctrlPersistenceStream.Read(int32Bytes, 0, 4);
 
-                            int toSkip = BitConverter.ToInt32(referredFileID, 0);
+                            int toSkip = BitConverter.ToInt32(int32Bytes, 0);
                             if (toSkip > 0)
                                 ctrlPersistenceStream.Seek(toSkip, SeekOrigin.Current);
                         }
 
-                        ctrlPersistenceStream.Read(referredFileID, 0, 4);
-                        int structureLength = BitConverter.ToInt32(referredFileID, 0);
+                        ctrlPersistenceStream.Read(int32Bytes, 0, 4);
+                        int structureLength = BitConverter.ToInt32(int32Bytes, 0);
                         // The length is checked against the bytes left, so a corrupt value cannot
                         // allocate more than the stream holds or read past its end.
                         if (structureLength < 0 || structureLength > ctrlPersistenceStream.Length - ctrlPersistenceStream.Position)
@@ -262,7 +262,7 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
                         ctrlPersistenceStream.Read(binary, 0, structureLength);
 
                         SKCFormat skcFormat = new SKCFormat();
-                        StructureMap structMap = new StructureMap(Structure.Create(binary, skcFormat.ShortName), filePath, sheetName, rowId, colId);
+                        StructureMap structMap = new StructureMap(Structure.Create(binary, skcFormat.ShortName), filePath, sheetName, columnIndex, rowIndex);
                         structures.Add(structMap);
                     }
                 }

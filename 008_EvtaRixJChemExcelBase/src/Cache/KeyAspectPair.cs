@@ -12,14 +12,14 @@ namespace EvtaRix.JChemExcel.Base.Cache {
         public double Aspect { get; private set; }
 
         public override bool Equals(object obj) {
-            KeyAspectPair o = obj as KeyAspectPair;
-            if (o == null) {
+            KeyAspectPair other = obj as KeyAspectPair;
+            if (other == null) {
                 return false;
             }
-            if (Aspect != o.Aspect) {
+            if (Aspect != other.Aspect) {
                 return false;
             }
-            return string.Equals(Key, o.Key);
+            return string.Equals(Key, other.Key);
         }
 
         public override string ToString() {

@@ -31,7 +31,7 @@ namespace EvtaRix.JChemExcel.Base.Cache {
             get { return structureMapper; }
         }
         public IJChemExcelSettings JChemExcelSettings {
-            get { return (IJChemExcelSettings) applicationServices.Settings; }
+            get { return applicationServices.Settings; }
         }
 
         public IFileSystemProvider FileProvider {

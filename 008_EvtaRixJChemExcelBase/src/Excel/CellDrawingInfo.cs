@@ -138,15 +138,15 @@ namespace EvtaRix.JChemExcel.Base.Excel
 		/// </summary>
 		public override string ToString()
 		{
-			string str = string.Empty;
+			string address = string.Empty;
 			if (this.RangeIndex != null)
-				str = this.RangeIndex.Address;
+				address = this.RangeIndex.Address;
 			
-			string jcf = string.Empty;
+			string functionKey = string.Empty;
 			if (this.JCFunction != null)
-				jcf = this.JCFunction.Key;
+				functionKey = this.JCFunction.Key;
 			
-			return string.Format("CellDrawingInfo(RangeIndex={0},JCFunction={1})", str, jcf);
+			return string.Format("CellDrawingInfo(RangeIndex={0},JCFunction={1})", address, functionKey);
 		}
 		
 		#endregion

@@ -19,8 +19,8 @@ namespace EvtaRix.JChemExcel.Base.Excel
         /// <param name="structure">The structure to be mapped.</param>
         /// <param name="workbookPath">The name of the workbook which contains the structure.</param>
         /// <param name="worksheetName">The name of the worksheet within the workbook.</param>
-        /// <param name="columnIndex">The zero based index of the column in the Microsoft Excel worksheet.</param>
-        /// <param name="rowIndex">The zero based index of the row in the Microsoft Excel worksheet.</param>
+        /// <param name="columnIndex">The one-based index of the column in the Microsoft Excel worksheet.</param>
+        /// <param name="rowIndex">The one-based index of the row in the Microsoft Excel worksheet.</param>
         /// <exception cref="System.ArgumentNullException">If the structure, workbookPath or worksheetName parameter is null.</exception>
         /// <exception cref="System.ArgumentOutOfRangeException">If the columnIndex or rowIndex parameter is out of the allowed bounds.</exception>
         /// <exception cref="System.ArgumentException">If the workbookPath or worksheetName parameter is empty.</exception>

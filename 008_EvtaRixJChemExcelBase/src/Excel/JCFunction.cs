@@ -61,7 +61,7 @@ namespace EvtaRix.JChemExcel.Base.Excel {
                     builder.Append(';');
                 }
                 if (functionParameter.IsFunction) {
-                    this.UnwindCellRefs(functionParameter.ParameterFunction as JCFunction, builder);
+                    this.UnwindCellRefs(functionParameter.ParameterFunction, builder);
                     continue;
                 }
                 if (function.Name == "Check") {
@@ -94,7 +94,7 @@ namespace EvtaRix.JChemExcel.Base.Excel {
                     builder.AppendLine(String.Format("{0}¦{1} {2}", trail, "‬PARAM", functionParameter.ParameterValue));    
                 } else {
                     level++;
-                    DisplayFunctionHierarchy(functionParameter.ParameterFunction as JCFunction, builder, level);
+                    DisplayFunctionHierarchy(functionParameter.ParameterFunction, builder, level);
                 }
             }
         }

@@ -22,7 +22,7 @@ namespace EvtaRix.JChemExcel.Base.Excel
         /// </returns>
         public static string ColumnIndex2Name(int columnIndex)
         {
-            char offset;
+            char columnLetter;
 
             if (columnIndex < 0)
             {
@@ -33,8 +33,8 @@ namespace EvtaRix.JChemExcel.Base.Excel
 
             if (columnIndex >= 0 && columnIndex < 26)
             {
-                offset = (char)('A' + columnIndex);
-                return offset.ToString();
+                columnLetter = (char)('A' + columnIndex);
+                return columnLetter.ToString();
             }
             else if (columnIndex > 25)
             {
@@ -181,12 +181,12 @@ namespace EvtaRix.JChemExcel.Base.Excel
         {
             if (address.Contains(":"))
             {
-                string[] cellIndexes = address.Split(new char[] { ':' });
+                string[] cellAddresses = address.Split(new char[] { ':' });
 
-                if (cellIndexes.Length == 2)
+                if (cellAddresses.Length == 2)
                 {
-                    RangeIndex topLeft = (RangeIndex)CellAddress2CellIndex(cellIndexes[0]);
-                    RangeIndex bottomRight = (RangeIndex)CellAddress2CellIndex(cellIndexes[1]);
+                    RangeIndex topLeft = CellAddress2CellIndex(cellAddresses[0]);
+                    RangeIndex bottomRight = CellAddress2CellIndex(cellAddresses[1]);
 
                     return new RangeIndex(topLeft.LeftColumnIndex, topLeft.TopRowIndex, bottomRight.RightColumnIndex, bottomRight.BottomRowIndex);
                 }
@@ -197,7 +197,7 @@ namespace EvtaRix.JChemExcel.Base.Excel
             }
             else
             {
-                return (RangeIndex)CellAddress2CellIndex(address);
+                return CellAddress2CellIndex(address);
             }
         }
 

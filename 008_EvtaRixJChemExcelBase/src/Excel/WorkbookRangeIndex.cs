@@ -250,11 +250,11 @@ namespace EvtaRix.JChemExcel.Base.Excel
         /// <summary>
         /// Clones the WorkbookRangeIndex and sets the RangeIndex of the clone to the specified row.
         /// </summary>
-        /// <param name="column">Row index.</param>
+        /// <param name="row">Row index.</param>
         /// <returns>WorkbookRangeIndex clone.</returns>
-        public WorkbookRangeIndex Row(int column)
+        public WorkbookRangeIndex Row(int row)
         {
-            return new WorkbookRangeIndex(this.WorkbookName, this.WorksheetName, this.RangeIndex.AbsoluteRow(column));
+            return new WorkbookRangeIndex(this.WorkbookName, this.WorksheetName, this.RangeIndex.AbsoluteRow(row));
         }
 
         /// <summary>

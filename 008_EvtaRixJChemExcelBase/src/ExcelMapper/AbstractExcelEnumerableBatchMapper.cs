@@ -306,15 +306,15 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         }
 
         /// <summary>
-        /// The properties mapped
+        /// Whether the data values of the records are to be mapped
         /// </summary>
         private bool toMapProperties;
 
         /// <summary>
-        /// Gets or sets a value indicating whether [properties mapped].
+        /// Gets or sets a value indicating whether the data values of the records are to be mapped.
         /// </summary>
         /// <value>
-        /// <c>true</c> if [properties mapped]; otherwise, <c>false</c>.
+        /// <c>true</c> if the data values are to be mapped; otherwise, <c>false</c>.
         /// </value>
         protected bool ToMapProperties
         {
@@ -323,15 +323,15 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         }
 
         /// <summary>
-        /// The structures mapped
+        /// Whether the structures of the records are to be mapped
         /// </summary>
         private bool toMapStructures;
 
         /// <summary>
-        /// Gets or sets the structures in the record batches mapped.
+        /// Gets or sets a value indicating whether the structures in the record batches are to be mapped.
         /// </summary>
         /// <value>
-        /// <c>true</c> if structures mapped; otherwise, <c>false</c>.
+        /// <c>true</c> if the structures are to be mapped; otherwise, <c>false</c>.
         /// </value>
         protected bool ToMapStructures
         {
@@ -586,7 +586,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             {
                 return;
             }
-            StructureValueIndexes = (int[])record.StructureValueIndexes;
+            StructureValueIndexes = record.StructureValueIndexes;
 
             for (int j = 0, index = 0; j < StructureValueIndexes.Length; j++, index++)
             {
@@ -599,7 +599,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                     structureFunctions.Add(column, new List<string>());
                 }
                 functionStrings = structureFunctions[column];
-                var structure = (Structure) record.Structures[index];
+                var structure = record.Structures[index];
 
                 if (structure.MoleculeFormat == null)
                 {
@@ -666,13 +666,13 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                     headerData = headerData.Transpose();
                     this.WorkbookRangeIndex.RangeIndex.BottomRowIndex =
                         this.WorkbookRangeIndex.RangeIndex.TopRowIndex + enumerator.GetColumnNames().Length - 1;
-                    headerRange = (WorkbookRangeIndex)this.WorkbookRangeIndex.FirstColumn();
+                    headerRange = this.WorkbookRangeIndex.FirstColumn();
                 }
                 else
                 {
                     this.WorkbookRangeIndex.RangeIndex.RightColumnIndex =
                         this.WorkbookRangeIndex.RangeIndex.LeftColumnIndex + enumerator.GetColumnNames().Length - 1;
-                    headerRange = (WorkbookRangeIndex)this.WorkbookRangeIndex.FirstRow();
+                    headerRange = this.WorkbookRangeIndex.FirstRow();
                 }
 
                 ExcelApplicationAdapter.SetRangeValuesOneByOne(headerRange, headerData, Settings.ActionSettings.ImportFileActionSettings.TreatDateAndCurrencyAsText ? "@" : "");
@@ -749,12 +749,12 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                 WorkbookRangeIndex range;
                 if (this.excelInMapperModel.Transpose)
                 {
-                    range = (WorkbookRangeIndex)WorkbookRangeIndex.GetRange(columnIndex, rowIndex, columnIndex + valueList.Count - 1, rowIndex + columnCount - 1);
+                    range = WorkbookRangeIndex.GetRange(columnIndex, rowIndex, columnIndex + valueList.Count - 1, rowIndex + columnCount - 1);
                     values = values.Transpose();
                 }
                 else
                 {
-                    range = (WorkbookRangeIndex)WorkbookRangeIndex.GetRange(columnIndex, rowIndex, columnIndex + columnCount - 1, rowIndex + valueList.Count - 1);
+                    range = WorkbookRangeIndex.GetRange(columnIndex, rowIndex, columnIndex + columnCount - 1, rowIndex + valueList.Count - 1);
                 }
                 ExcelApplicationAdapter.SetRangeValuesOneByOne(range, values, Settings.ActionSettings.ImportFileActionSettings.TreatDateAndCurrencyAsText ? "@" : "");
             }
@@ -777,20 +777,20 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             }
             try
             {
-                foreach (int dropDownId in structureFunctions.Keys)
+                foreach (int column in structureFunctions.Keys)
                 {
-                    var functionStrings = structureFunctions[dropDownId];
+                    var functionStrings = structureFunctions[column];
                     var formulaValues = functionStrings.ToTwoDimensionalArray(0, 0);
                     var currColumn = start.ColumnIndex;
                     var currRow = start.RowIndex;
 
                     if (excelInMapperModel.Transpose)
                     {
-                        currRow += dropDownId - 1;
+                        currRow += column - 1;
                     }
                     else
                     {
-                        currColumn += dropDownId - 1;
+                        currColumn += column - 1;
                     }
 
                     if (ToMapHeader)
@@ -805,17 +805,17 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                         }
                     }
 
-                    WorkbookRangeIndex offset;
+                    WorkbookRangeIndex range;
                     if (excelInMapperModel.Transpose)
                     {
-                        offset = (WorkbookRangeIndex)WorkbookRangeIndex.GetRange(currColumn, currRow, currColumn + functionStrings.Count - 1, currRow);
+                        range = WorkbookRangeIndex.GetRange(currColumn, currRow, currColumn + functionStrings.Count - 1, currRow);
                         formulaValues = formulaValues.Transpose();
                     }
                     else
                     {
-                        offset = (WorkbookRangeIndex)WorkbookRangeIndex.GetRange(currColumn, currRow, currColumn, currRow + functionStrings.Count - 1);
+                        range = WorkbookRangeIndex.GetRange(currColumn, currRow, currColumn, currRow + functionStrings.Count - 1);
                     }
-                    ExcelApplicationAdapter.SetRangeFormulasOneByOne(offset, formulaValues);
+                    ExcelApplicationAdapter.SetRangeFormulasOneByOne(range, formulaValues);
                 }
             }
             catch (Exception ex)
@@ -836,7 +836,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                 WorkbookRangeIndex positions = new WorkbookRangeIndex(WorkbookRangeIndex);
                 if (ToMapHeader)
                 {
-                    positions = (WorkbookRangeIndex)WorkbookRangeIndex.AllRowsExceptFirst();
+                    positions = WorkbookRangeIndex.AllRowsExceptFirst();
                 }
                 ExcelApplicationAdapter.FormatRange(positions, dataDisplaySettings);
             }
@@ -873,10 +873,10 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             }
             try
             {
-                string workbook = (string)WorkbookRangeIndex.WorkbookName;
-                string worksheet = (string)WorkbookRangeIndex.WorksheetName;
+                string workbook = WorkbookRangeIndex.WorkbookName;
+                string worksheet = WorkbookRangeIndex.WorksheetName;
 
-                WorkbookRangeIndex cellRange = (WorkbookRangeIndex)WorkbookRangeIndex.Clone();
+                WorkbookRangeIndex cellRange = WorkbookRangeIndex.Clone();
                 cellRange.RangeIndex.TopRowIndex = 1;
 
                 if (ToMapStructures)

@@ -78,7 +78,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                 MapStructuresInRecord(record, row);
                 if (record.Values != null)
                 {
-                    valueList.Add(((object[])record.Values).CopyToAndNullAtIndexes(record.StructureValueIndexes));
+                    valueList.Add(record.Values.CopyToAndNullAtIndexes(record.StructureValueIndexes));
                 }
                 var progressInformation = new CalculatedProgressInformation(0, record.Current,
                     record.EstimatedNumber, 1, Messages.Report_Mapped_Stuctures + record.SuccessCount.ToString());

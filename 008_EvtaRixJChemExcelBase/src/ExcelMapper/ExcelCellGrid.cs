@@ -55,9 +55,9 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper {
 			if (rowIndex > lastRow) {
 				throw new JChemExcelException(string.Format("Row {0} is not inside the range of this ExcelCellGrid", rowIndex));
 			}
-			int numberOfColumns =  this.cells.GetUpperBound(1);
-			int numberOfRows =  this.cells.GetLowerBound(1);
-			for (int j = numberOfRows; j <= numberOfColumns; j++) {
+			int lastColumnIndex =  this.cells.GetUpperBound(1);
+			int firstColumnIndex =  this.cells.GetLowerBound(1);
+			for (int j = firstColumnIndex; j <= lastColumnIndex; j++) {
 				if (!this.cells[rowIndex, j].Hidden) {
 					return false;
 				}

@@ -52,8 +52,8 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
         private void SetValuesFromExcel()
         {
-            this.WorkbookName = (string)this.ExcelAdapter.ActiveWorkbookName;
-            this.WorksheetName = (string)this.ExcelAdapter.ActiveSheetName;
+            this.WorkbookName = this.ExcelAdapter.ActiveWorkbookName;
+            this.WorksheetName = this.ExcelAdapter.ActiveSheetName;
             this.Append = true;
         }
         
@@ -144,7 +144,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         {
             get
             {
-                return (string)this.ExcelAdapter.ActiveSheetName;
+                return this.ExcelAdapter.ActiveSheetName;
             }
         }
 
@@ -155,7 +155,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         {
             get
             {
-                return (string)this.ExcelAdapter.ActiveWorkbookName;
+                return this.ExcelAdapter.ActiveWorkbookName;
             }
         }
 
@@ -336,10 +336,10 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             {
                 this.StartRowMinimum = 1;
 
-                WorkbookRangeIndex activeCell = (WorkbookRangeIndex)this.ExcelAdapter.GetActiveCell();
+                WorkbookRangeIndex activeCell = this.ExcelAdapter.GetActiveCell();
 
                 this.StartRow = activeCell.RangeIndex.TopRowIndex;
-                this.StartColumn = (int)activeCell.RangeIndex.RightColumnIndex;
+                this.StartColumn = activeCell.RangeIndex.RightColumnIndex;
             }
             else
             {
@@ -353,7 +353,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
                 if (!this.NewWorksheet && this.Append && !this.IsExistingWorksheetEmpty)
                 {
-                    RangeIndex usedRangeIndex = (RangeIndex)this.ExcelAdapter.GetUsedRangeRangeIndex(this.WorkbookName, this.WorksheetName);
+                    RangeIndex usedRangeIndex = this.ExcelAdapter.GetUsedRangeRangeIndex(this.WorkbookName, this.WorksheetName);
                     this.StartRowMinimum = usedRangeIndex.BottomRowIndex + 1;
                 }
 
@@ -497,8 +497,8 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         /// </summary>
         public void Reset()
         {
-            this.WorkbookName = (string)this.ExcelAdapter.ActiveWorkbookName;
-            this.WorksheetName = (string)this.ExcelAdapter.ActiveSheetName;
+            this.WorkbookName = this.ExcelAdapter.ActiveWorkbookName;
+            this.WorksheetName = this.ExcelAdapter.ActiveSheetName;
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         {
             int startRow = 1;
 
-            RangeIndex usedRangeRangeIndex = (RangeIndex)this.ExcelAdapter.GetUsedRangeRangeIndex(this.WorkbookName, this.WorksheetName);
+            RangeIndex usedRangeRangeIndex = this.ExcelAdapter.GetUsedRangeRangeIndex(this.WorkbookName, this.WorksheetName);
 
             if (usedRangeRangeIndex == null)
             {
@@ -577,15 +577,15 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
             try
             {
-                int startrow = usedRangeRangeIndex.BottomRowIndex;
+                int rowIndex = usedRangeRangeIndex.BottomRowIndex;
 
-                for (; startrow >= 1; startrow--)
+                for (; rowIndex >= 1; rowIndex--)
                 {
                     int columnIndex = 1;
 
-                    RangeIndex rowRangeIndex = new RangeIndex(usedRangeRangeIndex.LeftColumnIndex, startrow, usedRangeRangeIndex.RightColumnIndex, startrow);
+                    RangeIndex rowRangeIndex = new RangeIndex(usedRangeRangeIndex.LeftColumnIndex, rowIndex, usedRangeRangeIndex.RightColumnIndex, rowIndex);
                     WorkbookRangeIndex rangeIndex = new WorkbookRangeIndex(this.WorkbookName, this.WorksheetName, rowRangeIndex);
-                    object[,] values = (object[,])this.ExcelAdapter.GetRangeFormulas(rangeIndex);
+                    object[,] values = this.ExcelAdapter.GetRangeFormulas(rangeIndex);
 
                     while (columnIndex <= values.GetUpperBound(1))
                     {
@@ -601,7 +601,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                     if (columnIndex <= values.GetUpperBound(1))
                     {
                         // a cell with value in it
-                        startRow = startrow + 1; // lets start with the next row i.e. the one that is empty
+                        startRow = rowIndex + 1; // lets start with the next row i.e. the one that is empty
                         break;
                     }            
                 }

@@ -144,7 +144,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 		public void FillWorksheetData()
 		{
 			_exportCellGrid = new ExcelCellGrid(ExportWorkbookRangeIndex.RangeIndex);
-			CellRangeInfo[,] cellRangeInfos = ((CellRangeInfo[,])ExcelApplicationAdapter.GetCellRangeInfos(ExportWorkbookRangeIndex)).ToOneBased();
+			CellRangeInfo[,] cellRangeInfos = ExcelApplicationAdapter.GetCellRangeInfos(ExportWorkbookRangeIndex).ToOneBased();
 			ExcelCellGrid.SetCellRangeInfos(cellRangeInfos);
 		}
 
@@ -162,7 +162,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
 		private void SetColumnNameByRow()
 		{
-			object[] headerValues = ((object[,])ExcelApplicationAdapter.GetRangeValues(_exportSourceDefinition.HeaderRowWorkbookRangeIndex)).GetRowValues(1);
+			object[] headerValues = ExcelApplicationAdapter.GetRangeValues(_exportSourceDefinition.HeaderRowWorkbookRangeIndex).GetRowValues(1);
 			string[] headerNames = headerValues.Select(value => Convert.ToString(value)).ToArray();
 			for (int i = 0; i < headerNames.Length; i++)
 			{
@@ -227,7 +227,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 		{
 			WorkbookRangeIndex exportRangeIndex = _exportSourceDefinition.ExportWorkbookRangeIndex;
 			_worksheetCellGrid = new ExcelCellGrid(exportRangeIndex.RangeIndex);
-			CellRangeInfo[,] cellRangeInfos = ((CellRangeInfo[,])ExcelApplicationAdapter.GetCellRangeInfos(exportRangeIndex)).ToOneBased();
+			CellRangeInfo[,] cellRangeInfos = ExcelApplicationAdapter.GetCellRangeInfos(exportRangeIndex).ToOneBased();
 			_worksheetCellGrid.SetCellRangeInfos(cellRangeInfos);
 			GetColumnInformationFromBuffer();
 		}
@@ -238,7 +238,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 			int[] emptyColumnIndexes = _worksheetCellGrid.EmptyColumnIndexes;
 			if (ExcelExportOptions.RowAsHeader)
 			{
-				object[] headerValues = ((object[,])ExcelApplicationAdapter.GetRangeValues(_exportSourceDefinition.HeaderRowWorkbookRangeIndex)).GetRowValues(1);
+				object[] headerValues = ExcelApplicationAdapter.GetRangeValues(_exportSourceDefinition.HeaderRowWorkbookRangeIndex).GetRowValues(1);
 				string[] headerNames = headerValues.Select(value => Convert.ToString(value)).ToArray();
 				Columns.AddIndexedRange(headerNames, _exportSourceDefinition.HeaderRowWorkbookRangeIndex.RangeIndex.LeftColumnIndex);
 				Columns.RemoveIndexes(emptyColumnIndexes);

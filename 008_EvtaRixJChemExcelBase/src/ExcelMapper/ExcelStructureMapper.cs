@@ -47,7 +47,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         }
 
         /// <summary>
-        /// Maps the structure, and stores the Size of the drawn structure.
+        /// Maps the structure; the stored size of the drawn structure is reset first.
         /// </summary>
         /// <param name="wbRangeIndex">The workbook range index.</param>
         /// <param name="structure">The structure.</param>
@@ -131,8 +131,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             {
                 if (workbookRangeIndex.RangeIndex.ColumnCount == 1 && ExtendedSize != Size.Empty)
                 {
-                    Size extendedSize = ExtendedSize;
-                    size = new Size(extendedSize.Width, applicationServices.Settings.FormattingSettings.DefaultStructureSize.Height);
+                    size = new Size(ExtendedSize.Width, applicationServices.Settings.FormattingSettings.DefaultStructureSize.Height);
                 }
                 else
                 {
@@ -175,7 +174,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         {
             if (workbookRangeIndex == null) return false;
 
-            object[,] formulas = (object[,])(ExcelApplicationAdapter.GetRangeStructureFormulas(workbookRangeIndex));
+            object[,] formulas = ExcelApplicationAdapter.GetRangeStructureFormulas(workbookRangeIndex);
             if (formulas == null) return false;
 
             int rowCount = formulas.GetUpperBound(0);

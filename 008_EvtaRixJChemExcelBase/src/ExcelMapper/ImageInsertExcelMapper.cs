@@ -127,7 +127,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
             try
             {
                 MapStructuresInRecord(record, row);
-                valueList.Add(((object[])record.Values).CopyToAndNullAtIndexes(record.StructureValueIndexes));
+                valueList.Add(record.Values.CopyToAndNullAtIndexes(record.StructureValueIndexes));
 
                 CalculatedProgressInformation calculatedProgressInformation = new CalculatedProgressInformation(0, record.Current, record.EstimatedNumber, 1, JChemExcelMessages.InsertingImages + record.SuccessCount);
                 CancellableProgressWriter.ReportProgress(calculatedProgressInformation);
@@ -193,19 +193,19 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
             string temporaryImageDirectory = Settings.TempDirectory;
             ExcelApplicationAdapter.BeginUpdate(workbookName, worksheetName);
-            int index1 = cellDrawingInfos.GetLowerBound(0);
-            int index2 = cellDrawingInfos.GetUpperBound(0);
+            int firstIndex = cellDrawingInfos.GetLowerBound(0);
+            int lastIndex = cellDrawingInfos.GetUpperBound(0);
             try
             {
-                for (int ind = index1; ind <= index2; ind++)
+                for (int index = firstIndex; index <= lastIndex; index++)
                 {                    
                     StructureCellInfoPair structureCellInfoPair = null;
                     
                     try
                     {
-                        ExcelApplicationAdapter.SetStatusText(string.Format("Redrawing: {0}/{1}", ind + 1, index2 + 1), true);
+                        ExcelApplicationAdapter.SetStatusText(string.Format("Redrawing: {0}/{1}", index + 1, lastIndex + 1), true);
 
-                        CellDrawingInfo cellDrawingInfo = cellDrawingInfos[ind];
+                        CellDrawingInfo cellDrawingInfo = cellDrawingInfos[index];
                         structureCellInfoPair = _moleculeAndImageCache.GetStructureCellInfoPair(workbookName, cellDrawingInfo);
 
                         structureCellInfoPair.Structure.ImageFile = System.IO.Path.Combine(temporaryImageDirectory, structureCellInfoPair.Structure.ImageFile);
@@ -317,15 +317,15 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
         /// Returns an error message.
         /// </summary>
         /// <param name="message"></param>
-        /// <param name="p1"></param>
-        /// <param name="p2"></param>
+        /// <param name="row"></param>
+        /// <param name="moleculeString"></param>
         /// <returns></returns>
-        protected string GetErrorMessage(string message, object p1, string p2)
+        protected string GetErrorMessage(string message, object row, string moleculeString)
         {
             string res = message;
             try
             {
-                res = string.Format(message, p1, p2 == null ? 0 : p2.Length);
+                res = string.Format(message, row, moleculeString == null ? 0 : moleculeString.Length);
             }
             catch
             {

@@ -95,7 +95,7 @@ namespace EvtaRix.JChemExcel.Base.Functions
                      col <= functions.GetUpperBound(1);
                      col++)
                 {
-                    JCFunction func = (JCFunction)functions[row, col];
+                    JCFunction func = functions[row, col];
                     if (func != null)
                     {
                         string fncStr = GetFunctionParameterString(func.Skeleton, fctName);
@@ -138,10 +138,10 @@ namespace EvtaRix.JChemExcel.Base.Functions
                                         object[] paramsPost, bool allowMultipleEmbedding)
         {
             object[,] paramFunctions;
-            string prms;
-            string paramStr;
-            StringBuilder prmBldr;
-            StringBuilder resBldr;
+            string preParameters;
+            string postParameters;
+            StringBuilder preBuilder;
+            StringBuilder postBuilder;
             int row;
             int col;
             int paramRow;
@@ -152,29 +152,29 @@ namespace EvtaRix.JChemExcel.Base.Functions
 
             paramFunctions = new object[functions.GetLength(0),
                                         functions.GetLength(1)];
-            prms = "";
-            paramStr = "";
+            preParameters = "";
+            postParameters = "";
 
             if (paramsPre != null)
             {
-                prmBldr = new StringBuilder(paramsPre.Length * 2);
+                preBuilder = new StringBuilder(paramsPre.Length * 2);
                 for (prI = 0; prI < paramsPre.Length; prI++)
                 {
-                    prmBldr.Append(paramsPre[prI].ToString());
-                    prmBldr.Append(',');
+                    preBuilder.Append(paramsPre[prI].ToString());
+                    preBuilder.Append(',');
                 }
-                prms = prmBldr.ToString();
+                preParameters = preBuilder.ToString();
             }
 
             if (paramsPost != null)
             {
-                resBldr = new StringBuilder(paramsPost.Length * 2);
+                postBuilder = new StringBuilder(paramsPost.Length * 2);
                 for (prI = 0; prI < paramsPost.Length; prI++)
                 {
-                    resBldr.Append(',');
-                    resBldr.Append(paramsPost[prI].ToString());
+                    postBuilder.Append(',');
+                    postBuilder.Append(paramsPost[prI].ToString());
                 }
-                paramStr = resBldr.ToString();
+                postParameters = postBuilder.ToString();
             }
 
             paramRow = paramFunctions.GetLowerBound(0);
@@ -185,11 +185,11 @@ namespace EvtaRix.JChemExcel.Base.Functions
                 for (col = functions.GetLowerBound(1);
                      col <= functions.GetUpperBound(1); col++)
                 {
-                    func = (JCFunction)functions[row, col];
+                    func = functions[row, col];
                     if (func != null)
                     {
                         fcStr = EmbedInJCFunction.Embed(func.Skeleton, fctName,
-                                                      prms, paramStr,
+                                                      preParameters, postParameters,
                                                       allowMultipleEmbedding);
                         paramFunctions.SetValue(fcStr, paramRow, paramCol);
                     }

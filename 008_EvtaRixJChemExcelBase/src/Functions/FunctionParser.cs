@@ -20,14 +20,13 @@ namespace EvtaRix.JChemExcel.Base.Functions
                 int functionParameterEndPosition = function.LastIndexOf(")", StringComparison.Ordinal);
                 string parameters = function.Substring(functionParameterStartPosition, functionParameterEndPosition - functionParameterStartPosition);
                 List<string> parameterList = new List<string>();
-                string p = parameters;
                 Stack<char> braces = new Stack<char>();
                 StringBuilder buffer = new StringBuilder();
                 bool stringParamStarted = false;
                 char inputChar;
-                for (int i = 0; i < p.Length; i++)
+                for (int i = 0; i < parameters.Length; i++)
                 {
-                    inputChar = p[i];
+                    inputChar = parameters[i];
                     switch (inputChar)
                     {
                         case '"':

@@ -172,8 +172,7 @@ namespace EvtaRix.JChemExcel.Base.Functions
             structure.CheckNull("structure");
             if (string.IsNullOrEmpty(structure.JCFunctionString))
             { FillFormulaFunction(structure); }
-            string tempFormula = structure.JCFunctionString.Trim().TrimStart(new char[] { '=' });
-            return GetAbsoluteFunctionName(tempFormula);
+            return GetAbsoluteFunctionName(structure.JCFunctionString.Trim().TrimStart(new char[] { '=' }));
         }
 
         public static string StructureFunctionFormula
@@ -213,8 +212,7 @@ namespace EvtaRix.JChemExcel.Base.Functions
         private static string GetSysStructureParamFromFunction(JCFunction jcFunction, int paramIndex)
         {
             string value = string.Empty;
-            int fixedIndex = paramIndex;
-            if (jcFunction.Parameters.Count <= fixedIndex)
+            if (jcFunction.Parameters.Count <= paramIndex)
             { value = string.Empty; }
             else
             { value = jcFunction.Parameters[paramIndex].ParameterValue; }

@@ -28,13 +28,13 @@ namespace EvtaRix.JChemExcel.Base.Renderer {
         }
 
         public override bool Equals(object obj) {
-            HitColoringSettings cast = obj as HitColoringSettings;
+            HitColoringSettings other = obj as HitColoringSettings;
 
-            if (cast == null) {
+            if (other == null) {
                 return false;
             }
 
-            return HitColoring == cast.HitColoring && HitColor == cast.HitColor && NonHitColor == cast.NonHitColor && QueryStructureHash == cast.QueryStructureHash;
+            return HitColoring == other.HitColoring && HitColor == other.HitColor && NonHitColor == other.NonHitColor && QueryStructureHash == other.QueryStructureHash;
         }
 
         public override int GetHashCode() {

@@ -36,9 +36,9 @@ namespace EvtaRix.JChemExcel.Base.Renderer
                     using (Graphics memoryGraphics = Graphics.FromHdc(memoryDC))
                     {
                         memoryGraphics.DrawImage(image, 0, 0);
-                        using (Bitmap bitmap3 = System.Drawing.Image.FromHbitmap(bitmap))
+                        using (Bitmap memoryBitmap = System.Drawing.Image.FromHbitmap(bitmap))
                         {
-                            graphics.DrawImage(bitmap3, rectangle);
+                            graphics.DrawImage(memoryBitmap, rectangle);
                         }
                     }
                 }
@@ -97,7 +97,7 @@ namespace EvtaRix.JChemExcel.Base.Renderer
 
                             if (cellDrawingInfo.Visible)
                             {
-                                Image image = (System.Drawing.Image)images[i].Structure.Image;
+                                Image image = images[i].Structure.Image;
                                 if (null != image)
                                 {
                                     cellRectangle = cellDrawingInfo.CellRectangle;

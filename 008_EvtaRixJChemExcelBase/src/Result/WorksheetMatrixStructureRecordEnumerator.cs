@@ -72,14 +72,14 @@ namespace EvtaRix.JChemExcel.Base.Result
                     string key = !jcFunction.Parameters[0].IsFunction
                         ? jcFunction.Parameters[0].ParameterValue.TrimEnclosingApostrophes() :
                         JCSYSStructureFunction.GetHashFromFunction(jcFunction);
-                    Structure str = (Structure)ExcelOutMapper.StructureMapStrategy.GetStructureByHash(ExcelOutMapper.WorkbookRangeIndex.WorkbookName, key);
-                    rowIndexRecord.StructureRecord.Structures = new Structure[] { str };
+                    Structure structure = ExcelOutMapper.StructureMapStrategy.GetStructureByHash(ExcelOutMapper.WorkbookRangeIndex.WorkbookName, key);
+                    rowIndexRecord.StructureRecord.Structures = new Structure[] { structure };
                 }
                 rowIndexRecord.StructureRecord.EstimatedNumber = Maximum;
                 rowIndexRecord.StructureRecord.Current = Current;
                 rowIndexRecord.StructureRecord.CurrentIndexWithOffset = twoDIndexValuePair.Value.CellIndex.RowIndex;
                 rowIndexRecord.StructureRecord.SuccessCount = Current;
-                ((ExcelStructureRecord)rowIndexRecord.StructureRecord).JCFunction = twoDIndexValuePair.Value.JCFunction;
+                rowIndexRecord.StructureRecord.JCFunction = twoDIndexValuePair.Value.JCFunction;
                 Current++;
                 yield return rowIndexRecord;
             }

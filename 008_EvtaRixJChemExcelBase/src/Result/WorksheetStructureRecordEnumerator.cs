@@ -38,10 +38,10 @@ namespace EvtaRix.JChemExcel.Base.Result
             bool hasSelectedDataColumn = ExcelOutMapper.Columns.HasSelectedDataColumn;
             int oneBasedArrayColumnOffset = 1 - ExcelOutMapper.ExportWorkbookRangeIndex.RangeIndex.LeftColumnIndex;
             int oneBasedArrayRowOffset = 1 - ExcelOutMapper.ExportWorkbookRangeIndex.RangeIndex.TopRowIndex;
-            int rowCount = ExcelOutMapper.ExcelCellGrid.Cells.GetUpperBound(0) - oneBasedArrayRowOffset;
+            int lastRowIndex = ExcelOutMapper.ExcelCellGrid.Cells.GetUpperBound(0) - oneBasedArrayRowOffset;
             ArrayList properties;
             bool structureFunctionFound = false;
-            for (int rowIndex = firstRowIndex; rowIndex <= rowCount; rowIndex++)
+            for (int rowIndex = firstRowIndex; rowIndex <= lastRowIndex; rowIndex++)
             {
                 if (!ShouldExportRow(rowIndex, oneBasedArrayRowOffset))
                 {
@@ -101,8 +101,8 @@ namespace EvtaRix.JChemExcel.Base.Result
                 columnIndex = structureColumnIndexes[0];
             }
             int arrayColumnIndex = columnIndex + oneBasedArrayColumnOffset;
-            int arrayRowOffset = rowIndex + oneBasedArrayRowOffset;
-            jcFunction = (EvtaRix.JChemExcel.Base.Excel.JCFunction)ExcelOutMapper.ExcelCellGrid.Cells[arrayRowOffset, arrayColumnIndex].JCFunction;
+            int arrayRowIndex = rowIndex + oneBasedArrayRowOffset;
+            jcFunction = ExcelOutMapper.ExcelCellGrid.Cells[arrayRowIndex, arrayColumnIndex].JCFunction;
             record.StructureRecord.JCFunction = jcFunction;
             if (!EvtaRix.JChemExcel.Base.Excel.JCFunction.IsNotNullAndHasName(jcFunction))
             {
@@ -112,8 +112,8 @@ namespace EvtaRix.JChemExcel.Base.Result
             {
                 string structureHash = JCSYSStructureFunction.GetHashFromFunction(jcFunction);
                 string hashString = structureHash.TrimEnclosingApostrophes();
-                string sheetName = ExcelOutMapper.WorkbookRangeIndex.WorkbookName;
-                structure = this.ExcelOutMapper.StructureMapStrategy.GetStructureByHash(sheetName, hashString);
+                string workbookName = ExcelOutMapper.WorkbookRangeIndex.WorkbookName;
+                structure = this.ExcelOutMapper.StructureMapStrategy.GetStructureByHash(workbookName, hashString);
                 record.StructureRecord.Structures = new Structure[] { structure };
             }
             record.StructureRecord.StructureValueIndexes = new int[] { columnIndex - 1 };

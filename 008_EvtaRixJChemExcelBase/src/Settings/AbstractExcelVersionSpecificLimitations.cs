@@ -13,7 +13,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
         {
             get
             {
-                return 32767;
+                return StructureSheet.StructureSheetRecord.CELL_SIZE_LIMIT;
             }
         }
 

@@ -27,7 +27,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
 
         public JChemDialogSettings()
         {
-            _settingsProvider = ((IServiceLocator)UnityContainerServiceRegistryLocator.Instance).GetSafeInstance<ISettingsProvider>();
+            _settingsProvider = UnityContainerServiceRegistryLocator.Instance.GetSafeInstance<ISettingsProvider>();
         }
 
         public void Save()

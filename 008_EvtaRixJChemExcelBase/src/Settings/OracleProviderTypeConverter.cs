@@ -13,12 +13,12 @@ namespace EvtaRix.JChemExcel.Base.Settings
 
 		public override TypeConverter.StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
 		{
-			string[] s = new string[4];
-			s[0] = "ODP.NET";
-			s[1] = "JChem Oracle .NET";
-			s[2] = "JChem Oracle .NET (HTTP)";
-			s[3] = "JChem Oracle JDBC (THIN)";
-			return new TypeConverter.StandardValuesCollection(s);
+			string[] values = new string[4];
+			values[0] = "ODP.NET";
+			values[1] = "JChem Oracle .NET";
+			values[2] = "JChem Oracle .NET (HTTP)";
+			values[3] = "JChem Oracle JDBC (THIN)";
+			return new TypeConverter.StandardValuesCollection(values);
 		}
 	}
 }

@@ -107,7 +107,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             set
             {
                 this.settingsProvider = value;
-                this.JChemExcelSettings = (IJChemExcelSettings)value.Settings;
+                this.JChemExcelSettings = value.Settings;
             }
         }
 

@@ -307,14 +307,12 @@ namespace EvtaRix.JChemExcel.Base.Settings
         private void SetImportFileActionSettings(ActionSettings actionSettings, XmlNode node)
         {
             XmlNode setting;
-            bool temp;
             string encoding;
 
             setting = node[TagConstants.IMPORT_FROM_FILE_ACTION_SETTINGS_NODE];
             if (setting != null)
             {
-                temp = setting.GetBoolean(TagConstants.IMPORT_FROM_FILE_ACTION_SETTINGS_RENAME_WORKSHEET_TO_FILE_NAME_NODE);
-                actionSettings.ImportFileActionSettings.RenameWorksheetToFileName = temp;
+                actionSettings.ImportFileActionSettings.RenameWorksheetToFileName = setting.GetBoolean(TagConstants.IMPORT_FROM_FILE_ACTION_SETTINGS_RENAME_WORKSHEET_TO_FILE_NAME_NODE);
                 actionSettings.ImportFileActionSettings.TreatDateAndCurrencyAsText = setting.GetBoolean(TagConstants.IMPORT_FROM_FILE_ACTION_SETTINGS_TREAT_DATE_AND_CURRENCY_AS_TEXT_NODE);
                 encoding = setting.GetString(TagConstants.IMPORT_FROM_FILE_ACTION_SETTINGS_TEXT_ENCODING_NODE);
                 if (!string.IsNullOrEmpty(encoding))
@@ -361,7 +359,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             bool isBoldSet, isItalicSet, isUnderlineSet, isStrikeoutSet;
             FontStyle fontStyle=FontStyle.Regular;
 
-            name = (string)node.GetStringAttribute(TagConstants.FONT_NAME_ATTRIBUTE);
+            name = node.GetStringAttribute(TagConstants.FONT_NAME_ATTRIBUTE);
             size = node.GetNullableSingleAttribute(TagConstants.FONT_SIZE_ATTRIBUTE);
             isBoldSet = node.GetBooleanAttribute(TagConstants.FONT_BOLD_ATTRIBUTE);
             isItalicSet = node.GetBooleanAttribute(TagConstants.FONT_ITALIC_ATTRIBUTE);
@@ -442,7 +440,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             AddStructureSheetSettingsToNode(jchemExcelSettings.StructureSheetSettings, root);
             AddActionSettingsToNode(jchemExcelSettings.ActionSettings, root);
             AddFunctionSettingsToNode(jchemExcelSettings.FunctionSettings, root);
-            AddAdvancedSettingsToNode((AdvancedJChemExcelSettings)jchemExcelSettings.AdvancedJChemExcelSettings, root);
+            AddAdvancedSettingsToNode(jchemExcelSettings.AdvancedJChemExcelSettings, root);
             AddPrintingSettingsToNode(jchemExcelSettings.Printing, root);
             AddImageConversionSettingsToNode(jchemExcelSettings.ImageConversion, root);
             doc.AppendChild(root);
@@ -691,25 +689,25 @@ namespace EvtaRix.JChemExcel.Base.Settings
         private void AddConvertByKeysFromDatabaseToStructureActionSettingsToNode(ActionSettings actionSettings, XmlNode parentNode, XmlNode actionSettingsNode)
         {
             XmlNode node;
-            XmlNode temp;
+            XmlNode childNode;
 
             node = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_NODE);
             actionSettingsNode.AppendChild(node);
-            temp = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_CONNECTION_NAME_NODE);
-            temp.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.ConnectionName;
-            node.AppendChild(temp);
-            temp = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_TABLE_NAME_NODE);
-            temp.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.TableName;
-            node.AppendChild(temp);
-            temp = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_KEY_COLUMN_NAME_NODE);
-            temp.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.KeyColumnName;
-            node.AppendChild(temp);
-            temp = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_STRUCT_COLUMN_NAME_NODE);
-            temp.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.StructureColumnName;
-            node.AppendChild(temp);
-            temp = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_MOLECULE_STRING_FORMAT_NODE);
-            temp.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.MoleculeStringFormat;
-            node.AppendChild(temp);
+            childNode = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_CONNECTION_NAME_NODE);
+            childNode.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.ConnectionName;
+            node.AppendChild(childNode);
+            childNode = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_TABLE_NAME_NODE);
+            childNode.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.TableName;
+            node.AppendChild(childNode);
+            childNode = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_KEY_COLUMN_NAME_NODE);
+            childNode.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.KeyColumnName;
+            node.AppendChild(childNode);
+            childNode = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_STRUCT_COLUMN_NAME_NODE);
+            childNode.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.StructureColumnName;
+            node.AppendChild(childNode);
+            childNode = parentNode.OwnerDocument.CreateElement(TagConstants.CONVERT_BY_KEYS_FROM_DATABASE_TO_STRUCTURE_ACTION_SETTINGS_MOLECULE_STRING_FORMAT_NODE);
+            childNode.InnerText = actionSettings.ConvertByKeysFromDatabaseToStructureActionSettings.MoleculeStringFormat;
+            node.AppendChild(childNode);
         }
 
         private void AddConvertFromStructureActionSettingsToNode(ActionSettings actionSettings, XmlNode parentNode, XmlNode actionSettingsNode)
@@ -819,22 +817,22 @@ namespace EvtaRix.JChemExcel.Base.Settings
             XmlAttribute isstrikeout;
 
             node = parentNode.OwnerDocument.CreateElement(name);
-            fontname = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_NAME_ATTRIBUTE);
+            fontname = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_NAME_ATTRIBUTE);
             fontname.Value = font.Name;
             node.Attributes.Append(fontname);
-            size = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_SIZE_ATTRIBUTE);
+            size = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_SIZE_ATTRIBUTE);
             size.Value = font.Size.ToString();
             node.Attributes.Append(size);
-            isbold = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_BOLD_ATTRIBUTE);
+            isbold = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_BOLD_ATTRIBUTE);
             isbold.Value = font.Bold.ToString();
             node.Attributes.Append(isbold);
-            isitalic = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_ITALIC_ATTRIBUTE);
+            isitalic = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_ITALIC_ATTRIBUTE);
             isitalic.Value = font.Italic.ToString();
             node.Attributes.Append(isitalic);
-            isstrikeout = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_STRIKEOUT_ATTRIBUTE);
+            isstrikeout = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_STRIKEOUT_ATTRIBUTE);
             isstrikeout.Value = font.Strikeout.ToString();
             node.Attributes.Append(isstrikeout);
-            isunderline = (XmlAttribute)parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_UNDERLINE_ATTRIBUTE);
+            isunderline = parentNode.OwnerDocument.CreateAttribute(TagConstants.FONT_UNDERLINE_ATTRIBUTE);
             isunderline.Value = font.Underline.ToString();
             node.Attributes.Append(isunderline);
             parentNode.AppendChild(node);

@@ -110,7 +110,7 @@ namespace EvtaRix.JChemExcel.Base.StructureMapper
         }
 
         /// <summary>
-        /// Adds image to structure MapperObject to given size.
+        /// Not supported by this strategy: always throws <see cref="NotSupportedException"/>.
         /// </summary>
         /// <param name="structure">The structure instance.</param>
         /// <param name="workbookRangeIndex">The row index.</param>
@@ -121,7 +121,7 @@ namespace EvtaRix.JChemExcel.Base.StructureMapper
         }
 
         /// <summary>
-        /// Adds image to structure MapperObject to default size.
+        /// Not supported by this strategy: always throws <see cref="NotSupportedException"/>.
         /// </summary>
         /// <param name="structure">The structure instance.</param>
         /// <param name="workbookRangeIndex">The row index.</param>

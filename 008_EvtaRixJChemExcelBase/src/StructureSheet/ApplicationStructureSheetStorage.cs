@@ -364,7 +364,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             string[] molstrings = null;
             try
             {
-                molstrings = (string[])shell.GetStructureStringsFromDifferentInstances(new string[] { hash });
+                molstrings = shell.GetStructureStringsFromDifferentInstances(new string[] { hash });
             }
             catch { }
             if (molstrings == null)
@@ -387,7 +387,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         {
             if (workbookStructureSheet.ContainsStructure(hash))
             {
-                structure  = (Structure) workbookStructureSheet.GetStructureExpectsInHashIndex(workbookStructureSheet.LastWorkbookName, hash);
+                structure  = workbookStructureSheet.GetStructureExpectsInHashIndex(workbookStructureSheet.LastWorkbookName, hash);
                 return true;
             }
             else
@@ -458,7 +458,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 string wbGuid = String.Empty;
                 if (wbGuidCustomProperty != null)
                 {
-                    wbGuid = (string)Convert.ToString(wbGuidCustomProperty);
+                    wbGuid = Convert.ToString(wbGuidCustomProperty);
                 }
                 if (String.IsNullOrEmpty(wbGuid))
                 {

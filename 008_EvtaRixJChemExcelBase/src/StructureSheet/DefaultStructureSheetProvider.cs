@@ -10,7 +10,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DefaultStructureSheetProvider(IStructureSheetOwner owner) {
-            this.owner = owner.CheckNull("<unreadable>");
+            this.owner = owner.CheckNull("owner");
         }
 
         public WorkbookStructureSheet Current {

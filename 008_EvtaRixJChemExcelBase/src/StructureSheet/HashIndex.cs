@@ -16,11 +16,11 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         public void LoadFromValues(object[,] values)
         {
 			int i;
-			int startRowIndex;
+			int rowIndex;
 			string hash;
 			for (i = 1; i <= values.RowCount(); i++)
 			{
-				startRowIndex = i + 1;
+				rowIndex = i + 1;
 				hash = Convert.ToString(values.GetValue(i, 1));
 				if (string.IsNullOrEmpty(hash))
 				{
@@ -35,7 +35,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
 					{
 						continue;
 					}
-					Add(hash, startRowIndex);
+					Add(hash, rowIndex);
 				}
 			}
         }

@@ -161,7 +161,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 }
             }
 
-            return (object[])structureValues.ToArray();
+            return structureValues.ToArray();
         }
 
         public static String[] ComputeStructureString(

@@ -101,7 +101,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             var jcFunction = jcFunctions[0, 0];
             if (jcFunction != null)
             {
-                string hash = (string) jcFunction.Parameters[0].ParameterValue;
+                string hash = jcFunction.Parameters[0].ParameterValue;
                 return GetStructureByHash(workbookRangeIndex.WorkbookName, hash);
             }
             return null;

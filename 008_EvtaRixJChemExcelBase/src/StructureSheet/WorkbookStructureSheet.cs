@@ -73,7 +73,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             }
 
             this.applicationVersion = applicationVersion;
-            this.header = (StructureSheetHeader)StructureSheetHeader.CreateDefault();
+            this.header = StructureSheetHeader.CreateDefault();
             this.hashIndex = new HashIndex();
 
             this.logger = logger;
@@ -181,10 +181,10 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 return addIfNotExtistsResult;
             }
 
-            string workbookNameWithExtension;
+            string addedSheetName;
             try
             {
-                workbookNameWithExtension = (string)this.ExcelAdapter.AddHiddenWorksheet(workbookName, JCHEM_STRUCTURE_SHEETNAME);
+                addedSheetName = this.ExcelAdapter.AddHiddenWorksheet(workbookName, JCHEM_STRUCTURE_SHEETNAME);
             }
             catch (Exception ex)
             {
@@ -192,16 +192,16 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                 throw;
             }
 
-            if (String.Equals(workbookNameWithExtension, JCHEM_STRUCTURE_SHEETNAME))
+            if (String.Equals(addedSheetName, JCHEM_STRUCTURE_SHEETNAME))
             {
-                if (!string.IsNullOrEmpty(workbookNameWithExtension))
+                if (!string.IsNullOrEmpty(addedSheetName))
                 {
                     this.logger.Debug(LoggingContext.StructureStorage, string.Format("Workbook name: {0}", workbookName));
                 }
                 return addIfNotExtistsResult;
             }
 
-            string errorMessage = string.Format("The sheet has been already added.\n Worksheet name: {0}", workbookNameWithExtension);
+            string errorMessage = string.Format("The sheet has been already added.\n Worksheet name: {0}", addedSheetName);
             this.logger.Error(errorMessage);
             addIfNotExtistsResult.Existed = false;
             addIfNotExtistsResult.Error.ErrorMessage = errorMessage;
@@ -235,7 +235,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         /// <param name="excelAdapter">workbook adapter to use</param>
         public static void SetDefaultHeaderRowForWorkbookName(string workbookName, IExcelApplicationAdapter excelAdapter)
         {
-            StructureSheetHeader header = (StructureSheetHeader)StructureSheetHeader.CreateDefault();
+            StructureSheetHeader header = StructureSheetHeader.CreateDefault();
             WorkbookStructureSheet.SetHeaderRow(header, workbookName, excelAdapter);
         }
 
@@ -277,20 +277,20 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             {
                 return false;
             }
-            RangeIndex usedRangeRangeIndex = (RangeIndex)ExcelAdapter.GetUsedRangeRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME);
+            RangeIndex usedRangeRangeIndex = ExcelAdapter.GetUsedRangeRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME);
             WorkbookRangeIndex rangeIndex = new WorkbookRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME, 1, 2, 1, usedRangeRangeIndex.BottomRowIndex);
-            WorkbookRangeIndex rangeIndex2 = new WorkbookRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME, 1, 1, usedRangeRangeIndex.RightColumnIndex, 1);
+            WorkbookRangeIndex headerRangeIndex = new WorkbookRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME, 1, 1, usedRangeRangeIndex.RightColumnIndex, 1);
             if (usedRangeRangeIndex.IsPossiblyEmpty())
             {
                 return false;
             }
-            object[,] headerValues = (object[,])ExcelAdapter.GetRangeValues(rangeIndex2);
+            object[,] headerValues = ExcelAdapter.GetRangeValues(headerRangeIndex);
             StructureSheetHeader structureSheetHeader = StructureSheetHeader.CreateFromValues(headerValues);
             if (structureSheetHeader.HasMandatoryColumns())
             {
                 this.Header.FromValues(headerValues);
             }
-            object[,] rangeValues = (object[,])this.ExcelAdapter.GetRangeValues(rangeIndex);
+            object[,] rangeValues = this.ExcelAdapter.GetRangeValues(rangeIndex);
             this.HashIndex.LoadFromValues(rangeValues);
             return true;
         }
@@ -301,24 +301,24 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
 		/// <returns>Returns the structure sheet top row index or the start row index.</returns>
         private int GetTopRowIndex(string workbookName, int startRowIndex)
         {
-            IExcelVersionSpecificLimitations limitations = ((IServiceLocator)UnityContainerServiceRegistryLocator.Instance).GetInstance<IExcelVersionSpecificLimitations>();
+            IExcelVersionSpecificLimitations limitations = UnityContainerServiceRegistryLocator.Instance.GetInstance<IExcelVersionSpecificLimitations>();
             if (limitations == null)
             {
                 limitations = new Excel2007PlusVersionSpecificLimitations();
             }
 
-            int num;
+            int lastFilledOffset;
             int rowIndex = startRowIndex;
             do
             {
                 WorkbookRangeIndex rangeIndex = new WorkbookRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME, 1, rowIndex + 1, 1, rowIndex + 5);
-                object[,] rangeValues = (object[,])this.ExcelAdapter.GetRangeValues(rangeIndex);
+                object[,] rangeValues = this.ExcelAdapter.GetRangeValues(rangeIndex);
                 List<object> firstColumnValues = rangeValues.GetColumnValues(1).ToList();
-                num = firstColumnValues.FindLastIndex(x => !ObjectExtensions.IsNullOrMissing(x));
+                lastFilledOffset = firstColumnValues.FindLastIndex(x => !ObjectExtensions.IsNullOrMissing(x));
                 startRowIndex = rowIndex;
-                rowIndex = startRowIndex + num + 1;
+                rowIndex = startRowIndex + lastFilledOffset + 1;
             }
-            while (startRowIndex < limitations.MaximumRows && num != -1);
+            while (startRowIndex < limitations.MaximumRows && lastFilledOffset != -1);
 
             return startRowIndex;
         }
@@ -333,28 +333,27 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             this.ExcelAdapter.UnProtectSheet(workbookName, JCHEM_STRUCTURE_SHEETNAME);
             try {
                 this.LoadHashIndexIfEmpty(workbookName);
-                int num = this.HashIndex.Count + 1;
-                int topRowIndex = this.GetTopRowIndex(workbookName, num);
-                if (num == 1) {
+                int rowIndex = this.HashIndex.Count + 1;
+                int topRowIndex = this.GetTopRowIndex(workbookName, rowIndex);
+                if (rowIndex == 1) {
                     SetHeaderRowForWorkbookName(workbookName);
                 }
 
-                if (topRowIndex > num) {
-                    num = topRowIndex;
+                if (topRowIndex > rowIndex) {
+                    rowIndex = topRowIndex;
                 }
 
-                List<object[]> list = new List<object[]>();
-                List<StructureSheetRecord> list2 = new List<StructureSheetRecord>();
-                StructureSheetHeader extendedHeader = (StructureSheetHeader)StructureSheetHeader.Clone(Header);
-                List<string> list3 = new List<string>();
-                Structure[] array = structures;
-                foreach (Structure structure in array) {
-                    if (IsValidForStorage(structure) && !HashIndex.ContainsKey(structure.MoleculeStringMD5Hash) && !list3.Contains(structure.MoleculeStringMD5Hash)) {
-                        list3.Add(structure.MoleculeStringMD5Hash);
-                        num++;
-                        StructureSheetRecord structureSheetRecord = StructureSheetRecord.CreateAndModifyHeader(workbookName, num, structure, extendedHeader);
-                        list2.Add(structureSheetRecord);
-                        list.Add(structureSheetRecord.Values);
+                List<object[]> recordValues = new List<object[]>();
+                List<StructureSheetRecord> records = new List<StructureSheetRecord>();
+                StructureSheetHeader extendedHeader = StructureSheetHeader.Clone(Header);
+                List<string> addedHashes = new List<string>();
+                foreach (Structure structure in structures) {
+                    if (IsValidForStorage(structure) && !HashIndex.ContainsKey(structure.MoleculeStringMD5Hash) && !addedHashes.Contains(structure.MoleculeStringMD5Hash)) {
+                        addedHashes.Add(structure.MoleculeStringMD5Hash);
+                        rowIndex++;
+                        StructureSheetRecord structureSheetRecord = StructureSheetRecord.CreateAndModifyHeader(workbookName, rowIndex, structure, extendedHeader);
+                        records.Add(structureSheetRecord);
+                        recordValues.Add(structureSheetRecord.Values);
                     }
                 }
 
@@ -365,11 +364,11 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
                     this.SetHeaderRowForWorkbookName(workbookName);
                 }
 
-                if (list.Count == 0)
+                if (recordValues.Count == 0)
                 {
                     return;
                 }
-                this.AddStructureSheetRecords(list2.ToArray(), workbookName, list.ToTwoDimensionalArray());
+                this.AddStructureSheetRecords(records.ToArray(), workbookName, recordValues.ToTwoDimensionalArray());
             }
             catch (Exception ex)
             {
@@ -428,8 +427,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             {
                 return;
             }
-            StructureSheetRecord[] array = records;
-            foreach (StructureSheetRecord structureSheetRecord in array)
+            foreach (StructureSheetRecord structureSheetRecord in records)
             {
                 this.HashIndex.Add(structureSheetRecord.Hash, structureSheetRecord.RowIndex);
             }
@@ -467,7 +465,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
         public Structure GetStructure(string workbookName, int rowIndex)
         {
             object[,] recordValues = this.GetRecordValues(rowIndex, workbookName);
-            Structure result = (Structure)StructureSheetRecord.GetStructureFromCells(this.Header, recordValues);
+            Structure result = StructureSheetRecord.GetStructureFromCells(this.Header, recordValues);
             return result;
         }
 
@@ -486,7 +484,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
             WorkbookRangeIndex rangeIndex = new WorkbookRangeIndex(workbookName, JCHEM_STRUCTURE_SHEETNAME, 1, rowIndex, this.Header.NonDistinctHeaderCount, rowIndex);
             try
             {
-                return (object[,])ExcelAdapter.GetRangeValues(rangeIndex);
+                return ExcelAdapter.GetRangeValues(rangeIndex);
             }
             catch (Exception)
             {

@@ -100,9 +100,9 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
                 new WorkbookRangeIndex(workbookName,
                     WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 1, 1, 10, 1);
 
-            object[,] headerElementValues = (object[,])_excelAdapter.GetRangeValues(headerElementRange);
+            object[,] headerElementValues = _excelAdapter.GetRangeValues(headerElementRange);
 
-            string headerElement = (string)Convert.ToString(headerElementValues[1, 1]);
+            string headerElement = Convert.ToString(headerElementValues[1, 1]);
             if(headerElement.Equals(StructureSheetHeader.HASH_COLUMN_NAME)) return false;
 
             return true;
@@ -112,10 +112,10 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
         {
             if (IsAddStructureStringFormatColumnNeeded(workbookName))
             {
-                WorkbookRangeIndex wb = new WorkbookRangeIndex(workbookName,
+                WorkbookRangeIndex formatColumnRange = new WorkbookRangeIndex(workbookName,
                     WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 3, 1, 3, 1);
 
-                _excelAdapter.InsertColumnLeft(wb);
+                _excelAdapter.InsertColumnLeft(formatColumnRange);
 
                 AddHeaderIfNeeded(workbookName);
                 return;
@@ -127,8 +127,8 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet.Upgrade
             WorkbookRangeIndex workbookRange = new WorkbookRangeIndex(workbookName,
                 WorkbookStructureSheet.JCHEM_STRUCTURE_SHEETNAME, 3, 2, 3, 2);
 
-            object[,] workbookRangeValues = (object[,])_excelAdapter.GetRangeValues(workbookRange);
-            string format = (string)Convert.ToString(workbookRangeValues[1, 1]);
+            object[,] workbookRangeValues = _excelAdapter.GetRangeValues(workbookRange);
+            string format = Convert.ToString(workbookRangeValues[1, 1]);
             if (_molConverter.MoleculeStringFormats.Formats.ContainsKey(format))
             {
                 return false;
