@@ -15,29 +15,29 @@ static class Program
 {
     static int Main(string[] args)
     {
-        string s = JsonConvert.ToString(args.Length > 0 ? args[0] : "N[C@@H](Cc1ccc(O)cc1)C(=O)O");
+        string structure = JsonConvert.ToString(args.Length > 0 ? args[0] : "N[C@@H](Cc1ccc(O)cc1)C(=O)O");
         var services = new ChemistryService().BackendServiceRegistry.ToDictionary(service => service.HostObjectName);
 
         var calls = new (string name, string json)[]
         {
-            ("clean", $"{{\"structure\":{s},\"inputFormat\":\"smiles\",\"outputFormat\":\"mol\",\"dim\":2}}"),
-            ("cleanBatch", $"{{\"entries\":[{{\"structure\":{s}}},{{\"structure\":\"CCO\"}}],\"outputFormat\":\"mol\",\"dim\":2}}"),
-            ("cleantocore", $"{{\"structures\":[{s},\"c1ccccc1\"],\"alignmentReference\":\"SMALLEST\",\"outputFormat\":\"mol\"}}"),
-            ("fix2DAlignment", $"{{\"structure\":{s},\"outputFormat\":\"mol\"}}"),
-            ("fix2DAlignmentBatch", $"{{\"structures\":[{s},\"CCO\"],\"outputFormat\":\"mol\"}}"),
-            ("aromatize", $"{{\"structures\":[{s}],\"aromaticityType\":\"GENERAL\",\"method\":\"AROMATIZE\",\"outputFormat\":\"smiles\"}}"),
-            ("hydrogenize", $"{{\"structures\":[{s}],\"method\":\"HYDROGENIZE\",\"outputFormat\":\"smiles\"}}"),
-            ("cipStereo", $"{{\"structure\":{s},\"inputParams\":\"smiles\"}}"),
-            ("molconvert", $"{{\"structure\":{s},\"inputParams\":\"smiles\",\"outputParams\":\"mol\"}}"),
-            ("molconvert/selection", $"{{\"structure\":{s},\"outputParams\":\"smiles\",\"selectedPositions\":[0,1,2]}}"),
-            ("aggregatedcalculations", $"{{\"structure\":{s},\"inputFormat\":\"smiles\",\"calculations\":{{\"elemental-analysis\":{{}},"
+            ("clean", $"{{\"structure\":{structure},\"inputFormat\":\"smiles\",\"outputFormat\":\"mol\",\"dim\":2}}"),
+            ("cleanBatch", $"{{\"entries\":[{{\"structure\":{structure}}},{{\"structure\":\"CCO\"}}],\"outputFormat\":\"mol\",\"dim\":2}}"),
+            ("cleantocore", $"{{\"structures\":[{structure},\"c1ccccc1\"],\"alignmentReference\":\"SMALLEST\",\"outputFormat\":\"mol\"}}"),
+            ("fix2DAlignment", $"{{\"structure\":{structure},\"outputFormat\":\"mol\"}}"),
+            ("fix2DAlignmentBatch", $"{{\"structures\":[{structure},\"CCO\"],\"outputFormat\":\"mol\"}}"),
+            ("aromatize", $"{{\"structures\":[{structure}],\"aromaticityType\":\"GENERAL\",\"method\":\"AROMATIZE\",\"outputFormat\":\"smiles\"}}"),
+            ("hydrogenize", $"{{\"structures\":[{structure}],\"method\":\"HYDROGENIZE\",\"outputFormat\":\"smiles\"}}"),
+            ("cipStereo", $"{{\"structure\":{structure},\"inputParams\":\"smiles\"}}"),
+            ("molconvert", $"{{\"structure\":{structure},\"inputParams\":\"smiles\",\"outputParams\":\"mol\"}}"),
+            ("molconvert/selection", $"{{\"structure\":{structure},\"outputParams\":\"smiles\",\"selectedPositions\":[0,1,2]}}"),
+            ("aggregatedcalculations", $"{{\"structure\":{structure},\"inputFormat\":\"smiles\",\"calculations\":{{\"elemental-analysis\":{{}},"
                 + "\"logp\":{},\"pka\":{},\"polar-surface-area\":{},\"solubility\":{\"phSequence\":{}}}}"),
-            ("iupacnaming", $"{{\"structure\":{s},\"inputParams\":\"smiles\",\"outputParams\":\"name\"}}"),
-            ("iupacnumbering", $"{{\"structure\":{s},\"inputFormat\":\"smiles\"}}"),
-            ("nmrpredictor", $"{{\"structure\":{s},\"nucleus\":\"C13\"}}"),
-            ("markushenumeration", $"{{\"structure\":{s},\"maxResultCount\":10}}"),
+            ("iupacnaming", $"{{\"structure\":{structure},\"inputParams\":\"smiles\",\"outputParams\":\"name\"}}"),
+            ("iupacnumbering", $"{{\"structure\":{structure},\"inputFormat\":\"smiles\"}}"),
+            ("nmrpredictor", $"{{\"structure\":{structure},\"nucleus\":\"C13\"}}"),
+            ("markushenumeration", $"{{\"structure\":{structure},\"maxResultCount\":10}}"),
             ("search", "{\"prefix\":\"tyro\",\"limit\":5}"),
-            ("check-fix", $"{{\"structure\":{s},\"inputFormat\":\"smiles\",\"settings\":[{{\"checkerSettings\":{{\"displayName\":\"Valence\",\"checkerClass\":\"ValenceChecker\"}}}}]}}"),
+            ("check-fix", $"{{\"structure\":{structure},\"inputFormat\":\"smiles\",\"settings\":[{{\"checkerSettings\":{{\"displayName\":\"Valence\",\"checkerClass\":\"ValenceChecker\"}}}}]}}"),
             ("listcheckerfixer", "{}"),
             ("tiff", $"{{\"imageBase64\":\"data:image/png;base64,{PngBase64()}\"}}"),
             ("license", "{\"product\":\"EvtaRix .NET API\",\"timestamp\":\"2026-01-01T00:00:00\",\"signature\":\"page-signature\"}"),

@@ -93,9 +93,9 @@ namespace ExcelAddInBase
             string hash = new MD5HashProvider().CreateHash("c1ccccc1");
             string formula = JCSYSStructureFunction.GetAbsoluteFormula(hash);
             Console.WriteLine("formula: {0} gives back {1}", formula, JCSYSStructureFunction.GetHashFromAbsoluteFormula(formula));
-            string hitColor = JCHitColorStructureFunction.GetFormulaForTarget(JCSYSStructureFunction.GetAsJCFunction(hash), Color.Red, Color.Gray,
+            string hitColorFormula = JCHitColorStructureFunction.GetFormulaForTarget(JCSYSStructureFunction.GetAsJCFunction(hash), Color.Red, Color.Gray,
                 HitColoringAlignmentModes.Rotate, new MD5HashProvider().CreateHash("C1CCCCC1").EncloseInApostrophes());
-            Console.WriteLine("hit colouring: {0}, parameters {1}", hitColor, string.Join(" | ", FunctionParser.GetFunctionParameters(hitColor)));
+            Console.WriteLine("hit colouring: {0}, parameters {1}", hitColorFormula, string.Join(" | ", FunctionParser.GetFunctionParameters(hitColorFormula)));
             Console.WriteLine("embedded: {0}", EmbedInJCFunction.Embed("A1", "JCMass", null, ",2", false));
         }
 

@@ -79,8 +79,7 @@ static class Program
 
         var panel = new JavaSketchPanel(new UserSettings());
         panel.sketchPane.setMol(mol);
-        Molecule back = panel.sketchPane.getMol();
-        Console.WriteLine($"4. sketch panel holds {back.getAtomCount()} atoms, SMILES {panel.sketchPane.getMol("smiles")}");
+        Console.WriteLine($"4. sketch panel holds {panel.sketchPane.getMol().getAtomCount()} atoms, SMILES {panel.sketchPane.getMol("smiles")}");
         Sketch.main(new[] { text });
         View.main(new[] { text });
         System.Threading.Thread.Sleep(1000);

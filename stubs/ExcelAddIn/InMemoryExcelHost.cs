@@ -33,31 +33,31 @@ namespace ExcelAddInStandIn
         public override IMessage Invoke(IMessage msg)
         {
             var call = (IMethodCallMessage)msg;
-            object[] a = call.Args;
+            object[] args = call.Args;
             object result = null;
             switch (call.MethodName)
             {
                 case "GetWorksheetNames": result = sheets.ToList(); break;
-                case "AddHiddenWorksheet": sheets.Add((string)a[1]); hiddenSheets.Add((string)a[1]); result = a[1]; break;
-                case "AddWorksheetAfterLast": sheets.Add((string)a[1]); result = a[1]; break;
+                case "AddHiddenWorksheet": sheets.Add((string)args[1]); hiddenSheets.Add((string)args[1]); result = args[1]; break;
+                case "AddWorksheetAfterLast": sheets.Add((string)args[1]); result = args[1]; break;
                 case "GetVisibleWorksheetNames": result = sheets.Except(hiddenSheets).ToList(); break;
-                case "ValidateSheetName": result = ((string)a[0]).Length > 0 && ((string)a[0]).Length <= 31 && ((string)a[0]).IndexOfAny(@"[]:*?/\".ToCharArray()) < 0; break;
-                case "AddOrSetCustomDocumentProperty": properties[(string)a[1]] = a[2]; break;
-                case "GetCustomDocumentProperty": properties.TryGetValue((string)a[1], out result); break;
-                case "SetRangeValuesOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], cells); break;
-                case "GetRangeValues": result = Read((WorkbookRangeIndex)a[0], cells); break;
-                case "GetUsedRangeRangeIndex": result = UsedRange((string)a[1]); break;
-                case "SetRangeFormulasOneByOne": Write((WorkbookRangeIndex)a[0], (object[,])a[1], Formulas); break;
+                case "ValidateSheetName": result = ((string)args[0]).Length > 0 && ((string)args[0]).Length <= 31 && ((string)args[0]).IndexOfAny(@"[]:*?/\".ToCharArray()) < 0; break;
+                case "AddOrSetCustomDocumentProperty": properties[(string)args[1]] = args[2]; break;
+                case "GetCustomDocumentProperty": properties.TryGetValue((string)args[1], out result); break;
+                case "SetRangeValuesOneByOne": Write((WorkbookRangeIndex)args[0], (object[,])args[1], cells); break;
+                case "GetRangeValues": result = Read((WorkbookRangeIndex)args[0], cells); break;
+                case "GetUsedRangeRangeIndex": result = UsedRange((string)args[1]); break;
+                case "SetRangeFormulasOneByOne": Write((WorkbookRangeIndex)args[0], (object[,])args[1], Formulas); break;
                 case "get_Settings": result = Settings; break;
                 case "get_MoleculeStringFormats": result = new MoleculeStringFormats(); break;
-                case "InsertColumnLeft": Shift((WorkbookRangeIndex)a[0], 1, 0); break;
-                case "InsertRowAbove": Shift((WorkbookRangeIndex)a[0], 0, 1); break;
+                case "InsertColumnLeft": Shift((WorkbookRangeIndex)args[0], 1, 0); break;
+                case "InsertRowAbove": Shift((WorkbookRangeIndex)args[0], 0, 1); break;
                 case "get_ActiveWorkbookName": result = "Book1"; break;
                 case "get_ActiveSheetName": result = sheets[0]; break;
-                case "IsUsedRangeEmpty": result = !cells.Keys.Concat(Formulas.Keys).Any(k => k.StartsWith((string)a[1] + "!")); break;
+                case "IsUsedRangeEmpty": result = !cells.Keys.Concat(Formulas.Keys).Any(k => k.StartsWith((string)args[1] + "!")); break;
                 case "GetSelection": result = new WorkbookRangeIndex("Book1", sheets[0], 1, 1); break;
-                case "GetCellRangeInfos": result = CellRangeInfos((WorkbookRangeIndex)a[0]); break;
-                case "GetRangeStructureFormulaFunctions": result = Read((WorkbookRangeIndex)a[0], 0, StructureFunction); break;
+                case "GetCellRangeInfos": result = CellRangeInfos((WorkbookRangeIndex)args[0]); break;
+                case "GetRangeStructureFormulaFunctions": result = Read((WorkbookRangeIndex)args[0], 0, StructureFunction); break;
                 default:
                     if (((System.Reflection.MethodInfo)call.MethodBase).ReturnType != typeof(void))
                         throw new NotSupportedException(call.MethodName);

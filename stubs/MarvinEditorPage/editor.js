@@ -126,8 +126,8 @@
     };
 
     window.getMarvinBuildInfo = function () {
-        const services = JSON.parse(JSON.parse(window.chrome.webview.hostObjects.sync.versionInfo.Handle('{}')).Body);
-        return { BuildVersion: 'stand-in', BuildBranch: 'stubs/MarvinEditorPage', BuildWebserviceVersion: services.version };
+        const versionInfo = JSON.parse(JSON.parse(window.chrome.webview.hostObjects.sync.versionInfo.Handle('{}')).Body);
+        return { BuildVersion: 'stand-in', BuildBranch: 'stubs/MarvinEditorPage', BuildWebserviceVersion: versionInfo.version };
     };
 
     setTimeout(() => services.sync.eventHandler.Handle(JSON.stringify({ EventType: 'Ready', EventArgs: [] })));

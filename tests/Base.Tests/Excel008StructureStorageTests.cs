@@ -55,18 +55,18 @@ public class Excel008StructureStorageTests
     public void MappedStructureGetsItsFormulaAndComesBackByHash()
     {
         UnityContainerServiceRegistryLocator.Instance.RegisterInstance<IExcelVersionSpecificLimitations>(new Excel2007PlusVersionSpecificLimitations());
-        var fake = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = JChemExcelSettings.CreateDefaultSettings() };
-        var workbook = fake.As<IExcelApplicationAdapter>();
+        var host = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)) { Settings = JChemExcelSettings.CreateDefaultSettings() };
+        var workbook = host.As<IExcelApplicationAdapter>();
         var services = new JChemExcelApplicationServices(new FileSystemProvider(), UnityContainerServiceRegistryLocator.Instance,
-            Fake<IJChemExcelExceptionHandler>(), Fake<ILogger>(), fake.Settings, Fake<ISettingsProvider>(), workbook, Fake<IChemistryServices>());
+            Fake<IJChemExcelExceptionHandler>(), Fake<ILogger>(), host.Settings, Fake<ISettingsProvider>(), workbook, Fake<IChemistryServices>());
         var storage = new ApplicationStructureSheetStorage(Fake<IBaseJChemExcelShell>(), workbook, Fake<IMolConverter>(), Fake<ILogger>());
-        var strategy = new StructureSheetStrategy(fake.Settings, workbook, new MD5HashProvider(), storage);
+        var strategy = new StructureSheetStrategy(host.Settings, workbook, new MD5HashProvider(), storage);
         var structure = new Structure("CCO", new MoleculeStringFormats().GetByShortName(MolFormat.GetShortName()));
 
         new ExcelStructureMapper(services, strategy).MapStructureWithoutBeginEndUpdate(new WorkbookRangeIndex("Book1", "Sheet1", 2, 3), structure);
 
         string hash = new MD5HashProvider().CreateHash("CCO");
-        Assert.Equal("=JCSYSStructure(\"" + hash + "\")", fake.Formulas[InMemoryExcelHost.Key("Sheet1", 2, 3)]);
+        Assert.Equal("=JCSYSStructure(\"" + hash + "\")", host.Formulas[InMemoryExcelHost.Key("Sheet1", 2, 3)]);
         Assert.Equal("CCO", strategy.GetStructureByHash("Book1", hash).MoleculeString);
     }
 }

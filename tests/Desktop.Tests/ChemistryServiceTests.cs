@@ -10,7 +10,7 @@ using Xunit;
 namespace Desktop.Tests
 {
     /// <summary>
-    /// 006's chemistry services (issue 18), called as the editor page calls them: by host object
+    /// 006's chemistry services, called as the editor page calls them: by host object
     /// name, with the page's JSON, through the registry MarvinWebView registers and the JVM with the
     /// services' Java stand-in. One class, so the calls run one after another.
     /// </summary>

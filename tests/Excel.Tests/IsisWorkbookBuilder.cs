@@ -9,8 +9,8 @@ using DocumentFormat.OpenXml.Spreadsheet;
 namespace Excel.Tests
 {
     /// <summary>
-    /// Builds a workbook of the older add-in: a data sheet whose cells carry distinct formulas, one
-    /// ChemWeight formula, an external link and a calculation chain, then the hidden sheet
+    /// Builds a workbook of the older add-in: a data sheet whose cells carry distinct formulas, each
+    /// with a ChemWeight formula beside it, an external link and a calculation chain, then the hidden sheet
     /// "_isisStructSheet" whose ActiveX binary part lists the structures.
     /// </summary>
     internal static class IsisWorkbookBuilder

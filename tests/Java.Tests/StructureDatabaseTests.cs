@@ -52,7 +52,7 @@ namespace Java.Tests
     }
 
     /// <summary>
-    /// The 005 database jobs of issue 16: import, export and search of a structure table.
+    /// The 005 database jobs: import, export and search of a structure table.
     /// </summary>
     public class StructureDatabaseTests : IClassFixture<StructureTableFixture>
     {

@@ -17,7 +17,7 @@ using Xunit;
 namespace Java.Tests
 {
     /// <summary>
-    /// The 005/002 image and sketch-panel jobs of issue 14, through the proxies and the JVM with the
+    /// The 005/002 image and sketch-panel jobs, through the proxies and the JVM with the
     /// toolkit's stand-in (a display is needed: the tests run under xvfb-run).
     /// </summary>
     public class StructureImageTests

@@ -8,7 +8,8 @@ using Xunit;
 namespace Java.Tests
 {
     /// <summary>
-    /// The 005 jobs of issue 10, through the proxies and the JVM with the toolkit's stand-in.
+    /// The 005 jobs of import, export, the structure model, elemental analysis and the licence,
+    /// through the proxies and the JVM with the toolkit's stand-in.
     /// </summary>
     public class StructureJobTests
     {

@@ -23,10 +23,11 @@ using Xunit;
 namespace Java.Tests
 {
     /// <summary>
-    /// The 005/002 jobs of issue 13, through the proxies and the JVM with the toolkit's stand-in:
-    /// the licensed classes refuse, the others compute.
+    /// The 005/002 jobs of checkers, standardizer, search, differ, maximum common substructure,
+    /// naming, reactions, expressions, solubility and stereoisomers, through the proxies and the JVM
+    /// with the toolkit's stand-in: the licensed classes refuse, the others compute.
     /// </summary>
-    public class StructureJobs13Tests
+    public class StructureToolTests
     {
         static readonly Molecule Paracetamol = MolImporter.importMol("CC(=O)Nc1ccc(O)cc1");
 
