@@ -22,11 +22,7 @@ namespace com.evtarix.jni
 			// java constructor
 		}
 
-		/// <summary>
-		/// The when value is boxed to object so the long reaches the Java constructor as one
-		/// argument.
-		/// </summary>
-		public JniKeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, string keyChar) : base(System.Reflection.MethodBase.GetCurrentMethod(),source,id,(object) when,modifiers,keyCode,keyChar)
+		public JniKeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, string keyChar) : base(System.Reflection.MethodBase.GetCurrentMethod(),source,id,when,modifiers,keyCode,keyChar)
 		{
 			// java non-default constructor call
 		}
@@ -34,7 +30,7 @@ namespace com.evtarix.jni
 		/// <summary>
 		/// Same as the constructor above, plus keyLocation as the last Java argument.
 		/// </summary>
-		public JniKeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, string keyChar, int keyLocation) : base(System.Reflection.MethodBase.GetCurrentMethod(),source,id,(object) when,modifiers,keyCode,keyChar,keyLocation)
+		public JniKeyEvent(java.awt.Component source, int id, long when, int modifiers, int keyCode, string keyChar, int keyLocation) : base(System.Reflection.MethodBase.GetCurrentMethod(),source,id,when,modifiers,keyCode,keyChar,keyLocation)
 		{
 			// java non-default constructor call
 		}

@@ -7,7 +7,6 @@ namespace EvtaRix.Marvin.Rendering.Settings
     /// <summary>
     /// <para>Represents possible ways of atom depictions. The different modes show varying amount of the explicit hydrogen atoms in the depictions.</para>
     /// </summary>
-    /// <seealso cref="T:EvtaRix.Marvin.Rendering.Settings.RenderingSettings"/>
     /// <alpha_version/>
     [Serializable]
     public enum AtomRepresentation

@@ -7,7 +7,6 @@ namespace EvtaRix.Marvin.Rendering.Settings
     /// <summary>
     /// <para>Represents the type of circle sign shapes in the drawing.</para>
     /// </summary>
-    /// <seealso cref="T:EvtaRix.Marvin.Rendering.Settings.RenderingSettings"/>
     /// <alpha_version/>
     [Serializable]
     public enum ChargeSign

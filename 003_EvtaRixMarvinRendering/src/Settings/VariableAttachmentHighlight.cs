@@ -7,7 +7,6 @@ namespace EvtaRix.Marvin.Rendering.Settings
     /// <summary>
     /// <para>Describes the highlight property of atoms with variable attachment.</para>
     /// </summary>
-    /// <seealso cref="P:EvtaRix.Marvin.Rendering.Settings.RenderingSettings.VariableAttachmentHighlight"/>
     /// <alpha_version/>
     [Serializable]
     public enum VariableAttachmentHighlight

@@ -5,8 +5,8 @@ namespace evtarix.checkers
 {
 
 	/// <summary>
-	/// Unlike the other checkers in this namespace, this one derives from AtomChecker rather than
-	/// directly from AbstractStructureChecker.
+	/// Derives from AtomChecker, as the other atom checkers do, rather than directly from
+	/// AbstractStructureChecker.
 	/// </summary>
 	public class ValencePropertyChecker : AtomChecker
 	{

@@ -73,12 +73,12 @@ public abstract class AbstractStructureFixer : java.lang.Object, StructureFixer
 		string methodName = "getDescriptor";
 		string methodSignature = "()Levtarix/fixers/StructureFixerDescriptor;";
 		// Resolved on the runtime class, so a subclass's own getDescriptor is the one invoked.
-		JNIMethodIdRef classRef = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
+		JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
 		// Empty because the Java method takes no arguments; ParseParameters fills it from the
 		// signature.
 		JNIObjRef[] parameters = new JNIObjRef[0];
 		// The returned reference is wrapped in a new descriptor on every call, never cached.
-		return new StructureFixerDescriptor(base.JNIEnv.CallObjectMethod(base.JavaObject, classRef, base.JNI.ParseParameters(methodSignature, ref parameters)));
+		return new StructureFixerDescriptor(base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(methodSignature, ref parameters)));
 	}
 
 	public virtual string getName()

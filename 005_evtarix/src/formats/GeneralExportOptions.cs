@@ -47,13 +47,13 @@ namespace evtarix.formats {
             /// </summary>
             public static GeneralExportOptions.AromatizationMethod DEAROMATIZATION_GENERAL {
                 get {
-                    var jAprInst = new GeneralExportOptions.AromatizationMethod();
+                    var lookup = new GeneralExportOptions.AromatizationMethod();
                     // The JNI type signature must match the Java field type exactly, with '$' for
                     // the nested class, or the field lookup fails.
                     const string sig = "Levtarix/formats/GeneralExportOptions$AromatizationMethod;";
-                    var jMethodID = jAprInst.JNIEnv.GetStaticFieldID(jAprInst.JavaClass, "DEAROMATIZATION_GENERAL", sig);
-                    return new GeneralExportOptions.AromatizationMethod(jAprInst.JNIEnv.GetStaticObjectField(jAprInst.JavaClass,
-                        jMethodID));
+                    var fieldId = lookup.JNIEnv.GetStaticFieldID(lookup.JavaClass, "DEAROMATIZATION_GENERAL", sig);
+                    return new GeneralExportOptions.AromatizationMethod(lookup.JNIEnv.GetStaticObjectField(lookup.JavaClass,
+                        fieldId));
                 }
             }
         }
@@ -81,11 +81,11 @@ namespace evtarix.formats {
             /// </summary>
             public static GeneralExportOptions.HydrogenizeOption EXPLICITIZE {
                 get {
-                    var jAprInst = new GeneralExportOptions.HydrogenizeOption();
+                    var lookup = new GeneralExportOptions.HydrogenizeOption();
                     const string sig = "Levtarix/formats/GeneralExportOptions$HydrogenizeOption;";
-                    var jMethodID = jAprInst.JNIEnv.GetStaticFieldID(jAprInst.JavaClass, "EXPLICITIZE", sig);
-                    return new GeneralExportOptions.HydrogenizeOption(jAprInst.JNIEnv.GetStaticObjectField(jAprInst.JavaClass,
-                        jMethodID));
+                    var fieldId = lookup.JNIEnv.GetStaticFieldID(lookup.JavaClass, "EXPLICITIZE", sig);
+                    return new GeneralExportOptions.HydrogenizeOption(lookup.JNIEnv.GetStaticObjectField(lookup.JavaClass,
+                        fieldId));
                 }
             }
         }

@@ -72,14 +72,12 @@ namespace evtarix.formats {
         private static List<string> parseFormats(string format) {
             var v = JavaNativeInterface.CallStaticMethod<java.lang.Object>(MethodBase.GetCurrentMethod(), format);
             // Wraps the Java list reference directly as a .NET list view.
-            var t = new java.util.JniList<string>(v.JavaObject);
-            return t;
+            return new java.util.JniList<string>(v.JavaObject);
         }
 
         private static List<string> parseExtensions(string exts) {
             var v = JavaNativeInterface.CallStaticMethod<java.lang.Object>(MethodBase.GetCurrentMethod(), exts);
-            var t = new java.util.JniList<string>(v.JavaObject);
-            return t;
+            return new java.util.JniList<string>(v.JavaObject);
         }
 
         /// <summary>

@@ -61,8 +61,7 @@ namespace evtarix.reaction
             // The signature string must match the Java parameter list exactly, five arguments
             // ending in a double array.
             string sig = "(Levtarix/struc/Molecule;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;[D)V";
-            // Each argument is cast to object so the params list holds five separate entries.
-            JNI.CallVoidMethod(JavaClass, JavaObject, "setReaction", sig, (object)rxmol, (object)rid, (object)reactivity, (object)selectivity, (object)tolerances);
+            JNI.CallVoidMethod(JavaClass, JavaObject, "setReaction", sig, rxmol, rid, reactivity, selectivity, tolerances);
         }
 
         /// <summary>

@@ -73,13 +73,13 @@ namespace evtarix.standardizer
 
         public virtual evtarix.standardizer.configuration.StandardizerConfiguration getConfiguration()
         {
-            string methodName_6_0 = "getConfiguration";
-            string methodSignature_6_0 = "()Levtarix/standardizer/configuration/StandardizerConfiguration;";
-            JNIMethodIdRef methodId_6_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_6_0, methodSignature_6_0);
-            JNIObjRef returnValue_6_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_6_0);
+            string methodName = "getConfiguration";
+            string methodSignature = "()Levtarix/standardizer/configuration/StandardizerConfiguration;";
+            JNIMethodIdRef methodId = this.JNIEnv.GetMethodId(this.JavaClass, methodName, methodSignature);
+            JNIObjRef returnValue = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId);
             // The returned reference is wrapped in a new proxy each call, so two calls give
             // different .NET objects for the same Java configuration.
-            return new evtarix.standardizer.configuration.StandardizerConfiguration(returnValue_6_0);
+            return new evtarix.standardizer.configuration.StandardizerConfiguration(returnValue);
         }
 
         public virtual int[] getNewToOld()
@@ -114,17 +114,17 @@ namespace evtarix.standardizer
 
         public virtual java.util.List<evtarix.standardizer.Changes> standardize(evtarix.struc.Molecule mol)
         {
-            string methodName_5_0 = "standardize";
+            string methodName = "standardize";
             // The signature fixes both the parameter and the return type; changing the Molecule
             // type name in Java requires editing this string.
-            string methodSignature_5_0 = "(Levtarix/struc/Molecule;)Ljava/util/List;";
-            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
-            JNIObjRef[] parameterJavaObjects_5_0 = new JNIObjRef[1];
-            // ParseParameters fills parameterJavaObjects_5_0 with the Java references for the
+            string methodSignature = "(Levtarix/struc/Molecule;)Ljava/util/List;";
+            JNIMethodIdRef methodId = this.JNIEnv.GetMethodId(this.JavaClass, methodName, methodSignature);
+            JNIObjRef[] parameterJavaObjects = new JNIObjRef[1];
+            // ParseParameters fills parameterJavaObjects with the Java references for the
             // arguments; the array length of 1 matches the single Molecule parameter.
-            JValue[] jarguments_5_0 = JNI.ParseParameters(methodSignature_5_0, ref parameterJavaObjects_5_0, mol);
-            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0, jarguments_5_0);
-            return new java.util.JniList<evtarix.standardizer.Changes>(returnValue_5_0);
+            JValue[] jarguments = JNI.ParseParameters(methodSignature, ref parameterJavaObjects, mol);
+            JNIObjRef returnValue = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId, jarguments);
+            return new java.util.JniList<evtarix.standardizer.Changes>(returnValue);
         }
     }
 }

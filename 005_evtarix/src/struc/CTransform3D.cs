@@ -5,8 +5,8 @@ namespace evtarix.struc {
     /// </summary>
     public class CTransform3D : java.lang.Object, java.lang.Cloneable, java.io.Externalizable {
         /// <summary>
-        /// These sixteen public fields are plain managed doubles; the methods shown never read or
-        /// write them, so changing them does not alter the matrix held on the Java side.
+        /// These sixteen public fields are plain managed doubles; the methods of this wrapper never
+        /// read or write them, so changing them does not alter the matrix held on the Java side.
         /// </summary>
         public double m00;
         public double m01;

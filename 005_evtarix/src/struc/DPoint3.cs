@@ -7,12 +7,12 @@ namespace evtarix.struc {
         protected DPoint3() {
         }
         /// <summary>
-        /// Unlike the other wrappers, this one passes the current method together with the existing
-        /// reference to the base constructor.
+        /// Passes the current method together with the existing reference to the base constructor,
+        /// as TableInfo and NoStructure do; most wrappers pass the reference alone.
         /// </summary>
         protected internal DPoint3(java.JNI.JNIObjRef javaObject) : base(System.Reflection.MethodBase.GetCurrentMethod(), javaObject) {
         }
-        public DPoint3(double x, double y, double z) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{(object)x, (object)y, (object)z}) {
+        public DPoint3(double x, double y, double z) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{x, y, z}) {
         }
         /// <summary>
         /// Each coordinate read is a separate JNI field fetch, so a loop over many points pays that

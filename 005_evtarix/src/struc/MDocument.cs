@@ -17,7 +17,7 @@ namespace evtarix.struc {
         /// Protected because cloneobjs decides whether contained objects are copied or shared with
         /// doc.
         /// </summary>
-        protected MDocument(MDocument doc, bool cloneobjs) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{doc, (object)cloneobjs}) {
+        protected MDocument(MDocument doc, bool cloneobjs) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{doc, cloneobjs}) {
         }
         public MDocument(MoleculeGraph m) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{m}) {
         }
@@ -43,7 +43,7 @@ namespace evtarix.struc {
             java.JNI.JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, System.Array.Empty<java.JNI.JValue>());
             // A reference with a zero native pointer means Java returned null; wrapping it would
             // produce a wrapper around nothing, so null is returned instead.
-            if ((object)result == null || result.getUnsafe() == System.IntPtr.Zero) {
+            if (result == null || result.getUnsafe() == System.IntPtr.Zero) {
                 return null;
             }
             return new MPropertyContainer(result);
@@ -61,7 +61,7 @@ namespace evtarix.struc {
             string signature = "()Levtarix/struc/MoleculeGraph;";
             java.JNI.JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, signature);
             java.JNI.JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, System.Array.Empty<java.JNI.JValue>());
-            if ((object)result == null || result.getUnsafe() == System.IntPtr.Zero) {
+            if (result == null || result.getUnsafe() == System.IntPtr.Zero) {
                 return null;
             }
             return new MoleculeGraph(result);

@@ -1,12 +1,8 @@
 namespace evtarix.struc {
     public class MPoint : MObject {
-        /// <summary>
-        /// The explicit object casts box each double so the argument array matches the Java
-        /// (double, double) constructor.
-        /// </summary>
-        public MPoint(double x, double y) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{(object)x, (object)y}) {
+        public MPoint(double x, double y) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{x, y}) {
         }
-        public MPoint(double x, double y, double z) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{(object)x, (object)y, (object)z}) {
+        public MPoint(double x, double y, double z) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{x, y, z}) {
         }
         public MPoint(DPoint3 p) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{p}) {
         }

@@ -387,7 +387,7 @@ namespace evtarix.struc
                 var pVal = global::java.util.DateTimeExtensions.ToJavaUtilDate(System.Convert.ToDateTime(val));
                 this.JNI.CallVoidMethod(this.JavaClass, this.JavaObject, methodName, methodSignature, new object[] {
                             key,
-                            ((global::java.lang.Object)pVal).JavaObject});
+                            pVal.JavaObject});
                 return;
             }
             // A TimeSpan is sent as a Date offset from default(DateTime). For example, 90 minutes
@@ -398,7 +398,7 @@ namespace evtarix.struc
                 var pVal = global::java.util.DateTimeExtensions.ToJavaUtilDate((default(global::System.DateTime) + pSpan));
                 this.JNI.CallVoidMethod(this.JavaClass, this.JavaObject, methodName, methodSignature, new object[] {
                             key,
-                            ((global::java.lang.Object)pVal).JavaObject});
+                            pVal.JavaObject});
                 return;
             }
             // Strings go to the separate setString Java method and not to setObject.

@@ -407,20 +407,50 @@ namespace evtarix.struc
         /// <summary>For queries: count of atom types</summary>
         /// <remarks>For queries: count of atom types</remarks>
         public const int ATOM_TYPE_MAX = 138;
-        /// <summary>Coordinates of the atom.</summary>
-        /// <remarks>Coordinates of the atom.</remarks>
+        /// <summary>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </summary>
+        /// <remarks>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </remarks>
         protected internal double zCoordinate;
-        /// <summary>Coordinates of the atom.</summary>
-        /// <remarks>Coordinates of the atom.</remarks>
+        /// <summary>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </summary>
+        /// <remarks>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </remarks>
         protected internal double yCoordinate;
-        /// <summary>Number of bonds in the list.</summary>
-        /// <remarks>Number of bonds in the list.</remarks>
+        /// <summary>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's bond count is held
+        /// on the Java side (getBondCount).
+        /// </summary>
+        /// <remarks>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's bond count is held
+        /// on the Java side (getBondCount).
+        /// </remarks>
         protected internal int bondCount;
-        /// <summary>Array of bonds going out of this atom.</summary>
-        /// <remarks>Array of bonds going out of this atom.</remarks>
+        /// <summary>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's bonds are held on
+        /// the Java side (getBondArray).
+        /// </summary>
+        /// <remarks>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's bonds are held on
+        /// the Java side (getBondArray).
+        /// </remarks>
         protected internal MolBond[] theBonds;
-        /// <summary>Coordinates of the atom.</summary>
-        /// <remarks>Coordinates of the atom.</remarks>
+        /// <summary>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </summary>
+        /// <remarks>
+        /// Managed field that nothing in this wrapper sets or reads; the atom's coordinates are
+        /// held on the Java side (getX/getY/getZ).
+        /// </remarks>
         protected internal double xCoordinate;
 
         // ##########################################################################
@@ -956,12 +986,12 @@ namespace evtarix.struc
             // .NET method. The descriptor "()Levtarix/struc/DPoint3;" takes no arguments and
             // returns a DPoint3, which singles out this overload from getLocation(DPoint3). If the
             // Java return type changes, this string must change with it.
-            string a = "getLocation";
-            string b = "()Levtarix/struc/DPoint3;";
-            JNIMethodIdRef c = JNIEnv.GetMethodId(JavaClass, a, b);
+            string methodName = "getLocation";
+            string methodSignature = "()Levtarix/struc/DPoint3;";
+            JNIMethodIdRef methodId = JNIEnv.GetMethodId(JavaClass, methodName, methodSignature);
             // Each call wraps the returned Java reference in a new DPoint3, so two calls never
             // return the same .NET object, even when they refer to the same Java point.
-            return new DPoint3(JNIEnv.CallObjectMethod(JavaObject, c));
+            return new DPoint3(JNIEnv.CallObjectMethod(JavaObject, methodId));
         }
 
         /// <summary>

@@ -115,10 +115,10 @@ namespace evtarix.struc
             // before the peer arrives.
             InitJavaClass();
 
-            Molecule deserializedSchema = GetMoleculeFromSerializationInfo(info);
+            Molecule deserialized = GetMoleculeFromSerializationInfo(info);
             // Only the Java reference is taken. The temporary wrapper is dropped, so this instance
             // and the Java object it shares become the live molecule.
-            this.JavaObject = deserializedSchema.JavaObject;
+            this.JavaObject = deserialized.JavaObject;
         }
 
         private static Molecule GetMoleculeFromSerializationInfo(SerializationInfo info)
@@ -294,7 +294,7 @@ namespace evtarix.struc
         {
             string methodName;
             string methodSignature;
-            JNIObjRef[] activationParams;
+            JNIObjRef[] refsToBeDeleted;
             JNIObjRef returnValRef;
             methodName = "findFrags";
             methodSignature = "(Ljava/lang/Class;I)[Levtarix/struc/MoleculeGraph;";
@@ -303,28 +303,28 @@ namespace evtarix.struc
         																																	methodName, 
         																																	methodSignature);
 
-            activationParams = new JNIObjRef[2];
+            refsToBeDeleted = new JNIObjRef[2];
 
-            // The activation array has two slots, one for the Class argument and one for the int,
+            // The array has two slots, one for the Class argument and one for the int,
             // to match the signature.
-            returnValRef = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId, this.JNI.ParseParameters(methodSignature, ref activationParams, new object[] {
+            returnValRef = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId, this.JNI.ParseParameters(methodSignature, ref refsToBeDeleted, new object[] {
                             this.getClass(),
                             fragmentationType}));
-            var retcvt=new java.JNI.Converters.Arrays.JavaObjectArrayToDotNetArrayConverter();
+            var converter=new java.JNI.Converters.Arrays.JavaObjectArrayToDotNetArrayConverter();
 		    // Converted as MoleculeGraph[] because that is the declared Java return type. A
 		    // narrower type here would not match the signature.
-		    System.Array retassumed = (System.Array)retcvt.Convert(JNIEnv,typeof(MoleculeGraph[]), returnValRef);
-            int count2=0;
-            Molecule[] dret;
-            dret=new Molecule[retassumed.Length];
+		    System.Array clrResult = (System.Array)converter.Convert(JNIEnv,typeof(MoleculeGraph[]), returnValRef);
+            int i=0;
+            Molecule[] parsedResult;
+            parsedResult=new Molecule[clrResult.Length];
             // Every element is rewrapped as a Molecule around the same Java reference. An empty
             // Java array gives an empty result.
-            foreach(var retel in retassumed)
+            foreach(var e in clrResult)
             {
-                dret[count2] = new Molecule(((global::java.lang.Object)retel).JavaObject);
-                count2++;
+                parsedResult[i] = new Molecule(((global::java.lang.Object)e).JavaObject);
+                i++;
             }
-            return dret;
+            return parsedResult;
         }
         
         [System.CLSCompliant(false)]
@@ -589,8 +589,7 @@ namespace evtarix.struc
             // serialized on the Java side.
             new global::java.io.ObjectOutputStream(byteStream).writeObject(this);
             // The bytes are taken after writeObject finishes, so they hold the complete stream.
-            byte[] body = byteStream.toByteArray();
-            info.AddValue(SerializationField, body);
+            info.AddValue(SerializationField, byteStream.toByteArray());
         }
     }
 }

@@ -37,7 +37,7 @@ namespace evtarix.struc
 	public class MoleculeGraph : java.lang.Object, java.io.Serializable, evtarix.core.structure.MoleculeForBuilder, evtarix.core.structure.RootStructureForBuilder, evtarix.core.structure.StructureForBuilder, evtarix.core.calculations.valencecheck.MoleculeWithValence, Incomplecule, MTransformable
 	{
 		/// <summary>
-		/// Option bit for the toolkit; the shown code never reads it.
+		/// Option bit for the toolkit; nothing in this wrapper reads it.
 		/// </summary>
 		public const int OMIT_POSTCLEAN = 16384;
 		/// <summary>
@@ -98,7 +98,7 @@ namespace evtarix.struc
 		public const int AROM_AMBIGUOUS = 5;
 		public const int AROM_CHUCKEL = 6;
 		/// <summary>
-		/// Ring-size threshold exposed for callers; the shown code does not use it.
+		/// Ring-size threshold exposed for callers; nothing in this wrapper uses it.
 		/// </summary>
 		public const int MIN_RING_SIZE_FOR_TRANS_DB = 8;
 		/// <summary>
@@ -108,7 +108,7 @@ namespace evtarix.struc
 		public const int DEAROM_GENERAL = 0;
 		public const int DEAROM_HUCKELCHECK_EX = 2;
 		/// <summary>
-		/// Constant text for link node errors; the shown code does not use it.
+		/// Constant text for link node errors; nothing in this wrapper uses it.
 		/// </summary>
 		public const string INVALID_LINKNODE_MESSAGE = "Link node cannot be created from the specified configuration!";
 		/// <summary>
@@ -240,7 +240,7 @@ namespace evtarix.struc
 		/// previously </summary>
 		protected virtual int addAtomWithoutChangingIt(MolAtom atom)
 		{
-			// The returned int comes straight from the Java method; the shown code does not define
+			// The returned int comes straight from the Java method; this wrapper does not define
 			// its meaning.
 			return CallMethod<int>(MethodBase.GetCurrentMethod(), atom);
 		}
@@ -836,7 +836,7 @@ namespace evtarix.struc
 			{
 				// The new wrapper shares the element's Java object, so changes through either
 				// wrapper reach the same fragment.
-				parsedResult[i] = new MoleculeGraph(((java.lang.Object)e).JavaObject);
+				parsedResult[i] = new MoleculeGraph(e.JavaObject);
 				i++;
 			}
 

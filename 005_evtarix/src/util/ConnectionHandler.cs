@@ -147,7 +147,7 @@ namespace evtarix.util
 		/// <returns>Returns the rememberPassword.</returns>
         public virtual bool getRememberPassword()
         {
-            return (bool) CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 		/// <summary>
 		/// Returns the url.
@@ -177,7 +177,7 @@ namespace evtarix.util
 		/// <returns>boolean</returns>
         public virtual bool isCopyable()
         {
-            return (bool) CallMethod<bool>(MethodBase.GetCurrentMethod());
+            return CallMethod<bool>(MethodBase.GetCurrentMethod());
         }
 		/// <summary>
 		/// Loads the values from settings, and sets the parameters for database
@@ -187,7 +187,7 @@ namespace evtarix.util
 		/// <returns>true it the load is successful, false otherwise.</returns>
         public virtual bool loadValuesFromProperties(java.util.Properties settings)
         {
-            return (bool) CallMethod<bool>(MethodBase.GetCurrentMethod(), settings);
+            return CallMethod<bool>(MethodBase.GetCurrentMethod(), settings);
         }
 		/// <param name="connected">true if the ConnectionHandler is connected.</param>
         public virtual void setConnected(bool connected)

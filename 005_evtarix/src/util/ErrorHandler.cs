@@ -48,19 +48,19 @@ namespace evtarix.util
         }
         public virtual int getError()
         {
-            return (int) CallMethod<int>(MethodBase.GetCurrentMethod());
+            return CallMethod<int>(MethodBase.GetCurrentMethod());
         }
         public virtual string getErrorMessage()
         {
-            return (string) CallMethod<string>(MethodBase.GetCurrentMethod());
+            return CallMethod<string>(MethodBase.GetCurrentMethod());
         }
         public virtual Throwable getException()
         {
-            return (Throwable) CallMethod<Throwable>(MethodBase.GetCurrentMethod());
+            return CallMethod<Throwable>(MethodBase.GetCurrentMethod());
         }
         public virtual string getStackTrace()
         {
-            return (string) CallMethod<string>(MethodBase.GetCurrentMethod());
+            return CallMethod<string>(MethodBase.GetCurrentMethod());
         }
     }
 }

@@ -22,10 +22,10 @@ namespace com.evtarix.calculations.solubility
 		public virtual SolubilityResult calculateIntrinsicSolubility(global::evtarix.struc.Molecule data)
 		{
 			string methodName = "calculateIntrinsicSolubility";
-			string jniName = "(Levtarix/struc/Molecule;)Lcom/evtarix/calculations/solubility/SolubilityResult;";
-			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, jniName);
+			string signature = "(Levtarix/struc/Molecule;)Lcom/evtarix/calculations/solubility/SolubilityResult;";
+			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, signature);
 
-			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, new java.JNI.JValue[1]{new java.JNI.JValue() { l = ((java.lang.Object) data).JavaObject.getUnsafe () }} )) ;
+			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, new java.JNI.JValue[1]{new java.JNI.JValue() { l = data.JavaObject.getUnsafe () }} )) ;
 		}
 
 		/// <summary>
@@ -34,14 +34,14 @@ namespace com.evtarix.calculations.solubility
 		public virtual SolubilityResult calculatePhDependentSolubility(global::evtarix.struc.Molecule data, double pH)
 		{
 			string methodName = "calculatePhDependentSolubility";
-			string jniName = "(Levtarix/struc/Molecule;D)Lcom/evtarix/calculations/solubility/SolubilityResult;";
-			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, jniName);
-			// ParseParameters fills p with references made for the arguments.
-			var p=new java.JNI.JNIObjRef[2];
+			string signature = "(Levtarix/struc/Molecule;D)Lcom/evtarix/calculations/solubility/SolubilityResult;";
+			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, signature);
+			// ParseParameters fills keepAliveJavaObjects with references made for the arguments.
+			var keepAliveJavaObjects=new java.JNI.JNIObjRef[2];
 			
 		
 			// The argument order must follow the descriptor: molecule first, then pH.
-			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, this.JNI.ParseParameters(jniName, ref p, new object[2]{ (object) data, (object) pH } ) )) ;
+			return new SolubilityResult(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, this.JNI.ParseParameters(signature, ref keepAliveJavaObjects, new object[2]{ data, pH } ) )) ;
 		}
 
 	}

@@ -41,11 +41,11 @@ namespace com.evtarix.calculations.stereoisomers
 		public virtual StereoisomerSettings setStereoisomerType(java.util.EnumSet types)
 		{
 			string methodName = "setStereoisomerType";
-			string jniName = "(Ljava/util/EnumSet;)Lcom/evtarix/calculations/stereoisomers/StereoisomerSettings;";
-			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, jniName);
+			string signature = "(Ljava/util/EnumSet;)Lcom/evtarix/calculations/stereoisomers/StereoisomerSettings;";
+			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, signature);
 
 			// A null types argument fails before the Java call is made.
-			return new StereoisomerSettings(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, new java.JNI.JValue[1]{new java.JNI.JValue() { l = ((java.lang.Object) types).JavaObject.getUnsafe () }} )) ;
+			return new StereoisomerSettings(this.JNIEnv.CallObjectMethod(this.JavaObject, javaMethod, new java.JNI.JValue[1]{new java.JNI.JValue() { l = types.JavaObject.getUnsafe () }} )) ;
 		}
 
 

@@ -28,8 +28,8 @@ namespace com.evtarix.search.mcs
 			string methodName = "nextResult";
 			// The return type in the descriptor names the Java result class, so renaming that
 			// class breaks this lookup.
-			string jniName = "()Lcom/evtarix/search/mcs/McsSearchResult;";
-			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, jniName);
+			string signature = "()Lcom/evtarix/search/mcs/McsSearchResult;";
+			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, signature);
 
 			// Each call asks the Java side for the next result and wraps it in a new
 			// McsSearchResult.
@@ -43,12 +43,11 @@ namespace com.evtarix.search.mcs
 		public virtual void setMolecules(global::evtarix.struc.Molecule query, global::evtarix.struc.Molecule target)
 		{
 			string methodName = "setMolecules";
-			string jniName = "(Levtarix/struc/Molecule;Levtarix/struc/Molecule;)V";
-			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, jniName);
+			string signature = "(Levtarix/struc/Molecule;Levtarix/struc/Molecule;)V";
+			var javaMethod = this.JNIEnv.GetMethodId(this.JavaClass, methodName, signature);
 
-			// A null query or target fails on the cast-and-dereference before the Java call is
-			// made.
-			this.JNIEnv.CallVoidMethod(this.JavaObject, javaMethod, new java.JNI.JValue[2]{new java.JNI.JValue() { l = ((java.lang.Object) query).JavaObject.getUnsafe () },new java.JNI.JValue() { l = ((java.lang.Object) target).JavaObject.getUnsafe () }} ) ;
+			// A null query or target fails on the dereference before the Java call is made.
+			this.JNIEnv.CallVoidMethod(this.JavaObject, javaMethod, new java.JNI.JValue[2]{new java.JNI.JValue() { l = query.JavaObject.getUnsafe () },new java.JNI.JValue() { l = target.JavaObject.getUnsafe () }} ) ;
 		}
 
 

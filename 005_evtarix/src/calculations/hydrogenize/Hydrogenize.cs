@@ -17,7 +17,7 @@ namespace evtarix.calculations.hydrogenize {
             // Two slots for the molecule and the flags, matching the signature.
             java.JNI.JNIObjRef[] objRefs = new java.JNI.JNIObjRef[2];
             // The molecule goes over as its raw Java reference, not as the .NET wrapper.
-            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, (object)flags}));
+            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, flags}));
         }
         public static bool convertExplicitHToImplicit(evtarix.struc.MoleculeGraph m, evtarix.struc.MolAtom[] atoms, int flags) {
             Hydrogenize hydrogenize = new Hydrogenize();
@@ -26,14 +26,14 @@ namespace evtarix.calculations.hydrogenize {
             // Three slots, one for each parameter in the signature.
             java.JNI.JNIObjRef[] objRefs = new java.JNI.JNIObjRef[3];
             // The atom array is converted by ParseParameters into a Java MolAtom array.
-            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, atoms, (object)flags}));
+            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, atoms, flags}));
         }
         public static bool convertImplicitHToExplicit(evtarix.struc.MoleculeGraph m, evtarix.struc.MolAtom[] atoms, int flags) {
             Hydrogenize hydrogenize = new Hydrogenize();
             string signature = "(Levtarix/struc/MoleculeGraph;[Levtarix/struc/MolAtom;I)Z";
             java.JNI.JNIMethodIdRef methodId = hydrogenize.JNIEnv.GetStaticMethodID(hydrogenize.JavaClass, "convertImplicitHToExplicit", signature);
             java.JNI.JNIObjRef[] objRefs = new java.JNI.JNIObjRef[3];
-            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, atoms, (object)flags}));
+            return hydrogenize.JNIEnv.CallStaticBooleanMethod(hydrogenize.JavaClass, methodId, hydrogenize.JNI.ParseParameters(signature, ref objRefs, new object[]{m.JavaObject, atoms, flags}));
         }
         /// <summary>
         /// This overload goes through the reflection path, unlike the overloads with flags.

@@ -10,10 +10,7 @@ namespace evtarix.checkers.result {
         }
         protected internal DefaultStructureCheckerResult(System.Reflection.MethodBase methodBase, params object[] param) : base(methodBase, param) {
         }
-        /// <summary>
-        /// The error count is boxed so it fits the object array that goes to the Java constructor.
-        /// </summary>
-        public DefaultStructureCheckerResult(StructureChecker source, java.util.List<evtarix.struc.MolAtom> atoms, java.util.List<evtarix.struc.MolBond> bonds, StructureCheckerErrorType errorType, evtarix.struc.Molecule molecule, string description, string name, string localMenuName, string helpText, javax.swing.Icon icon, int errorCount) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{source, atoms, bonds, errorType, molecule, description, name, localMenuName, helpText, icon, (object)errorCount}) {
+        public DefaultStructureCheckerResult(StructureChecker source, java.util.List<evtarix.struc.MolAtom> atoms, java.util.List<evtarix.struc.MolBond> bonds, StructureCheckerErrorType errorType, evtarix.struc.Molecule molecule, string description, string name, string localMenuName, string helpText, javax.swing.Icon icon, int errorCount) : base(System.Reflection.MethodBase.GetCurrentMethod(), new object[]{source, atoms, bonds, errorType, molecule, description, name, localMenuName, helpText, icon, errorCount}) {
         }
         /// <summary>
         /// Short form with no error type, texts, icon or count; any defaults for these are set on

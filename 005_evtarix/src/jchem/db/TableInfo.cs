@@ -8,8 +8,8 @@ namespace evtarix.jchem.db
         internal const string ClassName = "evtarix/jchem/db/TableInfo";
         protected internal TableInfo() : base(global::System.Reflection.MethodBase.GetCurrentMethod(), global::System.Array.Empty<object>()) { }
         /// <summary>
-        /// The wrapping constructor passes the reflection info together with the reference, unlike
-        /// the other wrappers.
+        /// The wrapping constructor passes the reflection info together with the reference, as
+        /// DPoint3 and NoStructure do; most wrappers pass the reference alone.
         /// </summary>
         protected internal TableInfo(global::java.JNI.JNIObjRef javaObject) : base(global::System.Reflection.MethodBase.GetCurrentMethod(), javaObject) { }
         public virtual global::java.util.Enumeration<global::evtarix.jchem.db.FieldInfo> elements()

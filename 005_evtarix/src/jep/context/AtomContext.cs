@@ -23,26 +23,26 @@ namespace evtarix.jep.context {
         /// function returns.
         /// </summary>
         public virtual object callContextFunction(string name, List<object> paramList) {
-			var name0 = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {name, paramList};
-			return (object) CallMethod<object>(name0, parameters);
+			return CallMethod<object>(method, parameters);
         }
 
         /// <summary>
         /// clears the references which are stored to free memory
         /// </summary>
         public virtual void clear() {
-			var name0 = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
-			CallVoidMethod(name0, parameters);
+			CallVoidMethod(method, parameters);
         }
 
         /// <summary>
         /// Returns the atom in this context.</summary>
         public virtual int getAtom() {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
-            return (int) CallMethod<int>(name, parameters);
+            return CallMethod<int>(method, parameters);
         }
 
         /// <summary>
@@ -50,9 +50,9 @@ namespace evtarix.jep.context {
         public virtual void setAtom(int atom) {
 			// The atom is an index into the molecule of the context, so set it before each
 			// evaluation.
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {atom};
-            CallVoidMethod(name, parameters);
+            CallVoidMethod(method, parameters);
         }
     }
 }

@@ -28,26 +28,26 @@ namespace evtarix.jep.context {
         protected internal MolContext(JNIObjRef javaObject) : base(javaObject) { }
 
         public virtual Object callContextFunction(string name, List<object> paramList) {
-			var name0 = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new Object[] {name, paramList};
-			return (Object) CallMethod<Object>(name0, parameters);
+			return CallMethod<Object>(method, parameters);
         }
 
         /// <summary>
         /// clears the references which are stored to free memory
         /// </summary>
         public virtual void clear() {
-			var name0 = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new Object[] {};
-			CallVoidMethod(name0, parameters);
+			CallVoidMethod(method, parameters);
         }
 
         /// <summary>
         /// Returns the molecule fingerprint, if one has been set before.</summary>
         public virtual int[] getFingerprint() {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
-            return (int[]) CallMethod<int[]>(name, parameters);
+            return CallMethod<int[]>(method, parameters);
         }
 
         /// <summary>
@@ -55,37 +55,37 @@ namespace evtarix.jep.context {
         /// reflected signature.
         /// </summary>
         protected virtual System.Int32[] getFingerprint(Object arg) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {arg};
-            return (System.Int32[]) CallMethod<System.Int32[]>(name, parameters);
+            return CallMethod<System.Int32[]>(method, parameters);
         }
 
         /// <summary>
         /// Gets the molecule of this expression (or null if no molecule has been set)</summary>
         public virtual Molecule getMolecule() {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
             // This returns null when no molecule or supplier has been set.
-            return (Molecule) CallMethod<Molecule>(name, parameters);
+            return CallMethod<Molecule>(method, parameters);
         }
 
         /// <summary>
         /// Sets some molecule fingerprint that can be used when evaluating expression.
         /// </summary>
         public virtual void setFingerprint(int[] fingerprint) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {fingerprint};
-            CallVoidMethod(name, parameters);
+            CallVoidMethod(method, parameters);
         }
 
         /// <summary>
         /// Sets the molecule of this expression.
         /// </summary>
         public virtual void setMolecule(Molecule mol) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {mol};
             // Each call replaces the molecule; clear releases the references that are held.
-            CallVoidMethod(name, parameters);
+            CallVoidMethod(method, parameters);
         }
 
         /// <summary>
@@ -94,11 +94,11 @@ namespace evtarix.jep.context {
         /// must be immutable in this case, see the class documentation
         /// </summary>
         public virtual void setSupplier(Supplier<Molecule> supplier) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {supplier};
             // With a supplier, one ChemJEP instance can serve many molecules only if the instance
             // is immutable.
-            CallVoidMethod(name, parameters);
+            CallVoidMethod(method, parameters);
         }
     }
 }

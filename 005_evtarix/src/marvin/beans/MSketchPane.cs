@@ -56,7 +56,7 @@ namespace evtarix.marvin.beans {
 
             // The Java reference is wrapped without a null check, even when no molecule has been
             // set.
-            return (Molecule) new Molecule(JNIEnv.CallObjectMethod(JavaObject, method,args));
+            return new Molecule(JNIEnv.CallObjectMethod(JavaObject, method,args));
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace evtarix.marvin.beans {
         public virtual System.String getMol(System.String fmt) {
             // The format is an export name such as "mol" or "smiles", and the result string is
             // copied from a Java string.
-            return (System.String) JNI.CallMethod<System.String>(this.JavaClass, this.JavaObject, "getMol", "(Ljava/lang/String;)Ljava/lang/String;", new object[] {fmt});
+            return JNI.CallMethod<System.String>(this.JavaClass, this.JavaObject, "getMol", "(Ljava/lang/String;)Ljava/lang/String;", new object[] {fmt});
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace evtarix.marvin.beans {
         /// Sets the molecule.
         /// </summary>
         public virtual void setMol(Molecule m) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {m};
-            base.CallVoidMethod(name, parameters);
+            base.CallVoidMethod(method, parameters);
         }
 
         /// <summary>
@@ -123,9 +123,9 @@ namespace evtarix.marvin.beans {
         }
 
         public virtual void setPrintEnabled(bool enabled) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {enabled};
-            base.CallVoidMethod(name, parameters);
+            base.CallVoidMethod(method, parameters);
         }
 
         /// <summary>
@@ -133,9 +133,9 @@ namespace evtarix.marvin.beans {
         /// decides which method runs.
         /// </summary>
         public virtual SketchPanel getMolPanel() {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
-            return (SketchPanel) base.CallMethod<SketchPanel>(name, parameters);
+            return base.CallMethod<SketchPanel>(method, parameters);
         }
     }
 }

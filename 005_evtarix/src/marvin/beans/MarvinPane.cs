@@ -37,7 +37,7 @@ namespace evtarix.marvin.beans {
 
             // The returned reference is wrapped without a null check, so a null Java return still
             // yields a MolPanel object.
-            return (evtarix.marvin.common.swing.MolPanel) new evtarix.marvin.common.swing.MolPanel(JNIEnv.CallObjectMethod(JavaObject, method,args));
+            return new evtarix.marvin.common.swing.MolPanel(JNIEnv.CallObjectMethod(JavaObject, method,args));
         }
 
         /// <summary>
@@ -49,19 +49,19 @@ namespace evtarix.marvin.beans {
 			var args =  new  JValue[] {};
 
             // Wrapped without a null check, just like getMolPanel.
-            return (evtarix.marvin.common.UserSettings) new evtarix.marvin.common.UserSettings(JNIEnv.CallObjectMethod(JavaObject, method,args));
+            return new evtarix.marvin.common.UserSettings(JNIEnv.CallObjectMethod(JavaObject, method,args));
         }
 
         /// <summary>
         /// Returns true if bond length is visible.</summary>
         public virtual bool isBondLengthVisible() {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isBondLengthVisible", "()Z");
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isBondLengthVisible", "()Z");
         }
 
         /// <summary>
         /// Returns true if R-groups are visible.</summary>
         public virtual bool isRgroupsVisible() {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isRgroupsVisible", "()Z");
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isRgroupsVisible", "()Z");
         }
 
         /// <summary>
@@ -74,11 +74,11 @@ namespace evtarix.marvin.beans {
         }
 
         public virtual void setUserSettings(evtarix.marvin.common.UserSettings settings) {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {settings};
             // The call goes through reflection so that the marshaller can unwrap settings into its
             // Java reference.
-            base.CallVoidMethod(name, parameters);
+            base.CallVoidMethod(method, parameters);
         }
     }
 }

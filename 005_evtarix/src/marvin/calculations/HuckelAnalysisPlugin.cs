@@ -27,8 +27,8 @@ namespace evtarix.marvin.calculations {
     public override void setParameters(java.util.Properties @params) {
       var methodId = JNIEnv.GetMethodId(JavaClass, "setParameters", "(Ljava/util/Properties;)V");
       // Takes the raw Java reference of the parameters object; a null parameter is not handled
-      // before this cast and dereference.
-      var args = new JValue[] { new JValue { l = ((java.lang.Object)@params).JavaObject.getUnsafe() } };
+      // before this dereference.
+      var args = new JValue[] { new JValue { l = @params.JavaObject.getUnsafe() } };
       // The call goes through CallVoidMethod, matching the void Java method.
       JNIEnv.CallVoidMethod(JavaObject, methodId, args);
   }

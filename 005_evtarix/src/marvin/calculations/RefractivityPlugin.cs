@@ -22,9 +22,9 @@ namespace evtarix.marvin.calculations {
         /// parameter types must stay identical to the Java method.
         /// </summary>
         public virtual double getRefractivity() {
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {};
-            return (double) CallMethod<double>(name, parameters);
+            return CallMethod<double>(method, parameters);
         }
 
         /// <summary>
@@ -36,9 +36,9 @@ namespace evtarix.marvin.calculations {
         public virtual double getRefractivityIncrement(int index) {
 			// The index is an atom index of the molecule already set on the plugin; it is passed
 			// through unchecked.
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {index};
-            return (double) CallMethod<double>(name, parameters);
+            return CallMethod<double>(method, parameters);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace evtarix.marvin.calculations {
         public override java.lang.Object getResult(java.lang.Object type, int index) {
 			// The type key and index are passed as boxed objects; the marshaller derives the Java
 			// signature from this override's parameter types.
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {type, index};
-            return (java.lang.Object) CallMethod<java.lang.Object>(name, parameters);
+            return CallMethod<java.lang.Object>(method, parameters);
         }
 
         /// <summary>
@@ -74,9 +74,9 @@ namespace evtarix.marvin.calculations {
         public virtual string getResultAsString(java.lang.Object type, int index, java.lang.Object result) {
 			// The result argument should be the object returned by getResult for the same type and
 			// index, since it is passed back to Java for formatting.
-			var name = MethodBase.GetCurrentMethod();
+			var method = MethodBase.GetCurrentMethod();
 			var parameters =  new object[] {type, index, result};
-            return (string) CallMethod<string>(name, parameters);
+            return CallMethod<string>(method, parameters);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace evtarix.marvin.calculations {
         /// TautomerizationPlugin.
         /// </summary>
         public virtual int getStructureCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStructureCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStructureCount", "()I");
         }
     }
 }

@@ -17,12 +17,11 @@ namespace evtarix.marvin.calculations {
         protected internal StructuralFrameworksPlugin(JNIObjRef javaObject) : base(javaObject) { }
 
 		public override void setParameters(java.util.Properties @params) {
-			var JNIenv =  this.JNIEnv;
 			var membname = "setParameters";
 			var sig = "(Ljava/util/Properties;)V";
 			var method = this.JNIEnv.GetMethodId(this.JavaClass, membname, sig);
 			var args = new JValue[]{ new JValue(){l = @params.JavaObject.getUnsafe()}};
-			JNIenv.CallVoidMethod(this.JavaObject, method, args);
+			this.JNIEnv.CallVoidMethod(this.JavaObject, method, args);
 		}
     }
 }

@@ -19,7 +19,7 @@ namespace evtarix.marvin.calculations {
         /// on.
         /// </summary>
         public virtual double getSurfaceArea() {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getSurfaceArea", "()D");
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getSurfaceArea", "()D");
         }
     }
 }

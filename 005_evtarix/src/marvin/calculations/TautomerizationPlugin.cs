@@ -21,7 +21,7 @@ namespace evtarix.marvin.calculations {
         public virtual int getStructureCount() {
             // The count reflects the last calculation run on this plugin, so call it only after
             // the plugin has run.
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStructureCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStructureCount", "()I");
         }
 
         /// <summary>

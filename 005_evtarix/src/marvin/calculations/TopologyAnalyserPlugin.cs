@@ -21,15 +21,15 @@ namespace evtarix.marvin.calculations {
         /// the native bridge on each call, so cache values used in loops.
         /// </summary>
         public virtual int getAliphaticAtomCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticAtomCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticAtomCount", "()I");
         }
 
         public virtual int getAliphaticBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticBondCount", "()I");
         }
 
         public virtual int getAliphaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticRingCount", "()I");
         }
 
         /// <summary>
@@ -37,59 +37,59 @@ namespace evtarix.marvin.calculations {
         /// "(I)I" tells it apart from the overload without arguments.
         /// </summary>
         public virtual int getAliphaticRingCount(int size) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticRingCount", "(I)I", new object[] {size});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAliphaticRingCount", "(I)I", new object[] {size});
         }
 
         public virtual int getAromaticAtomCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticAtomCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticAtomCount", "()I");
         }
 
         public virtual int getAromaticBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticBondCount", "()I");
         }
 
         public virtual int getAromaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticRingCount", "()I");
         }
 
         public virtual int getAromaticRingCount(int size) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticRingCount", "(I)I", new object[] {size});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAromaticRingCount", "(I)I", new object[] {size});
         }
 
         public virtual int getAsymmetricAtomCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAsymmetricAtomCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getAsymmetricAtomCount", "()I");
         }
 
         public virtual double getBalabanIndex() {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getBalabanIndex", "()D");
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getBalabanIndex", "()D");
         }
 
         public virtual int getBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getBondCount", "()I");
         }
 
         public virtual int getCarboaromaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCarboaromaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCarboaromaticRingCount", "()I");
         }
 
         public virtual int getCarboRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCarboRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCarboRingCount", "()I");
         }
 
         public virtual int getChainAtomCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChainAtomCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChainAtomCount", "()I");
         }
 
         public virtual int getChainBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChainBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChainBondCount", "()I");
         }
 
         public virtual int getChiralCenterCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChiralCenterCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getChiralCenterCount", "()I");
         }
 
         public virtual int getCyclomaticNumber() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCyclomaticNumber", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getCyclomaticNumber", "()I");
         }
 
         /// <summary>
@@ -97,39 +97,39 @@ namespace evtarix.marvin.calculations {
         /// molecule and are not range-checked on the .NET side.
         /// </summary>
         public virtual int getDistanceDegree(int index) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getDistanceDegree", "(I)I", new object[] {index});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getDistanceDegree", "(I)I", new object[] {index});
         }
 
         public virtual int getEccentricity(int index) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getEccentricity", "(I)I", new object[] {index});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getEccentricity", "(I)I", new object[] {index});
         }
 
         public virtual int getFragmentCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFragmentCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFragmentCount", "()I");
         }
 
         public virtual int getFusedAliphaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedAliphaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedAliphaticRingCount", "()I");
         }
 
         public virtual int getFusedAromaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedAromaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedAromaticRingCount", "()I");
         }
 
         public virtual int getFusedRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getFusedRingCount", "()I");
         }
 
         public virtual double getHararyIndex() {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getHararyIndex", "()D");
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getHararyIndex", "()D");
         }
 
         public virtual int getHeteroaromaticRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHeteroaromaticRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHeteroaromaticRingCount", "()I");
         }
 
         public virtual int getHeteroRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHeteroRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHeteroRingCount", "()I");
         }
 
         /// <summary>
@@ -137,59 +137,59 @@ namespace evtarix.marvin.calculations {
         /// value reaches .NET.
         /// </summary>
         public virtual int getHyperWienerIndex() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHyperWienerIndex", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getHyperWienerIndex", "()I");
         }
 
         public virtual int getLargestRingSizeOfAtom(int index) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSizeOfAtom", "(I)I", new object[] {index});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSizeOfAtom", "(I)I", new object[] {index});
         }
 
         public virtual int getLargestRingSize() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSize", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSize", "()I");
         }
 
         public virtual int getLargestRingSystemSize() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSystemSize", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getLargestRingSystemSize", "()I");
         }
 
         public virtual int getPlattIndex() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getPlattIndex", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getPlattIndex", "()I");
         }
 
         public virtual double getRandicIndex() {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getRandicIndex", "()D");
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getRandicIndex", "()D");
         }
 
         public virtual int getRingAtomCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingAtomCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingAtomCount", "()I");
         }
 
         public virtual int getRingBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingBondCount", "()I");
         }
 
         public virtual int getRingCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCount", "()I");
         }
 
         public virtual int getRingCount(int size) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCount", "(I)I", new object[] {size});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCount", "(I)I", new object[] {size});
         }
 
         public virtual int getRingCountOfAtom(int index) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCountOfAtom", "(I)I", new object[] {index});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingCountOfAtom", "(I)I", new object[] {index});
         }
 
         public virtual int getRingSystemCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingSystemCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingSystemCount", "()I");
         }
 
         public virtual int getRingSystemCount(int size) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingSystemCount", "(I)I", new object[] {size});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRingSystemCount", "(I)I", new object[] {size});
         }
 
         public virtual int getRotatableBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRotatableBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getRotatableBondCount", "()I");
         }
 
         /// <summary>
@@ -200,55 +200,55 @@ namespace evtarix.marvin.calculations {
         public virtual int getShortestPath(int index1, int index2) {
             // A result of -1 means the atoms lie in different fragments, so check for it before
             // using the result as a distance.
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getShortestPath", "(II)I", new object[] {index1, index2});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getShortestPath", "(II)I", new object[] {index1, index2});
         }
 
         public virtual int getSmallestRingSize() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSize", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSize", "()I");
         }
 
         public virtual int getSmallestRingSizeOfAtom(int index) {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSizeOfAtom", "(I)I", new object[] {index});
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSizeOfAtom", "(I)I", new object[] {index});
         }
 
         public virtual int getSmallestRingSystemSize() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSystemSize", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSmallestRingSystemSize", "()I");
         }
 
         public virtual int getStereoDoubleBondCount() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStereoDoubleBondCount", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getStereoDoubleBondCount", "()I");
         }
 
         public virtual double getStericEffectIndex(int index) {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getStericEffectIndex", "(I)D", new object[] {index});
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "getStericEffectIndex", "(I)D", new object[] {index});
         }
 
         public virtual int getSzegedIndex() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSzegedIndex", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getSzegedIndex", "()I");
         }
 
         public virtual int getWienerIndex() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getWienerIndex", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getWienerIndex", "()I");
         }
 
         public virtual int getWienerPolarity() {
-            return (int) JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getWienerPolarity", "()I");
+            return JNI.CallMethod<int>(this.JavaClass, this.JavaObject, "getWienerPolarity", "()I");
         }
 
         public virtual bool isAromaticAtom(int index) {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isAromaticAtom", "(I)Z", new object[] {index});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isAromaticAtom", "(I)Z", new object[] {index});
         }
 
         public virtual bool isAsymmetricAtom(int index) {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isAsymmetricAtom", "(I)Z", new object[] {index});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isAsymmetricAtom", "(I)Z", new object[] {index});
         }
 
         public virtual bool isChainAtom(int index) {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isChainAtom", "(I)Z", new object[] {index});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isChainAtom", "(I)Z", new object[] {index});
         }
 
         public virtual bool isChiralCenter(int index) {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isChiralCenter", "(I)Z", new object[] {index});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isChiralCenter", "(I)Z", new object[] {index});
         }
 
         /// <summary>
@@ -258,15 +258,15 @@ namespace evtarix.marvin.calculations {
         public virtual bool isConnected(int index1, int index2) {
             // This is false for atoms in different fragments, the same case in which
             // getShortestPath returns -1.
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isConnected", "(II)Z", new object[] {index1, index2});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isConnected", "(II)Z", new object[] {index1, index2});
         }
 
         public virtual bool isConnectedGraph() {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isConnectedGraph", "()Z");
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isConnectedGraph", "()Z");
         }
 
         public virtual bool isRingAtom(int index) {
-            return (bool) JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isRingAtom", "(I)Z", new object[] {index});
+            return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isRingAtom", "(I)Z", new object[] {index});
         }
     }
 }

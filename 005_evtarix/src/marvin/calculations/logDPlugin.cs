@@ -33,7 +33,7 @@ namespace evtarix.marvin.calculations {
         /// this side.
         /// </summary>
         public virtual double calclogD(double value) {
-            return (double) JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "calclogD", "(D)D", new object[] {value});
+            return JNI.CallMethod<double>(this.JavaClass, this.JavaObject, "calclogD", "(D)D", new object[] {value});
         }
     }
 }

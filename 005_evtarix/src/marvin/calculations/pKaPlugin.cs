@@ -51,7 +51,7 @@ namespace evtarix.marvin.calculations {
         public virtual double[] getMacropKaValues(int pkatype) {
             // The descriptor "(I)[D" must match the Java signature exactly, or the method lookup
             // fails at run time rather than at compile time.
-            return (double[]) JNI.CallMethod<double[]>(this.JavaClass, this.JavaObject, "getMacropKaValues", "(I)[D", new object[] {pkatype});
+            return JNI.CallMethod<double[]>(this.JavaClass, this.JavaObject, "getMacropKaValues", "(I)[D", new object[] {pkatype});
         }
 
         /// <summary>
@@ -66,7 +66,6 @@ namespace evtarix.marvin.calculations {
         }
 
 		public override void setParameters(Properties @params) {
-			var JNIenv =  this.JNIEnv;
 			var membname = "setParameters";
 			var sig = "(Ljava/util/Properties;)V";
 			// The method id is looked up on every call against the runtime class of this object,
@@ -75,7 +74,7 @@ namespace evtarix.marvin.calculations {
 			// The raw reference of the properties object is passed on; a null @params throws here
 			// on the .NET side before any Java call is made.
 			var args = new JValue[]{ new JValue(){l = @params.JavaObject.getUnsafe()}};
-			JNIenv.CallVoidMethod(this.JavaObject, method, args);
+			this.JNIEnv.CallVoidMethod(this.JavaObject, method, args);
 		}
     }
 }

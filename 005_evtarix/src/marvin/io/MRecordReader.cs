@@ -45,7 +45,7 @@ namespace evtarix.marvin.io
             JNIMethodIdRef javaMethodId = JNIEnv.GetMethodId(JavaClass, javaMethodName, javaSignature);
             JNIObjRef jResult = JNIEnv.CallObjectMethod(JavaObject, javaMethodId);
             // Covers both a missing reference object and a zero Java handle.
-            if ((object)jResult == null || jResult.getUnsafe() == IntPtr.Zero)
+            if (jResult == null || jResult.getUnsafe() == IntPtr.Zero)
             {
                 return null;
             }

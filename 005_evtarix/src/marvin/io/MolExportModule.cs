@@ -27,8 +27,8 @@ namespace evtarix.marvin.io
         {
             var methodName = "close";
             var methodSig = "()Ljava/lang/Object;";
-            var jniClass = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
-            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, jniClass));
+            var methodId = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
+            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, methodId));
         }
 
         /// <summary>
@@ -39,11 +39,11 @@ namespace evtarix.marvin.io
         {
             var methodName = "convert";
             var methodSig = "(Levtarix/struc/Molecule;)Ljava/lang/Object;";
-            var jniClass = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
+            var methodId = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
             // Holds one slot per argument in the signature, for the local references that
             // ParseParameters creates.
             var localRefs = new java.JNI.JNIObjRef[1];
-            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, jniClass, JNI.ParseParameters(methodSig, ref localRefs, new object[] { m })));
+            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, methodId, JNI.ParseParameters(methodSig, ref localRefs, new object[] { m })));
         }
 
         /// <summary>
@@ -53,9 +53,9 @@ namespace evtarix.marvin.io
         {
             var methodName = "open";
             var methodSig = "(Ljava/lang/String;Levtarix/struc/MPropertyContainer;)Ljava/lang/Object;";
-            var jniClass = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
+            var methodId = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
             var localRefs = new java.JNI.JNIObjRef[2];
-            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, jniClass, JNI.ParseParameters(methodSig, ref localRefs, new object[] { fmtopts, props })));
+            return new java.lang.Object(JNIEnv.CallObjectMethod(JavaObject, methodId, JNI.ParseParameters(methodSig, ref localRefs, new object[] { fmtopts, props })));
         }
     }
 }

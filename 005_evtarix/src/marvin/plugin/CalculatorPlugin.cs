@@ -105,8 +105,7 @@ namespace evtarix.marvin.plugin
                     l = mol.JavaObject.getUnsafe()
                 }
             };
-            Molecule jResult = new Molecule(JNIEnv.CallObjectMethod(JavaObject, javaMethodId, jargs));
-            inputMolecule = jResult;
+            inputMolecule = new Molecule(JNIEnv.CallObjectMethod(JavaObject, javaMethodId, jargs));
             return inputMolecule;
         }
 

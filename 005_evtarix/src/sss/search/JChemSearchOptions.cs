@@ -134,7 +134,7 @@ namespace evtarix.sss.search
 		}
 
 		/// <summary>
-		/// Only a getter is shown for the per-search timeout. The total timeout below has both a
+		/// The per-search timeout has only a getter here. The total timeout below has both a
 		/// getter and a setter.
 		/// </summary>
 		public virtual int getTimeoutLimitMilliseconds()

@@ -44,23 +44,23 @@ namespace evtarix.sss.search
 		/// </summary>
 		public virtual evtarix.struc.Molecule[] findLigandTableRow(int addCols)
 		{
-			string text = "findLigandTableRow";
-			string text2 = "(I)[Levtarix/struc/Molecule;";
-			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, text, text2);
+			string methodName = "findLigandTableRow";
+			string methodSignature = "(I)[Levtarix/struc/Molecule;";
+			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
 			JNIObjRef[] paramRefs = new JNIObjRef[1];
-			JNIObjRef jnIobjRef = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(text2, ref paramRefs, new object[]
+			JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(methodSignature, ref paramRefs, new object[]
 			{
 				addCols
 			}));
 			// A null Java result is returned as null rather than as an empty array. Callers must
 			// treat null as "no row".
-			if (jnIobjRef == null || jnIobjRef.getUnsafe() == System.IntPtr.Zero)
+			if (result == null || result.getUnsafe() == System.IntPtr.Zero)
 			{
 				return null;
 			}
 			// Each element is wrapped in a new Molecule, so the result has the same length and
 			// order as the Java array.
-			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(jnIobjRef);
+			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(result);
 			evtarix.struc.Molecule[] array = new evtarix.struc.Molecule[objectArray.Length];
 			for (int i = 0; i < objectArray.Length; i++)
 			{
@@ -75,21 +75,21 @@ namespace evtarix.sss.search
 		/// </summary>
 		public virtual evtarix.struc.Molecule[] getLigandTableHeader(int headerType, int addCols)
 		{
-			string text = "getLigandTableHeader";
-			string text2 = "(II)[Levtarix/struc/Molecule;";
-			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, text, text2);
+			string methodName = "getLigandTableHeader";
+			string methodSignature = "(II)[Levtarix/struc/Molecule;";
+			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
 			JNIObjRef[] paramRefs = new JNIObjRef[2];
-			JNIObjRef jnIobjRef = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(text2, ref paramRefs, new object[]
+			JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(methodSignature, ref paramRefs, new object[]
 			{
 				headerType,
 				addCols
 			}));
 			// A null Java array gives null here, not an empty header.
-			if (jnIobjRef == null || jnIobjRef.getUnsafe() == System.IntPtr.Zero)
+			if (result == null || result.getUnsafe() == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(jnIobjRef);
+			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(result);
 			evtarix.struc.Molecule[] array = new evtarix.struc.Molecule[objectArray.Length];
 			for (int i = 0; i < objectArray.Length; i++)
 			{
@@ -104,21 +104,21 @@ namespace evtarix.sss.search
 		/// </summary>
 		public virtual evtarix.struc.Molecule[] getLigandTableHeader(int headerType, int addCols, string colorTag)
 		{
-			string text = "getLigandTableHeader";
-			string text2 = "(IILjava/lang/String;)[Levtarix/struc/Molecule;";
-			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, text, text2);
+			string methodName = "getLigandTableHeader";
+			string methodSignature = "(IILjava/lang/String;)[Levtarix/struc/Molecule;";
+			JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
 			JNIObjRef[] paramRefs = new JNIObjRef[3];
-			JNIObjRef jnIobjRef = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(text2, ref paramRefs, new object[]
+			JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, base.JNI.ParseParameters(methodSignature, ref paramRefs, new object[]
 			{
 				headerType,
 				addCols,
 				colorTag
 			}));
-			if (jnIobjRef == null || jnIobjRef.getUnsafe() == System.IntPtr.Zero)
+			if (result == null || result.getUnsafe() == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(jnIobjRef);
+			JNIObjRef[] objectArray = base.JNIEnv.GetObjectArray(result);
 			evtarix.struc.Molecule[] array = new evtarix.struc.Molecule[objectArray.Length];
 			for (int i = 0; i < objectArray.Length; i++)
 			{

@@ -36,16 +36,16 @@ namespace evtarix.sss.search
 		/// </summary>
 		public virtual MolSearchOptions getSearchOptions()
 		{
-			string text = "getSearchOptions";
-			string text2 = "()Levtarix/sss/search/MolSearchOptions;";
-			java.JNI.JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, text, text2);
-			java.JNI.JNIObjRef jnIobjRef = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, new java.JNI.JValue[0]);
+			string methodName = "getSearchOptions";
+			string methodSignature = "()Levtarix/sss/search/MolSearchOptions;";
+			java.JNI.JNIMethodIdRef methodId = base.JNIEnv.GetMethodId(base.JavaClass, methodName, methodSignature);
+			java.JNI.JNIObjRef result = base.JNIEnv.CallObjectMethod(base.JavaObject, methodId, new java.JNI.JValue[0]);
 			// A null Java reference gives null instead of a wrapper around a zero pointer.
-			if (jnIobjRef == null || jnIobjRef.getUnsafe() == System.IntPtr.Zero)
+			if (result == null || result.getUnsafe() == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			return new MolSearchOptions(jnIobjRef);
+			return new MolSearchOptions(result);
 		}
 
 		public virtual void setQuery(evtarix.struc.Molecule mol)

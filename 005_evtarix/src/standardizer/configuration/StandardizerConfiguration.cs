@@ -117,10 +117,10 @@ namespace evtarix.standardizer.configuration
 
         public virtual bool isValid()
         {
-			string methodSignature_7_0 = "()Z";
+			string methodSignature = "()Z";
 			// Called by name and explicit "()Z" signature instead of reflection, so this must stay
 			// a no-argument Java method returning boolean.
-			return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isValid", methodSignature_7_0);
+			return JNI.CallMethod<bool>(this.JavaClass, this.JavaObject, "isValid", methodSignature);
         }
 
         public virtual void removeAction(evtarix.standardizer.StandardizerAction action)

@@ -56,22 +56,22 @@ namespace evtarix.standardizer.runner
         /// </summary>
         public virtual java.util.List<object> getAppliedActions()
         {
-            string methodName_5_0 = "getAppliedActions";
-            string methodSignature_5_0 = "()Ljava/util/List;";
-            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
+            string methodName = "getAppliedActions";
+            string methodSignature = "()Ljava/util/List;";
+            JNIMethodIdRef methodId = this.JNIEnv.GetMethodId(this.JavaClass, methodName, methodSignature);
             // No arguments are passed, so the signature must stay "()": adding a parameter here
-            // without updating methodSignature_5_0 breaks the lookup.
-            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
-            return new java.util.JniList<object>(returnValue_5_0);
+            // without updating methodSignature breaks the lookup.
+            JNIObjRef returnValue = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId);
+            return new java.util.JniList<object>(returnValue);
         }
 
         public virtual java.util.List<object> getChanges()
         {
-            string methodName_5_0 = "getChanges";
-            string methodSignature_5_0 = "()Ljava/util/List;";
-            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
-            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
-            return new java.util.JniList<object>(returnValue_5_0);
+            string methodName = "getChanges";
+            string methodSignature = "()Ljava/util/List;";
+            JNIMethodIdRef methodId = this.JNIEnv.GetMethodId(this.JavaClass, methodName, methodSignature);
+            JNIObjRef returnValue = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId);
+            return new java.util.JniList<object>(returnValue);
         }
 
         public virtual evtarix.standardizer.configuration.StandardizerConfiguration getConfiguration()
@@ -150,11 +150,11 @@ namespace evtarix.standardizer.runner
         /// </summary>
         public virtual java.util.List<object> standardizeAndWait()
         {
-            string methodName_5_0 = "standardizeAndWait";
-            string methodSignature_5_0 = "()Ljava/util/List;";
-            JNIMethodIdRef methodId_5_0 = this.JNIEnv.GetMethodId(this.JavaClass, methodName_5_0, methodSignature_5_0);
-            JNIObjRef returnValue_5_0 = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId_5_0);
-            return new java.util.JniList<object>(returnValue_5_0);
+            string methodName = "standardizeAndWait";
+            string methodSignature = "()Ljava/util/List;";
+            JNIMethodIdRef methodId = this.JNIEnv.GetMethodId(this.JavaClass, methodName, methodSignature);
+            JNIObjRef returnValue = this.JNIEnv.CallObjectMethod(this.JavaObject, methodId);
+            return new java.util.JniList<object>(returnValue);
         }
     }
 }

@@ -41,8 +41,8 @@ namespace evtarix.core.util.differ
         /// <summary>
         /// Returns every difference, wrapped as a Java-backed collection.
         /// </summary>
-        public virtual java.util.Collection<evtarix.core.util.differ.DifferenceObject> diff(evtarix.struc.MoleculeGraph arg0, evtarix.struc.MoleculeGraph arg1){
-            return new java.util.JniCollection<evtarix.core.util.differ.DifferenceObject>(base.CallMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] {arg0, arg1}).JavaObject);
+        public virtual java.util.Collection<evtarix.core.util.differ.DifferenceObject> diff(evtarix.struc.MoleculeGraph mg1, evtarix.struc.MoleculeGraph mg2){
+            return new java.util.JniCollection<evtarix.core.util.differ.DifferenceObject>(base.CallMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] {mg1, mg2}).JavaObject);
         }
         /// <summary>
         /// Java-style name; it compares two graphs rather than overriding Equals.

@@ -34,8 +34,8 @@ namespace evtarix.core.util.differ
         /// <summary>
         /// The collection wraps the raw Java reference; its elements are converted when read.
         /// </summary>
-        public virtual java.util.Collection<evtarix.core.util.differ.DifferenceObject> diff(evtarix.struc.MoleculeGraph arg0, evtarix.struc.MoleculeGraph arg1){
-            return new java.util.JniCollection<evtarix.core.util.differ.DifferenceObject>(base.CallMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] {arg0, arg1}).JavaObject);
+        public virtual java.util.Collection<evtarix.core.util.differ.DifferenceObject> diff(evtarix.struc.MoleculeGraph mg1, evtarix.struc.MoleculeGraph mg2){
+            return new java.util.JniCollection<evtarix.core.util.differ.DifferenceObject>(base.CallMethod<java.lang.Object>(System.Reflection.MethodBase.GetCurrentMethod(), new object[] {mg1, mg2}).JavaObject);
         }
         /// <summary>
         /// Not the .NET Equals; it takes two graphs and is marked non-CLS-compliant.

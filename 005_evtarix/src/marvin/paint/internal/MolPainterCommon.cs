@@ -19,12 +19,12 @@ namespace evtarix.marvin.paint.@internal
         /// </summary>
         public static double correctWithScreenResolution(double scale)
         {
-            MolPainterCommon _ = new MolPainterCommon();
+            MolPainterCommon lookup = new MolPainterCommon();
             string javaSignature = "(D)D";
-            JNIMethodIdRef javaMethodId = _.JNIEnv.GetStaticMethodID(_.JavaClass, "correctWithScreenResolution", javaSignature);
+            JNIMethodIdRef javaMethodId = lookup.JNIEnv.GetStaticMethodID(lookup.JavaClass, "correctWithScreenResolution", javaSignature);
             // ParseParameters returns any temporary references it creates through cleanables.
             JNIObjRef[] cleanables = new JNIObjRef[1];
-            return _.JNI.Env.CallStaticDoubleMethod(_.JavaClass, javaMethodId, _.JNI.ParseParameters(javaSignature, ref cleanables, scale));
+            return lookup.JNI.Env.CallStaticDoubleMethod(lookup.JavaClass, javaMethodId, lookup.JNI.ParseParameters(javaSignature, ref cleanables, scale));
         }
     }
 }

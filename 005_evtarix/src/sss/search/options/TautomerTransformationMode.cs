@@ -6,8 +6,8 @@ namespace evtarix.sss.search.options
     public class TautomerTransformationMode : java.lang.Enum
     {
         /// <summary>
-        /// Unlike the other enum wrappers, this parameterless constructor calls the base without a
-        /// method reference.
+        /// Like HomologyTranslationOption and TargetHomologyMatchingMode, this parameterless
+        /// constructor calls the base without a method reference.
         /// </summary>
         protected internal TautomerTransformationMode() : base()
         {

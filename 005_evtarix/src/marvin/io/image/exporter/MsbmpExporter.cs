@@ -38,8 +38,8 @@ namespace evtarix.marvin.io.image.exporter
             {
                 string methodName = "build";
                 string methodSig = "()Levtarix/marvin/io/image/ImageExporter;";
-                var jniClass = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
-                return new evtarix.marvin.io.image.ImageExporter(JNIEnv.CallObjectMethod(JavaObject, jniClass));
+                var methodId = JNIEnv.GetMethodId(JavaClass, methodName, methodSig);
+                return new evtarix.marvin.io.image.ImageExporter(JNIEnv.CallObjectMethod(JavaObject, methodId));
             }
 
         }

@@ -24,14 +24,13 @@ namespace evtarix.jep {
 			var membername = "compile";
 			var sig = "(Ljava/lang/String;)Levtarix/jep/ChemJEP;";
 			var method = this.JNIEnv.GetMethodId(JavaClass, membername, sig);
-			var arg0 = expression;
-			var __parameters__ = new JNIObjRef[1];
-			var args =  this.JNI.ParseParameters(sig, ref __parameters__, new object[] { arg0 });
+			var keepAliveJavaObjects = new JNIObjRef[1];
+			var args =  this.JNI.ParseParameters(sig, ref keepAliveJavaObjects, new object[] { expression });
 
             var res = JNIEnv.CallObjectMethod(JavaObject, method,args);
             // A null Java result gives a .NET null instead of a ChemJEP wrapping a zero handle.
             if (res == null || res.getUnsafe() == System.IntPtr.Zero) return null;
-			return (ChemJEP) new ChemJEP(res);
+			return new ChemJEP(res);
         }
 
         /// <summary>
@@ -54,12 +53,12 @@ namespace evtarix.jep {
 			// The class object controls which context type the compiled expression expects when
 			// evaluate is called.
 			var arg1 = contextClassInstance;
-			var __parameters__ = new JNIObjRef[2];
-			var args =  this.JNI.ParseParameters(sig, ref __parameters__, new object[] { arg0, arg1 });
+			var keepAliveJavaObjects = new JNIObjRef[2];
+			var args =  this.JNI.ParseParameters(sig, ref keepAliveJavaObjects, new object[] { arg0, arg1 });
 
             var res = JNIEnv.CallObjectMethod(JavaObject, method,args);
             if (res == null || res.getUnsafe() == System.IntPtr.Zero) return null;
-			return (ChemJEP) new ChemJEP(res);
+			return new ChemJEP(res);
         }
     }
 }

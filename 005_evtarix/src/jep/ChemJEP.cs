@@ -38,8 +38,8 @@ namespace evtarix.jep {
 			// Every ChemContext implementation here derives from java.lang.Object, so this cast
 			// depends on that always holding.
 			var arg0 = ((java.lang.Object) context).JavaObject;
-			var __parameters__ = new JNIObjRef[1];
-			var args =  this.JNI.ParseParameters(sig, ref __parameters__, new object[] { arg0 });
+			var keepAliveJavaObjects = new JNIObjRef[1];
+			var args =  this.JNI.ParseParameters(sig, ref keepAliveJavaObjects, new object[] { arg0 });
 
             var res = JNIEnv.CallObjectMethod(JavaObject, method,args);
             // A null Java result comes back to the caller as a .NET null, not as an empty wrapper.
@@ -54,10 +54,10 @@ namespace evtarix.jep {
 				var t = JNIEnv.GetObjectArray(res);
 				var ret = new evtarix.struc.Molecule[(int)t.Length];
 				for (int i = 0; i < t.Length; ++i) { ret[i] = (new evtarix.struc.Molecule(t[i])); } 
-				return (object) ret; 
+				return ret; 
 			}
 			if ("evtarix.struc.Molecule".Equals(typename)) {
-				return (object) (new evtarix.struc.Molecule(res));
+				return new evtarix.struc.Molecule(res);
 			}
 			// Assemblies are searched in a fixed order and the first match wins, so a type defined
 			// in two of them resolves to the first.
