@@ -21,6 +21,7 @@ public class Base001FormatTests
         var formats = new MoleculeStringFormats();
         Assert.IsType<MolFormat>(formats.GetByExtension("MOL"));
         Assert.IsType<SDFFormat>(formats.GetByExtension("sdf"));
+        Assert.Equal("sdf", formats.GetByShortName("sdf:V3").Extension);
         Assert.False(formats.IsSupportedExtension("xyz123"));
     }
 }

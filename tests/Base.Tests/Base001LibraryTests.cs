@@ -248,6 +248,35 @@ public class Base001LibraryTests
         Assert.Equal(new object[] { "mrv", "sdf" }, row.Converter.GetStandardValues(new RowContext(row)).Cast<object>());
     }
 
+    [Fact]
+    public void PropertyDescriptorReadsAPlainOrDottedNameFromItsOwner()
+    {
+        Assert.Equal(3, new PropertyInfoPropertyDescriptor("Length", typeof(string).GetProperty("Length")).GetValue("abc"));
+        Assert.Equal(3, new PropertyInfoPropertyDescriptor("Name.Length", typeof(string).GetProperty("Length")).GetValue(new PropertyDefinition("abc", typeof(string))));
+    }
+
+    private class KeepingObserver : ICommandLineServiceObserver
+    {
+        public readonly List<string> Errors = new List<string>();
+        public readonly ManualResetEvent Ended = new ManualResetEvent(false);
+        public void OutputDataReceived(string data) { }
+        public void ErrorDataReceived(string data) { if (data != null) Errors.Add(data); }
+        public void Exited() { Ended.Set(); }
+    }
+
+    [Fact]
+    public void CommandLineTellsItsObserverOfErrorsAndTheEndAndStaysFreeAfterAFailedStart()
+    {
+        var observer = new KeepingObserver();
+        new CommandLineService("sh", "-c \"echo failed 1>&2\"") { Observer = observer }.Execute(true, null);
+
+        Assert.True(observer.Ended.WaitOne(10000));
+        Assert.Equal(new[] { "failed" }, observer.Errors);
+        var missing = new CommandLineService("/nonexistent/command");
+        Assert.ThrowsAny<Exception>(() => missing.Execute(false, null));
+        Assert.True(System.Threading.Tasks.Task.Run(() => Assert.ThrowsAny<Exception>(() => missing.Execute(false, null))).Wait(10000));
+    }
+
     private class RowContext : ITypeDescriptorContext
     {
         public RowContext(PropertyDescriptor row) { PropertyDescriptor = row; }

@@ -68,13 +68,12 @@ namespace EvtaRix.NET.Base.ComponentModel
 
         public override object GetValue(object component)
         {
-            // Every segment of the dotted name is followed, the last one included, and
-            // propertyInfo is then read from the object reached. For example, "A.B" reads
-            // propertyInfo from component.A.B. A missing property or a null value along the path
-            // throws.
+            // Every segment of the dotted name but the last is followed, and propertyInfo is then
+            // read from the object reached. For example, "A.B" reads propertyInfo from
+            // component.A. A missing property or a null value along the path throws.
             string[] values = propertyName.Split('.');
             object o = component;
-            for (int i = 0; i <= values.GetUpperBound(0); i++)
+            for (int i = 0; i < values.GetUpperBound(0); i++)
             {
                 var pi = o.GetType().GetProperty(values[i]);
                 o = pi.GetValue(o, null);

@@ -79,35 +79,45 @@ namespace EvtaRix.NET.Base.Services
             lock (this)
             {
                 Monitor.Enter(process);
-
-                InitProcessStartInfo();
-
-                if (process.StartInfo.RedirectStandardOutput)
+                try
                 {
-                    process.OutputDataReceived += new DataReceivedEventHandler(process_OutputDataReceived);
-                }
+                    InitProcessStartInfo();
 
-                if (process.StartInfo.RedirectStandardError)
-                {
-                    process.ErrorDataReceived += new DataReceivedEventHandler(process_ErrorDataReceived);
-                }
-
-                process.Exited += new EventHandler(process_Exited);
-
-                process.Start();
-
-                process.BeginOutputReadLine();
-
-                if (block)
-                {
-                    if (timeOut != null)
+                    if (process.StartInfo.RedirectStandardOutput)
                     {
-                        process.WaitForExit(timeOut.Value);
+                        process.OutputDataReceived += new DataReceivedEventHandler(process_OutputDataReceived);
                     }
-                    else
+
+                    if (process.StartInfo.RedirectStandardError)
                     {
-                        process.WaitForExit();
+                        process.ErrorDataReceived += new DataReceivedEventHandler(process_ErrorDataReceived);
                     }
+
+                    process.Exited += new EventHandler(process_Exited);
+                    process.EnableRaisingEvents = true;
+
+                    process.Start();
+
+                    process.BeginOutputReadLine();
+                    if (process.StartInfo.RedirectStandardError)
+                    {
+                        process.BeginErrorReadLine();
+                    }
+
+                    if (block)
+                    {
+                        if (timeOut != null)
+                        {
+                            process.WaitForExit(timeOut.Value);
+                        }
+                        else
+                        {
+                            process.WaitForExit();
+                        }
+                    }
+                }
+                finally
+                {
                     Monitor.Exit(process);
                 }
             }

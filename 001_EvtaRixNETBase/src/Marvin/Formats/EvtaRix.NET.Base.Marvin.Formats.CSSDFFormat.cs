@@ -1,8 +1,8 @@
 namespace EvtaRix.NET.Base.Marvin.Formats
 {
     /// <summary>
-    /// Inherits every member of SDFFormat except the names and description; the extension follows
-    /// its own short name.
+    /// Inherits every member of SDFFormat except the names and description, so it shares the SDF
+    /// file extension while registering under its own short name.
     /// </summary>
     internal class CSSDFFormat : SDFFormat
     {

@@ -37,7 +37,8 @@ namespace EvtaRix.NET.Base.Marvin.Formats
                     filterBuilder.Append(SEPARATOR);
                 }
                 
-                // Every registered format adds its own entry under its own extension.
+                // Formats that share an extension, such as the SDF variants, each add their own
+                // entry with the same pattern.
                 filterBuilder.Append(string.Format(FILTER, format.Description, format.Extension, format.Extension));
 
                 // Incremented before the match test, so the first entry gets index 1 to suit the

@@ -70,8 +70,8 @@ namespace EvtaRix.NET.Base.Marvin.Formats
         }
 
         /// <summary>
-        /// Case-insensitive; returns the first registered match, and First throws when nothing
-        /// matches.
+        /// Case-insensitive; returns the first registered match, so a shared extension like "sdf"
+        /// resolves to the earliest entry, and First throws when nothing matches.
         /// </summary>
         public IMoleculeStringFormat GetByExtension(string extension)
         {

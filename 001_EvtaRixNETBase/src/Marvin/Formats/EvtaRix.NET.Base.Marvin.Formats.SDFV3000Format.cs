@@ -1,7 +1,8 @@
 namespace EvtaRix.NET.Base.Marvin.Formats
 {
     /// <summary>
-    /// Overrides only the short name, which the inherited extension follows.
+    /// Keeps the SDF extension, so it shares an extension with other SDF entries while being keyed
+    /// by its own short name.
     /// </summary>
     public class SDFV3000Format : SDFFormat
     {

@@ -10,9 +10,10 @@ namespace EvtaRix.NET.Base.Marvin.Formats
     public class SDFFormat : IMoleculeStringFormat
     {
         /// <summary>
-        /// Follows the virtual ShortName, so subclasses change the extension along with it.
+        /// Stays "sdf" in subclasses, so the SDF variants share the extension while each is keyed
+        /// by its own short name.
         /// </summary>
-        public string Extension { get { return ShortName; } }
+        public string Extension { get { return "sdf"; } }
         public virtual string ShortName { get { return "sdf"; } }
         public virtual string LongName { get { return "SDF"; } }
         public virtual string Description { get { return "MDL SD File"; } }
