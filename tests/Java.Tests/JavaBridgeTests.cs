@@ -64,6 +64,10 @@ namespace Java.Tests
             Assert.Equal(new[] { "C", "O" }, text.split(","));
             Assert.Equal(new byte[] { 67, 44, 79 }, text.getBytes());
             Assert.Equal("C,O", new java.lang.String(new byte[] { 67, 44, 79 }).ToString());
+            JavaNativeInterface jni = JavaNativeInterfaceFactory.GetJavaNativeInterface();
+            foreach (Array withNull in new Array[] { new[] { "a", null }, new java.lang.Object[] { new java.lang.String("a"), null } })
+                Assert.Equal(new[] { "a", null }, jni.TypeConverters.ConvertJavaArrayToDotNetArray<string[]>(
+                    jni.Env, jni.TypeConverters.ConvertDotNetArrayToJavaObjectArray(jni.Env, withNull)));
         }
 
         [Fact]

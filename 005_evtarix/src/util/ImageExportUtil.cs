@@ -32,7 +32,7 @@ namespace evtarix.util
 		/// <returns>boolean</returns>
 		public static bool generateEMFToFile(String mrvSource, String exporterParamStr, String fileName)
         {
-			return JavaNativeInterface.CallStaticMethod<bool>(ClassName, "generateEMFToFile\u200B", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Boolean;", mrvSource, exporterParamStr, fileName);
+			return JavaNativeInterface.CallStaticMethod<bool>(ClassName, "generateEMFToFile", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Z", mrvSource, exporterParamStr, fileName);
 		}
 		/// <summary>
 		/// Takes no arguments and returns nothing, matching the descriptor "()V".

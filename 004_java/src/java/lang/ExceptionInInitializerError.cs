@@ -13,7 +13,7 @@ namespace java.lang
 	* mechanisms of §10.4 are being used.
 	*/
 	[Serializable]
-	public class ExceptionInInitializerError : Exception
+	public class ExceptionInInitializerError : Error
 	{
 		public ExceptionInInitializerError() { }
 

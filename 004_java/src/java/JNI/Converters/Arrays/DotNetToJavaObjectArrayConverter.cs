@@ -63,9 +63,9 @@ namespace java.JNI.Converters.Arrays
                 // For non-string arrays each element is cast to java.lang.Object, so an element of
                 // any other type throws an InvalidCastException.
                 Object javaObj = getJavaElementFunc(dotNetArray, j);
-                // The element is stored through its JavaObject reference, so a null element fails
-                // here.
-                jniEnv.SetObjectArrayElement(objPtr, j, javaObj.JavaObject);
+                // The element is stored through its JavaObject reference; a null element stays a
+                // Java null.
+                jniEnv.SetObjectArrayElement(objPtr, j, javaObj?.JavaObject);
             }
 
             return objPtr;
@@ -121,7 +121,7 @@ namespace java.JNI.Converters.Arrays
         private Object ConvertToJavaStringFromArray(Array dotNetArray, int index)
         {
             string dotnetString = (string) dotNetArray.GetValue(index);
-            return new String(dotnetString);
+            return dotnetString == null ? null : new String(dotnetString);
         }
     }
 }
