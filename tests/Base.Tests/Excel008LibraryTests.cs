@@ -38,5 +38,21 @@ public class Excel008LibraryTests
         var export = new ExcelOutMapper(InMemoryExcelHost.Fake<EvtaRix.JChemExcel.Base.Cache.IMoleculeAndImageCache>(), excel, next);
         Assert.Equal(new RangeIndex(1, 2, 2, 2), export.ExportWorkbookRangeIndex.RangeIndex);
         Assert.Equal(new[] { 1 }, export.Columns.StructureColumnIndexes);
+        export.Columns.DeselectAllDataColumn();
+        export.Columns.SelectFirstStructureColumn();
+        Assert.False(export.Columns.HasSelectedDataColumn);
+    }
+
+    [Fact]
+    public void ImportTargetIsWorkedOutAgainInAnotherWorkbook()
+    {
+        var excel = new InMemoryExcelHost(typeof(IExcelApplicationAdapter)).As<IExcelApplicationAdapter>();
+        var import = new ExcelInMapperModel(excel);
+        excel.SetRangeValuesOneByOne(new WorkbookRangeIndex("Book2", "Sheet1", 1, 1, 1, 3), new object[,] { { "a" }, { "b" }, { "c" } }, null);
+
+        import.WorkbookName = "Book2";
+
+        Assert.False(import.IsExistingWorksheetEmpty);
+        Assert.Equal(4, import.StartRow);
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using EvtaRix.JChemExcel.Base.Excel;
 using Xunit;
 
@@ -12,6 +13,21 @@ public class Excel008RangeAddressTests
 
         Assert.Equal(new RangeIndex(2, 3, 27, 10), range);
         Assert.Equal("B3:AA10", RangeAddressConverterUtil.RangeIndex2Address(range.LeftColumnIndex, range.TopRowIndex, range.RightColumnIndex, range.BottomRowIndex));
+    }
+
+    [Fact]
+    public void TransposedRangeKeepsItsCornerAndSwapsItsCounts()
+    {
+        Assert.Equal(new RangeIndex(3, 5, 8, 6), new RangeIndex(3, 5, 4, 10).Transpose());
+    }
+
+    [Fact]
+    public void RangesWithoutAnAddressStillHash()
+    {
+        var ranges = new HashSet<object> { RangeIndex.NullRange, new WorkbookRangeIndex() };
+
+        Assert.Contains(new RangeIndex(), ranges);
+        Assert.Contains(new WorkbookRangeIndex(), ranges);
     }
 
     [Fact]

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Xml;
+using EvtaRix.JChemExcel.Base;
 using EvtaRix.JChemExcel.Base.Excel;
 using EvtaRix.JChemExcel.Base.Services;
 using EvtaRix.JChemExcel.Base.Settings;
@@ -38,6 +41,8 @@ public class Excel008SettingsFileTests
             provider.Settings.LastOpenDirectory = "/data/in";
             provider.Settings.LoggingLevel = LoggingLevel.DEBUG;
             provider.Settings.StructureDrawingSettings.WireThickness = 0.25;
+            provider.Settings.StructureDrawingSettings.DownWedgeOrientationPoints = "FALSE;0;0;0;0";
+            provider.Settings.FormattingSettings.DefaultStructureSize = new Size(120, 80);
             provider.SaveSettings();
             var reloaded = new XmlFileDocumentSettingsProvider(new FileSystemProvider(), handler);
 
@@ -46,6 +51,19 @@ public class Excel008SettingsFileTests
             Assert.Equal("/data/in", reloaded.Settings.LastOpenDirectory);
             Assert.Equal(LoggingLevel.DEBUG, reloaded.Settings.LoggingLevel);
             Assert.Equal(0.25, reloaded.Settings.StructureDrawingSettings.WireThickness);
+            Assert.Equal("FALSE;-2.6666666666666665;-3.3333333333333335;2.6666666666666665;3.3333333333333335",
+                reloaded.Settings.StructureDrawingSettings.DownWedgeOrientationPoints);
+
+            // An older file may lack a size tag or the whole formatting section.
+            var xml = new XmlDocument();
+            xml.Load(AbstractXmlFileSettingsProvider.SettingsFileFullName);
+            XmlNode width = xml.GetElementsByTagName(Constants.TagConstants.FORMATTING_SETTINGS_STRUCTURE_SIZE_WIDTH_TAG)[0];
+            width.ParentNode.RemoveChild(width);
+            reloaded.SetSettingsFromXml(xml.OuterXml);
+            Assert.Equal(new Size(100, 80), reloaded.Settings.FormattingSettings.DefaultStructureSize);
+            XmlNode formatting = xml.GetElementsByTagName(Constants.TagConstants.FORMATTING_SETTINGS_NODE)[0];
+            formatting.ParentNode.RemoveChild(formatting);
+            reloaded.SetSettingsFromXml(xml.OuterXml);
         }
         finally
         {

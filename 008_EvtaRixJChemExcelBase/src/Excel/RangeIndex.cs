@@ -402,11 +402,11 @@ namespace EvtaRix.JChemExcel.Base.Excel
             return this.CloneShiftRight(this.ColumnCount);
         }
 
-        /// <summary> creates a transposed clone with RightColumnIndex => BottomRowIndex and BottomRowIndex => RightColumnIndex. </summary>
+        /// <summary> creates a transposed clone at the same top left cell, with the row count as its column count and the column count as its row count. </summary>
         /// <returns>a transposed clone</returns>
         public RangeIndex Transpose()
         {
-            return new RangeIndex(LeftColumnIndex, TopRowIndex, BottomRowIndex, RightColumnIndex);
+            return new RangeIndex(LeftColumnIndex, TopRowIndex, LeftColumnIndex + RowCount - 1, TopRowIndex + ColumnCount - 1);
         }
 
         /// <summary> Iterates through the cells firstly by columns then by rows. </summary>
@@ -542,7 +542,7 @@ namespace EvtaRix.JChemExcel.Base.Excel
         /// <returns> A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table. </returns>
         public override int GetHashCode()
         {
-            return this.Address.GetHashCode();
+            return Tuple.Create(this.LeftColumnIndex, this.TopRowIndex, this.RightColumnIndex, this.BottomRowIndex).GetHashCode();
         }
 
         #region Field

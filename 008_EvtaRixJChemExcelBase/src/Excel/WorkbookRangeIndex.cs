@@ -485,7 +485,7 @@ namespace EvtaRix.JChemExcel.Base.Excel
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return this.Address.ToUpperInvariant().GetHashCode();
+            return string.Format("[{0}]{1}", this.WorkbookName, this.WorksheetName).ToUpperInvariant().GetHashCode() ^ this.RangeIndex.GetHashCode();
         }
     }
 }

@@ -71,6 +71,11 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
                 if (!string.Equals(this.workbookName, value, StringComparison.InvariantCultureIgnoreCase))
                 {
                     this.workbookName = value;
+                    if (this.worksheetName != null)
+                    {
+                        this.SetWorksheetName();
+                        this.SetStartPosition();
+                    }
                     this.propertyChanged.Raise(this, model => model.WorkbookName);
                 }
             }

@@ -432,7 +432,7 @@ namespace EvtaRix.JChemExcel.Base.ExcelMapper
 
         public bool HasSelectedDataColumn
         {
-            get { return SelectedColumns.Count() > 0; }
+            get { return SelectedColumnsExcludingStructureColumns.Count() > 0; }
         }
 
         public bool HasStructureColumn

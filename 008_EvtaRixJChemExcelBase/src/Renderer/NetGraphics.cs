@@ -20,13 +20,14 @@ namespace EvtaRix.JChemExcel.Base.Renderer
                 throw new Exception("Error: CreateDC failed!");
 
             IntPtr bitmap = IntPtr.Zero;
+            IntPtr previousBitmap = IntPtr.Zero;
             try
             {
                 if (IntPtr.Zero == (bitmap = EvtaRix.JChemExcel.Base.Win.Win32.CreateCompatibleBitmap(hdc, rectangle.Width, rectangle.Height)))
                     throw new Exception("Error: CreateCompatibleBitmap failed!");
                 try
                 {
-                    if (IntPtr.Zero == EvtaRix.JChemExcel.Base.Win.Win32.SelectObject(memoryDC, bitmap))
+                    if (IntPtr.Zero == (previousBitmap = EvtaRix.JChemExcel.Base.Win.Win32.SelectObject(memoryDC, bitmap)))
                         throw new Exception("Error: SelectObject returns null!");
 
                     if (false == EvtaRix.JChemExcel.Base.Win.Win32.BitBlt(memoryDC, 0, 0, rectangle.Width, rectangle.Height, hdc, rectangle.Left, rectangle.Top,
@@ -44,6 +45,8 @@ namespace EvtaRix.JChemExcel.Base.Renderer
                 }
                 finally
                 {
+                    if (previousBitmap != IntPtr.Zero)
+                        EvtaRix.JChemExcel.Base.Win.Win32.SelectObject(memoryDC, previousBitmap);
                     EvtaRix.JChemExcel.Base.Win.Win32.DeleteObject(bitmap);
                 }
             }

@@ -19,7 +19,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             {
                 oldCoordLength = oldCoord.Length;
                 diffLength = settings.StructureDrawingSettings.DownWedgeOrientationPoints.Length - oldCoordLength;
-                settings.StructureDrawingSettings.DownWedgeOrientationPoints = settings.StructureDrawingSettings.DownWedgeOrientationPoints.Substring(oldCoordLength, diffLength);
+                settings.StructureDrawingSettings.DownWedgeOrientationPoints = newCoord + settings.StructureDrawingSettings.DownWedgeOrientationPoints.Substring(oldCoordLength, diffLength);
                 perform = true;
             }
 

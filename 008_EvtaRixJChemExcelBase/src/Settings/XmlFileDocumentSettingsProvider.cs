@@ -112,9 +112,13 @@ namespace EvtaRix.JChemExcel.Base.Settings
             int? height;
             int? width;
 
+            if (node == null)
+            {
+                return;
+            }
             height = node.GetNullableInt32(TagConstants.FORMATTING_SETTINGS_STRUCTURE_SIZE_HEIGHT_TAG);
             width = node.GetNullableInt32(TagConstants.FORMATTING_SETTINGS_STRUCTURE_SIZE_WIDTH_TAG);
-            formattingSettings.DefaultStructureSize = new Size(width.Value,height.Value);
+            formattingSettings.DefaultStructureSize = new Size(width ?? formattingSettings.DefaultStructureSize.Width, height ?? formattingSettings.DefaultStructureSize.Height);
         }
 
         private void SetDatabaseConnectionSettings(IDatabaseConnectionSettings databaseConnectionSettings, XmlNode node)

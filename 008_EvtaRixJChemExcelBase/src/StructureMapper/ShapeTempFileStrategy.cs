@@ -87,7 +87,7 @@ namespace EvtaRix.JChemExcel.Base.StructureMapper
             ExcelApplicationAdapter.FormatShape(workbookRangeIndex, shapeName, ImagePixelSize.Width,
                                                 ImagePixelSize.Height);
 
-            return null;
+            return shapeName;
         }
 
         /// <summary>
