@@ -994,8 +994,19 @@ namespace EvtaRix.JChemExcel.OpenXml
                         string hash =
                             JCSYSStructureFunction.GetHashFromAbsoluteFormula(
                             formula.Text);
+                        int structureIndex = structureDataCache.IndexOf(hash);
+                        if (structureIndex < 0)
+                        {
+                            if (!ignoreInvalidStructures)
+                            {
+                                throw new NoStructureException(workbookFilePath, worksheetName, columnIndex, i);
+                            }
+
+                            continue;
+                        }
+
                         uint firstUsedStructureSheetRow =
-                            (uint)(structureDataCache.IndexOf(hash) + 2);
+                            (uint)(structureIndex + 2);
 
                         //// And now we have access from the start to the structure data.
                         StructureSheetRecord structureSheetRecord =

@@ -2,6 +2,7 @@ using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
 using EvtaRix.JChemExcel.Base.Excel;
+using EvtaRix.JChemExcel.Base.Functions;
 using EvtaRix.JChemExcel.OpenXml;
 using EvtaRix.JChemExcel.OpenXml.Exceptions;
 using EvtaRix.JChemExcel.OpenXml.Extensions.ISIS;
@@ -42,6 +43,15 @@ namespace Excel.Tests
                 Assert.Throws<InvalidRowIndexException>(() => OpenXmlApi.GetStructure(path, "Mols", 2, 3));
                 Assert.Throws<NoCellDataException>(() => OpenXmlApi.GetStructure(path, "Mols", 1, 2));
                 Assert.Throws<NoStructureException>(() => OpenXmlApi.GetStructure(path, "Mols", 2, 1));
+
+                // A formula whose hash the structure sheet does not hold, as after copying it from another workbook.
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(path, true))
+                {
+                    CellFormula formula = WorkbookSheet.GetWorksheetPart(document.WorkbookPart, "Mols").Worksheet.Descendants<CellFormula>().First();
+                    formula.Text = formula.Text.Replace(JCSYSStructureFunction.GetHashFromAbsoluteFormula(formula.Text), "0cc175b9c0f1b6a831c399e269772661");
+                }
+                Assert.Throws<NoStructureException>(() => OpenXmlApi.GetStructure(path, "Mols", 2, 2));
+                Assert.Empty(OpenXmlApi.GetStructures(path, "Mols", 2));
             }
         }
 
