@@ -11,6 +11,7 @@ using EvtaRix.NET.Base.Data;
 using EvtaRix.NET.Base.ExtensionMethods;
 using EvtaRix.NET.Base.Helper;
 using EvtaRix.NET.Base.Data.Oracle;
+using EvtaRix.NET.Base.Data.Oracle.Provider.Microsoft;
 using EvtaRix.NET.Base.Data.Oracle.Schema;
 using EvtaRix.NET.Base.Data.Schema;
 using EvtaRix.NET.Base.JChem.Search.Options;
@@ -61,12 +62,14 @@ public class Base001LibraryTests
         Assert.DoesNotContain("secret12", doc.OuterXml);
         var oracle = Assert.IsType<OracleConnectionInfo>(Assert.Single(read));
         Assert.Equal(new object[] { "Compounds", "scott", "secret12", "db", 1521, "ORCL" }, new object[] { oracle.Name, oracle.Username, oracle.Password, oracle.HostName, oracle.Port, oracle.SID });
+        Assert.Contains("(SID = ORCL)", MicrosoftOracleAdoNetFactory.CreateConnection(oracle).ConnectionString);
     }
 
     [Fact]
     public void WrongKeyGivesAnotherPasswordOrFails()
     {
         string encrypted = TripleDes("example-secret-key-24-ch").EncryptText("secret12");
+        Assert.Equal("tiger", TripleDes("example-secret-key-24-ch").DecryptText(TripleDes("example-secret-key-24-ch").EncryptText("tiger")));
         Assert.NotEqual("secret12", TripleDes("another-secret-key-24-ch").DecryptText(encrypted));
         // By default the first eight characters are taken for a prefix and trimmed.
         Assert.Equal("secret12", new TripleDESEncryptor { SecretKey = "example-secret-key-24-ch" }.DecryptText("prefix--" + encrypted));

@@ -30,7 +30,8 @@ namespace EvtaRix.NET.Base.Services
                 byte[] key = Encoding.UTF8.GetBytes(SecretKey.Substring(0, 24));
                 var des = new TripleDESCryptoServiceProvider();
                 des.Mode = CipherMode.ECB;
-                des.Padding = PaddingMode.None;
+                // Zeros pad only a short last block, so whole blocks encrypt as before.
+                des.Padding = PaddingMode.Zeros;
                 byte[] data = Encoding.UTF8.GetBytes(text);
 
                 MemoryStream ms = new MemoryStream();
@@ -75,7 +76,7 @@ namespace EvtaRix.NET.Base.Services
                 byte[] decryptedBytes = decryptor.TransformFinalBlock(loadtext, 0, loadtext.Length);
                 des.Clear();
 
-                return Encoding.UTF8.GetString(decryptedBytes);
+                return Encoding.UTF8.GetString(decryptedBytes).TrimEnd('\0');
             }
             catch (Exception exception)
             {

@@ -70,7 +70,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.Microsoft
             bool integratedAuthentication, string userID, string password)
         {
             string dataSource = string.Format(
-                "(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
+                "(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SID = {2})))",
                 host, port, sid);
             return CreateConnection(dataSource, integratedAuthentication, userID, password);
         }
@@ -115,7 +115,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.Microsoft
                 throw new ArgumentNullException("password");
             }
             string dataSource = string.Format(
-                "(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
+                "(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SID = {2})))",
                 host, port, sid);
             OracleConnectionStringBuilder builder = new OracleConnectionStringBuilder();
             builder.DataSource = dataSource;

@@ -80,7 +80,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
         private static OracleConnection CreateConnection(string host, int port, string sid, bool integratedAuthentication, string userID, string password)
         {
             //Create the connection
-            string dataSource = String.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
+            string dataSource = String.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SID = {2})))",
                 host, port, sid);
             return CreateConnection(dataSource, integratedAuthentication, userID, password);
         }

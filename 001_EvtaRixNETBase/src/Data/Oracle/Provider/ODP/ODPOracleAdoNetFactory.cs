@@ -70,7 +70,7 @@ namespace EvtaRix.NET.Base.Data.Oracle.Provider.ODP
             }
 
             //Create the connection
-            string dataSource = string.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SERVICE_NAME = {2})))",
+            string dataSource = string.Format("(DESCRIPTION=(ADDRESS =(PROTOCOL=TCP)(HOST={0})(PORT={1}))(CONNECT_DATA = (SERVER = DEDICATED)(SID = {2})))",
                 host, port, sid);
             var connectionStringBuilder = new OracleConnectionStringBuilder();
             connectionStringBuilder["Data Source"] = dataSource;
