@@ -21,6 +21,11 @@ namespace Java.Tests
             Assert.Equal(5, text.length());
             Assert.Equal("HELLO", text.toUpperCase());
             Assert.True(JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetMajorVersion() >= 1);
+
+            // A second bridge in this process joins the JVM that already runs.
+            JavaNativeInterface second = (JavaNativeInterface)Activator.CreateInstance(typeof(JavaNativeInterface), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                new object[] { JavaNativeInterfaceFactory.ServiceRegistryLocator, JavaNativeInterfaceFactory.GetJavaNativeInterface().Logger, JavaNativeInterfaceFactory.GetJavaNativeInterface().ApplicationPath }, null);
+            Assert.Equal(JavaNativeInterfaceFactory.GetJavaNativeInterface().Env.GetMajorVersion(), second.Env.GetMajorVersion());
         }
 
         [Fact]

@@ -311,15 +311,19 @@ namespace java.JNI
             try
             {
                 int iResult;
+                int iNumVMs;
+                // A VM that already runs in this process is joined, not created a second time.
+                JavaVM.JNI_GetCreatedJavaVMs(out ptrJvm, 1, out iNumVMs);
                 // The options stay pinned until the VM has read them.
                 fixed (JavaVMOption* opt = javaOptions)
                 {
                     javaVmInitArgs.options = opt;
-                    iResult = JavaVM.JNI_CreateJavaVM(out ptrJvm, out ptrEnv, &javaVmInitArgs);
+                    iResult = iNumVMs > 0 ? JavaVM.JNI_ALREADY_CREATED : JavaVM.JNI_CreateJavaVM(out ptrJvm, out ptrEnv, &javaVmInitArgs);
                 }
-                // An already-created VM and a detached thread are both treated as success here, so
-                // a JavaVM wrapper is still built from the returned pointer. Any other code is
-                // logged and turned into a JNIException.
+                // An already-created VM and a detached thread are both treated as success here. For
+                // an already-created VM the wrapper is built from the process's existing VM, and
+                // this thread is attached to it. Any other code is logged and turned into a
+                // JNIException.
                 if (iResult == JavaVM.JNI_OK)
                 {
                     this.Logger?.Debug($"JVM created successfully. Thread ID: {JNIEnv.GetThreadId()}.");
@@ -350,7 +354,7 @@ namespace java.JNI
             // The creating thread gets its JNIEnv registered directly and is recorded as the main
             // thread. DetachCurrentThread never detaches that thread; only DetachMainThread does.
             Int32 threadId = JNIEnv.GetThreadId();
-            this.JNIEnvByThreadIds[threadId] = new JNIEnv(ptrEnv, threadId, this.Logger);
+            this.JNIEnvByThreadIds[threadId] = ptrEnv == IntPtr.Zero ? AttachToCurrentJVM() : new JNIEnv(ptrEnv, threadId, this.Logger);
             this._mainJVMThreadID = threadId;
             this.Logger?.Debug($"JNIEnv created successfully. Thread ID: {threadId}.");
 
