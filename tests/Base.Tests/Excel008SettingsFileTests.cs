@@ -64,6 +64,20 @@ public class Excel008SettingsFileTests
             XmlNode formatting = xml.GetElementsByTagName(Constants.TagConstants.FORMATTING_SETTINGS_NODE)[0];
             formatting.ParentNode.RemoveChild(formatting);
             reloaded.SetSettingsFromXml(xml.OuterXml);
+
+            // Or a font size, a font, a whole display or editor section: the defaults stay.
+            XmlNode data = xml.GetElementsByTagName(Constants.TagConstants.FORMATTING_SETTINGS_DATA_DISPLAY_NODE)[0];
+            data[Constants.TagConstants.FONT_NODE].Attributes.RemoveNamedItem(Constants.TagConstants.FONT_SIZE_ATTRIBUTE);
+            XmlNode header = xml.GetElementsByTagName(Constants.TagConstants.FORMATTING_SETTINGS_HEADER_DISPLAY_NODE)[0];
+            header.RemoveChild(header[Constants.TagConstants.FONT_NODE]);
+            reloaded.SetSettingsFromXml(xml.OuterXml);
+            Assert.Equal(10, reloaded.Settings.FormattingSettings.DataDisplaySettings.Font.Size);
+            Assert.True(reloaded.Settings.FormattingSettings.HeaderDisplaySettings.Font.Bold);
+            header.ParentNode.RemoveChild(header);
+            XmlNode editor = xml.GetElementsByTagName(Constants.TagConstants.STRUCTURE_EDITOR_SETTINGS_NODE)[0];
+            editor.ParentNode.RemoveChild(editor);
+            reloaded.SetSettingsFromXml(xml.OuterXml);
+            Assert.Equal(Color.Black, reloaded.Settings.FormattingSettings.HeaderDisplaySettings.ForeColor);
         }
         finally
         {

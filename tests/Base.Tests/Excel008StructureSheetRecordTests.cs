@@ -14,4 +14,16 @@ public class Excel008StructureSheetRecordTests
         Assert.Equal("abcdef", StructureSheetRecord.ConcatenateStructureStringParts(parts));
         Assert.Throws<EvtaRix.JChemExcel.Base.Exceptions.JChemExcelException>(() => StructureSheetRecord.ConcatenateStructureStringParts(new[] { "abcd" }));
     }
+
+    [Fact]
+    public void AWiderStructureStringInsertsOnlyTheColumnsPastItsEnd()
+    {
+        StructureSheetHeader header = StructureSheetHeader.CreateDefault();
+        header.AddOrInsertColumn(StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME);
+        StructureSheetHeader wider = StructureSheetHeader.Clone(header);
+        wider.AddOrInsertColumn(StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME);
+        wider.AddOrInsertColumn(StructureSheetHeader.STRUCTURE_STRING_COLUMN_NAME);
+
+        Assert.Equal(new[] { 6, 7 }, header.GetColumnIndexesToInsert(wider));
+    }
 }

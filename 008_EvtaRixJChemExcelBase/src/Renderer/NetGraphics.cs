@@ -36,7 +36,7 @@ namespace EvtaRix.JChemExcel.Base.Renderer
 
                     using (Graphics memoryGraphics = Graphics.FromHdc(memoryDC))
                     {
-                        memoryGraphics.DrawImage(image, 0, 0);
+                        memoryGraphics.DrawImage(image, 0, 0, rectangle.Width, rectangle.Height);
                         using (Bitmap memoryBitmap = System.Drawing.Image.FromHbitmap(bitmap))
                         {
                             graphics.DrawImage(memoryBitmap, rectangle);

@@ -84,6 +84,10 @@ namespace EvtaRix.JChemExcel.Base.Settings
         {
             Color? backColor = null;
             Color? foreColor=null;
+            if (node == null)
+            {
+                return;
+            }
             rangeSettings.Autofit = node.GetBoolean(TagConstants.FORMATTING_SETTINGS_DATA_DISPLAY_AUTOFIT_TAG);
             backColor= ColorHelper.HexToColor(node.GetString(TagConstants.FORMATTING_SETTINGS_DATA_DISPLAY_BACK_COLOR_TAG));
             foreColor = ColorHelper.HexToColor(node.GetString(TagConstants.FORMATTING_SETTINGS_DATA_DISPLAY_FORE_COLOR_TAG));
@@ -104,7 +108,10 @@ namespace EvtaRix.JChemExcel.Base.Settings
                 rangeSettings.ForeColor = Color.Black;
             }
             
-            rangeSettings.Font = CreateFont(node[TagConstants.FONT_NODE]);
+            if (node[TagConstants.FONT_NODE] != null)
+            {
+                rangeSettings.Font = CreateFont(node[TagConstants.FONT_NODE], rangeSettings.Font.Size);
+            }
         }
 
         private void SetFormattingSettings(FormattingSettings formattingSettings, XmlNode node)
@@ -134,6 +141,10 @@ namespace EvtaRix.JChemExcel.Base.Settings
         {
             string editor;
 
+            if (node == null)
+            {
+                return;
+            }
             editor = node.GetString(TagConstants.STRUCTURE_EDITOR_SETTINGS_EDITOR_NAME_TAG);
             if (string.Equals(EditorNameConstants.MARVIN_SKETCH, editor, StringComparison.InvariantCultureIgnoreCase))
             {
@@ -356,7 +367,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             settings.AdvancedJChemExcelSettings.DisableStructureDrawingWhenExcelDialogVisible = node.GetBoolean(TagConstants.ADVANCED_SETTINGS_DISABLE_STRUCTURE_DRAWING_WHEN_EXCEL_DIALOG_VISIBLE);
         }
 
-        private Font CreateFont(XmlNode node)
+        private Font CreateFont(XmlNode node, float defaultSize)
         {
             string name;
             float? size=null;
@@ -385,7 +396,7 @@ namespace EvtaRix.JChemExcel.Base.Settings
             {
                 fontStyle |= FontStyle.Underline;
             }
-            return new Font(name, size.Value, fontStyle);
+            return new Font(name, size ?? defaultSize, fontStyle);
         }
 
         

@@ -208,7 +208,7 @@ namespace EvtaRix.JChemExcel.Base.StructureSheet
 
                 if (thisRange.End != otherRange.End)
                 {
-                    values.AddRange(new IntRange(thisRange.Start + 1, otherRange.End).GetValues());
+                    values.AddRange(new IntRange(thisRange.End + 1, otherRange.End).GetValues());
                 }
             }
             return values.ToArray();
