@@ -45,9 +45,11 @@ namespace EvtaRix.JChemExcel.OpenXml
             StructureSheet structureSheet = new StructureSheet(workbookPart.GetIdOfPart(worksheetPart), nextSheetId);
             sheets.Append(structureSheet);
 
+            // The tabs point at the first sheet that is not hidden, by its position among the sheets.
+            uint firstVisibleTab = (uint)sheets.Elements<Sheet>().TakeWhile(s => s.State != null && s.State.Value != SheetStateValues.Visible).Count();
             WorkbookView workbookView = workbookPart.Workbook.BookViews.Elements<WorkbookView>().FirstOrDefault();
-            workbookView.FirstSheet = nextSheetId;
-            workbookView.ActiveTab = nextSheetId;
+            workbookView.FirstSheet = firstVisibleTab;
+            workbookView.ActiveTab = firstVisibleTab;
 
             return structureSheet;
         }

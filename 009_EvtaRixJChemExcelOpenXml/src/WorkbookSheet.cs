@@ -154,12 +154,13 @@ namespace EvtaRix.JChemExcel.OpenXml
 
             part = workbookPart.AddNewPart<global::DocumentFormat.OpenXml.Packaging.WorksheetPart>( OpenXmlApi.CreateNewPartId( workbookPart ) );
             part.Worksheet = new WorkbookWorksheet();
+            int sheetId = (int)GetUniqueSheetId( workbookPart );
 
             if (String.IsNullOrEmpty( sheetName ))
-                // automatically create sheet instance...
-                sheet = new WorkbookSheet( workbookPart.GetIdOfPart( part ) );
+                // automatically create sheet instance, named after its identifier...
+                sheet = new WorkbookSheet( workbookPart.GetIdOfPart( part ), sheetId, "Sheet" + sheetId );
             else
-                sheet = new WorkbookSheet( workbookPart.GetIdOfPart( part ), sheets.Count() + 1, sheetName );
+                sheet = new WorkbookSheet( workbookPart.GetIdOfPart( part ), sheetId, sheetName );
 
             sheets.Append( sheet );
 
@@ -209,7 +210,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             DefinedNames definedNames = workbookPart.Workbook.Descendants<DefinedNames>().FirstOrDefault();
             if (definedNames != null)
             {
-                using (IEnumerator<OpenXmlElement> enumerator1 = definedNames.GetEnumerator())
+                using (IEnumerator<OpenXmlElement> enumerator1 = definedNames.ToList().GetEnumerator())
                 {
                     global::DocumentFormat.OpenXml.Spreadsheet.DefinedName definedName;
                     while (enumerator1.MoveNext())
@@ -227,7 +228,7 @@ namespace EvtaRix.JChemExcel.OpenXml
             {
                 // remove calculation cells for a sheet...
                 IEnumerable<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell> calculationCells = calculationChainPart.CalculationChain.Descendants<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>()
-                    .Where<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>( c => (string)c.SheetId == (string)sheet.Id );
+                    .Where<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell>( c => (string)c.SheetId == (string)sheet.SheetId ).ToList();
                 using (IEnumerator<global::DocumentFormat.OpenXml.Spreadsheet.CalculationCell> enumerator = calculationCells.GetEnumerator())
                     while (enumerator.MoveNext())
                         enumerator.Current.Remove();

@@ -143,14 +143,17 @@ namespace EvtaRix.JChemExcel.OpenXml.Extensions.ISIS
                             {
                                 foreach (string key in _conversionTable.Keys.Where(key => currentCell.CellFormula.Text.Contains(key)))
                                 {
-                                    // Everything before the first '(' is replaced by the new
-                                    // function name, keeping the original argument list; a formula
-                                    // with no '(' is left unchanged.
-                                    int startIndex = currentCell.CellFormula.Text.IndexOf('(');
+                                    // The function name holding the key, with any prefix up to the
+                                    // operator or bracket before it, is replaced by the new function
+                                    // name up to its '(', keeping the original argument list and the
+                                    // rest of the formula; a key with no '(' after it is left unchanged.
+                                    int keyIndex = currentCell.CellFormula.Text.IndexOf(key);
+                                    int nameIndex = currentCell.CellFormula.Text.LastIndexOfAny("(,;+-*/^&=<>".ToCharArray(), keyIndex) + 1;
+                                    int startIndex = currentCell.CellFormula.Text.IndexOf('(', keyIndex);
                                     if (startIndex >= 0)
                                     {
                                         string conversion = _conversionTable[key];
-                                        string newFormula = conversion + currentCell.CellFormula.Text.Substring(startIndex);
+                                        string newFormula = currentCell.CellFormula.Text.Substring(0, nameIndex) + conversion + currentCell.CellFormula.Text.Substring(startIndex);
                                         currentCell.CellFormula.Text = newFormula;
                                     }
                                 }

@@ -84,6 +84,7 @@ namespace Excel.Tests
                         Assert.StartsWith("JChemExcel", strings[int.Parse(cells[3].CellValue.Text)]);
                         Assert.Equal("_xll.JChemExcel.Functions.JCSYSStructure(" + hash + ")", data.Single(c => c.CellReference == "A" + (i + 2)).CellFormula.Text);
                         Assert.StartsWith("_xll.JChemExcel.Functions.JCMass(A" + (i + 2), data.Single(c => c.CellReference == "B" + (i + 2)).CellFormula.Text);
+                        Assert.StartsWith("ROUND(_xll.JChemExcel.Functions.JCMass(A" + (i + 2), data.Single(c => c.CellReference == "C" + (i + 2)).CellFormula.Text);
                     }
                 }
             }

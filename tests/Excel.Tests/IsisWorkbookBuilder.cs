@@ -10,7 +10,7 @@ namespace Excel.Tests
 {
     /// <summary>
     /// Builds a workbook of the older add-in: a data sheet whose cells carry distinct formulas, each
-    /// with a ChemWeight formula beside it, an external link and a calculation chain, then the hidden sheet
+    /// with a ChemWeight formula beside it, alone and inside ROUND, an external link and a calculation chain, then the hidden sheet
     /// "_isisStructSheet" whose ActiveX binary part lists the structures.
     /// </summary>
     internal static class IsisWorkbookBuilder
@@ -34,7 +34,7 @@ namespace Excel.Tests
                 for (int i = 0; i < Formulas.Length; i++)
                 {
                     uint row = (uint)i + 2;
-                    data.Append(new Row(Cell("A" + row, Formulas[i], "0", null), Cell("B" + row, "ChemWeight(A" + row + ")", "46.07", null)) { RowIndex = row });
+                    data.Append(new Row(Cell("A" + row, Formulas[i], "0", null), Cell("B" + row, "ChemWeight(A" + row + ")", "46.07", null), Cell("C" + row, "ROUND(ChemWeight(A" + row + "),1)", "46.1", null)) { RowIndex = row });
                 }
                 AddSheet(workbookPart, DataSheet, 1, new Worksheet(data));
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
@@ -75,6 +76,37 @@ namespace Excel.Tests
                 {
                     WorksheetPart part = WorkbookSheet.GetWorksheetPart(document.WorkbookPart, "__JChemStructureSheet");
                     Assert.Equal(2, part.Worksheet.Descendants<Row>().Count());
+                }
+            }
+        }
+
+        [Fact]
+        public void ADeletedSheetTakesItsCalculationCellsAndNamesAndLaterSheetsGetFreshIdsAndAVisibleTab()
+        {
+            using (TempDir dir = new TempDir())
+            {
+                string path = dir.File("book.xlsx");
+                IsisWorkbookBuilder.Build(path);
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(path, true))
+                {
+                    WorkbookPart workbookPart = document.WorkbookPart;
+                    workbookPart.CalculationChainPart.CalculationChain.Append(new CalculationCell() { CellReference = "B3", SheetId = 1 }, new CalculationCell() { CellReference = "A1", SheetId = 2 });
+                    workbookPart.Workbook.Append(new DefinedNames(new DefinedName("Data!$A$2") { Name = "First" }, new DefinedName("Data!$B$2") { Name = "Mass" }, new DefinedName("Kept!$A$1") { Name = "Kept" }));
+                    WorkbookSheet.DeleteWorksheet(workbookPart, WorkbookSheet.GetSheet(workbookPart, IsisWorkbookBuilder.DataSheet));
+                    Assert.Equal(new[] { "A1" }, workbookPart.CalculationChainPart.CalculationChain.Elements<CalculationCell>().Select(c => c.CellReference.Value));
+                    Assert.Equal("Kept", workbookPart.Workbook.DefinedNames.Elements<DefinedName>().Single().Name);
+                    workbookPart.Workbook.Save();
+                }
+                OpenXmlApi.AddStructures(path, "Mols", 2, 1, new[] { "CCO" }, "smiles", "Structure");
+
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(path, false))
+                {
+                    List<Sheet> sheets = document.WorkbookPart.Workbook.Sheets.Elements<Sheet>().ToList();
+                    Assert.Equal(sheets.Count, sheets.Select(s => s.SheetId.Value).Distinct().Count());
+                    WorkbookView view = document.WorkbookPart.Workbook.BookViews.Elements<WorkbookView>().Single();
+                    Assert.InRange((int)view.ActiveTab.Value, 0, sheets.Count - 1);
+                    Assert.Null(sheets[(int)view.ActiveTab.Value].State);
+                    Assert.Equal(view.ActiveTab.Value, view.FirstSheet.Value);
                 }
             }
         }
